@@ -18,7 +18,7 @@ namespace IS.DaldeNia.UI.NSI.ViewModels
         protected override void CreateToolBar()
         {
             Bars.Clear();
-            var barDefault = new Common.ViewModels.Controls.BarModel();
+            var barDefault = new UI.Common.ViewModels.Controls.BarModel();
             Bars.Add(barDefault);
             // Only the Show command is offered, so the screen is view-only.
             barDefault.Commands.Add(ShowCommand);

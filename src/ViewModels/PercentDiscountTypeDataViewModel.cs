@@ -25,14 +25,14 @@ namespace IS.DaldeNia.UI.NSI.ViewModels
 
         protected override void Add()
         {
-            _view.EditForm.Execute(ExecuteType.ADD, null, OnItemAdded, EditFormProperties);
+            _view.EditForm.Execute(ExecuteType.Add, null, OnItemAdded, EditFormProperties);
         }
 
         protected override void Edit()
         {
             // Only the Id is passed, so the edit form works from the key rather than from the grid
             // row.
-            _view.EditForm.Execute(ExecuteType.UPDATE, new PercentDiscountType { Id = SelectedItem.Id }, OnItemEdited, null);
+            _view.EditForm.Execute(ExecuteType.Update, new PercentDiscountType { Id = SelectedItem.Id }, OnItemEdited, null);
         }
 
         protected override void Delete()

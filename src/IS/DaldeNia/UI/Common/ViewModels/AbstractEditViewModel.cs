@@ -1,0 +1,171 @@
+using System;
+using System.Linq.Expressions;
+using System.Windows.Input;
+using IS.DaldeNia.DAL.Common;
+using IS.DaldeNia.Platform.Common;
+using IS.DaldeNia.Platform.Core.Data;
+using IS.DaldeNia.Platform.Core.Data.Enum;
+using IS.DaldeNia.Platform.DAL.Common;
+using IS.DaldeNia.UI.Common.ViewModels.Controls;
+
+namespace IS.DaldeNia.UI.Common.ViewModels
+{
+    /// <summary>
+    /// Базовая модель представления карточки записи типа T: загрузка записи по режиму, сохранение и отмена
+    /// </summary>
+    public abstract class AbstractEditViewModel<T, TDAO, TView> : AbstractViewModel, IAbstractEditViewModel<T>
+        where T : DomainObject
+        where TDAO : AbstractDAO<T>
+        where TView : IEditView
+    {
+        /// <summary>
+        /// Представление карточки
+        /// </summary>
+        protected TView _view;
+
+        /// <summary>
+        /// Режим карточки
+        /// </summary>
+        protected ExecuteType _executeType;
+
+        protected AbstractEditViewModel(ExecuteType executeType, T item, TView view)
+            : base(new UnitOfWork(false))
+        {
+            _executeType = executeType;
+            _view = view;
+            if (executeType == ExecuteType.Create)
+            {
+                Model = item ?? Activator.CreateInstance<T>();
+                GetDAO<TDAO>().Add(Model);
+            }
+            else
+            {
+                Model = item == null ? null : GetDAO<TDAO>().GetById(item.Id) ?? item;
+            }
+            OkCommand = new MyCommand(SaveAndExit, !IsReadOnly);
+            CancelCommand = new MyCommand(Cancel);
+            LoadData();
+        }
+
+        /// <summary>
+        /// Работа карточки закончена: запись сохранена или (null) отменена
+        /// </summary>
+        public event AfterExecuteAction<T> ExecutionFinished;
+
+        /// <summary>
+        /// Редактируемая запись
+        /// </summary>
+        public T Model { get; protected set; }
+
+        /// <summary>
+        /// Режим карточки
+        /// </summary>
+        public ExecuteType ExecuteType
+        {
+            get
+            {
+                return _executeType;
+            }
+        }
+
+        /// <summary>
+        /// Карточка открыта только для просмотра
+        /// </summary>
+        public bool IsReadOnly
+        {
+            get
+            {
+                return _executeType == ExecuteType.Show || _executeType == ExecuteType.View || _executeType == ExecuteType.Info || _executeType == ExecuteType.Read;
+            }
+        }
+
+        /// <summary>
+        /// Сохранить и закрыть
+        /// </summary>
+        public ICommand OkCommand { get; private set; }
+
+        /// <summary>
+        /// Закрыть без сохранения
+        /// </summary>
+        public ICommand CancelCommand { get; private set; }
+
+        /// <summary>
+        /// Имя свойства записи из выражения x => x.Свойство
+        /// </summary>
+        protected string GetPropertyName<TProperty>(Expression<Func<T, TProperty>> expression)
+        {
+            return GetMemberPath(expression.Body);
+        }
+
+        /// <summary>
+        /// Загрузка данных карточки (списков выбора); вызывается после загрузки записи
+        /// </summary>
+        protected virtual void LoadData()
+        {
+        }
+
+        /// <summary>
+        /// Проверка записи перед сохранением
+        /// </summary>
+        protected virtual bool IsValidate()
+        {
+            return true;
+        }
+
+        /// <summary>
+        /// Записывает изменения в базу данных; ошибка базы данных приходит как ApplicationException
+        /// </summary>
+        protected virtual void SaveChanges()
+        {
+            try
+            {
+                _context.SaveChanges();
+            }
+            catch (Exception exception)
+            {
+                throw new ApplicationException(ExceptionHelper.GetFullMessage(exception), exception);
+            }
+        }
+
+        /// <summary>
+        /// Проверяет и сохраняет запись; exit - закрыть карточку после сохранения
+        /// </summary>
+        protected virtual bool Save(bool exit)
+        {
+            if (!IsValidate())
+            {
+                return false;
+            }
+            SaveChanges();
+            if (exit)
+            {
+                RaiseExecutionFinishedEvent(Model);
+            }
+            return true;
+        }
+
+        /// <summary>
+        /// Сохранить и закрыть
+        /// </summary>
+        protected virtual void SaveAndExit()
+        {
+            Save(true);
+        }
+
+        /// <summary>
+        /// Закрыть без сохранения
+        /// </summary>
+        protected virtual void Cancel()
+        {
+            RaiseExecutionFinishedEvent(null);
+        }
+
+        /// <summary>
+        /// Сообщает карточке, что работа закончена
+        /// </summary>
+        protected void RaiseExecutionFinishedEvent(T item)
+        {
+            ExecutionFinished?.Invoke(item);
+        }
+    }
+}

@@ -1,0 +1,61 @@
+using System;
+using System.Windows.Input;
+
+namespace IS.DaldeNia.UI.Common.ViewModels.Controls
+{
+    /// <summary>
+    /// Команда панели инструментов: действие, подпись и доступность
+    /// </summary>
+    public class MyCommand : ICommand
+    {
+        private readonly Action _action;
+        private bool _isEnabled;
+
+        /// <param name="action">Действие команды</param>
+        /// <param name="isEnabled">Доступна ли команда</param>
+        public MyCommand(Action action, bool isEnabled = true)
+        {
+            _action = action;
+            _isEnabled = isEnabled;
+        }
+
+        /// <summary>
+        /// Подпись команды
+        /// </summary>
+        public string Caption { get; set; }
+
+        /// <summary>
+        /// Доступна ли команда
+        /// </summary>
+        public bool IsEnabled
+        {
+            get
+            {
+                return _isEnabled;
+            }
+            set
+            {
+                _isEnabled = value;
+                CanExecuteChanged?.Invoke(this, EventArgs.Empty);
+            }
+        }
+
+        /// <summary>
+        /// Изменение доступности команды
+        /// </summary>
+        public event EventHandler CanExecuteChanged;
+
+        public bool CanExecute(object parameter)
+        {
+            return _isEnabled;
+        }
+
+        public void Execute(object parameter)
+        {
+            if (_isEnabled)
+            {
+                _action();
+            }
+        }
+    }
+}

@@ -1,0 +1,9 @@
+namespace IS.DaldeNia.UI.Common.ViewModels
+{
+    /// <summary>
+    /// Представление карточки записи
+    /// </summary>
+    public interface IEditView : IView
+    {
+    }
+}

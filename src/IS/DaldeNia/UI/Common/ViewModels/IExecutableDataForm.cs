@@ -1,0 +1,18 @@
+using IS.DaldeNia.Platform.Core.Data.Enum;
+
+namespace IS.DaldeNia.UI.Common.ViewModels
+{
+    /// <summary>
+    /// Список записей типа T, открываемый в заданном режиме
+    /// </summary>
+    public interface IExecutableDataForm<T>
+    {
+        /// <summary>
+        /// Открывает список: для выбора - модально, иначе - окном главной формы
+        /// </summary>
+        /// <param name="executeType">Режим списка</param>
+        /// <param name="afterExecuteAction">Действие после выбора записи</param>
+        /// <param name="properties">Дополнительные параметры списка</param>
+        void Execute(DataFormExecuteType executeType, AfterExecuteAction<T> afterExecuteAction = null, params object[] properties);
+    }
+}

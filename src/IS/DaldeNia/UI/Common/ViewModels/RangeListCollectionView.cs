@@ -1,0 +1,30 @@
+using System.Collections;
+using System.Windows.Data;
+
+namespace IS.DaldeNia.UI.Common.ViewModels
+{
+    /// <summary>
+    /// Представление списка, которое можно заполнять сразу множеством записей
+    /// </summary>
+    public class RangeListCollectionView : ListCollectionView
+    {
+        public RangeListCollectionView(IList list)
+            : base(list)
+        {
+        }
+
+        /// <summary>
+        /// Заменяет записи списка и обновляет представление один раз
+        /// </summary>
+        public void ReplaceRange(IEnumerable items)
+        {
+            var list = (IList)SourceCollection;
+            list.Clear();
+            foreach (var item in items)
+            {
+                list.Add(item);
+            }
+            Refresh();
+        }
+    }
+}

@@ -1,0 +1,11 @@
+using DevExpress.XtraEditors;
+
+namespace IS.DaldeNia.UI.Common.WinControls
+{
+    /// <summary>
+    /// Поле ввода, привязываемое к свойству записи
+    /// </summary>
+    public class DataTextEdit : TextEdit
+    {
+    }
+}

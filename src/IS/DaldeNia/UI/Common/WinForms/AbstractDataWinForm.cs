@@ -1,0 +1,58 @@
+using IS.DaldeNia.Platform.Core.Data.Enum;
+using IS.DaldeNia.UI.Common.ViewModels;
+
+namespace IS.DaldeNia.UI.Common.WinForms
+{
+    /// <summary>
+    /// Базовый список записей типа T: для выбора открывается модально, иначе - окном главной формы
+    /// </summary>
+    public class AbstractDataWinForm<T> : AbstractWinForm, IExecutableDataForm<T>
+        where T : class
+    {
+        private IAbstractDataViewModel<T> _viewModel;
+        private T _result;
+
+        /// <summary>
+        /// Модель представления открытого списка
+        /// </summary>
+        public IAbstractDataViewModel<T> ViewModel
+        {
+            get
+            {
+                return _viewModel;
+            }
+        }
+
+        /// <summary>
+        /// Создаёт модель представления списка и связывает с ней элементы формы
+        /// </summary>
+        protected virtual IAbstractDataViewModel<T> CreateDataViewModel(DataFormExecuteType executeType, object[] properties)
+        {
+            return null;
+        }
+
+        public void Execute(DataFormExecuteType executeType, AfterExecuteAction<T> afterExecuteAction = null, params object[] properties)
+        {
+            _viewModel = CreateDataViewModel(executeType, properties);
+            FormClosed += (sender, e) => _viewModel.Dispose();
+            if (executeType == DataFormExecuteType.Select || executeType == DataFormExecuteType.SelectWithCreate || executeType == DataFormExecuteType.SingleChoice)
+            {
+                _viewModel.ExecutionFinished += item =>
+                {
+                    _result = item;
+                    Close();
+                };
+                ShowDialog(MdiManager.MainForm);
+                Dispose();
+                if (_result != null)
+                {
+                    afterExecuteAction?.Invoke(_result);
+                }
+            }
+            else
+            {
+                MdiManager.Show(this);
+            }
+        }
+    }
+}

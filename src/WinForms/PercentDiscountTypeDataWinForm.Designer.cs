@@ -1,0 +1,158 @@
+namespace IS.DaldeNia.UI.NSI.WinForms
+{
+    partial class PercentDiscountTypeDataWinForm
+    {
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.bmData = new IS.DaldeNia.UI.Common.WinControls.DataBarManager();
+            this.bar = new DevExpress.XtraBars.Bar();
+            this.barDockControlTop = new DevExpress.XtraBars.BarDockControl();
+            this.gcData = new IS.DaldeNia.UI.Common.WinControls.DataGridControl();
+            this.percentDiscountTypeBindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.gvData = new IS.DaldeNia.UI.Common.WinControls.DataGridView();
+            this.colModuleName = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colOperationType = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colPaymentGroup = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colPercentDiscount = new DevExpress.XtraGrid.Columns.GridColumn();
+            ((System.ComponentModel.ISupportInitialize)(this.bmData)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gcData)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.percentDiscountTypeBindingSource)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gvData)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // bmData
+            // 
+            this.bmData.Bars.AddRange(new DevExpress.XtraBars.Bar[] {
+            this.bar});
+            this.bmData.DockControls.Add(this.barDockControlTop);
+            this.bmData.Form = this;
+            // 
+            // bar
+            // 
+            this.bar.BarName = "Tools";
+            this.bar.DockStyle = DevExpress.XtraBars.BarDockStyle.Top;
+            this.bar.Text = "Tools";
+            // 
+            // barDockControlTop
+            // 
+            this.barDockControlTop.CausesValidation = false;
+            this.barDockControlTop.Dock = System.Windows.Forms.DockStyle.Top;
+            this.barDockControlTop.Location = new System.Drawing.Point(0, 0);
+            this.barDockControlTop.Size = new System.Drawing.Size(799, 29);
+            // 
+            // gcData
+            // 
+            this.gcData.DataSource = this.percentDiscountTypeBindingSource;
+            this.gcData.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.gcData.Location = new System.Drawing.Point(0, 29);
+            this.gcData.MainView = this.gvData;
+            this.gcData.MenuManager = this.bmData;
+            this.gcData.Name = "gcData";
+            this.gcData.Size = new System.Drawing.Size(799, 432);
+            this.gcData.TabIndex = 0;
+            this.gcData.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+            this.gvData});
+            // 
+            // percentDiscountTypeBindingSource
+            // 
+            this.percentDiscountTypeBindingSource.DataSource = typeof(IS.DaldeNia.Core.Data.PercentDiscountType);
+            // 
+            // gvData
+            // 
+            this.gvData.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            this.colModuleName,
+            this.colOperationType,
+            this.colPaymentGroup,
+            this.colPercentDiscount});
+            this.gvData.GridControl = this.gcData;
+            this.gvData.Name = "gvData";
+            this.gvData.OptionsView.ColumnAutoWidth = true;
+            // 
+            // colModuleName
+            // 
+            this.colModuleName.Caption = "Раздел";
+            this.colModuleName.FieldName = "OperationType.ModuleName";
+            this.colModuleName.Name = "colModuleName";
+            this.colModuleName.Visible = true;
+            this.colModuleName.VisibleIndex = 0;
+            // 
+            // colOperationType
+            // 
+            this.colOperationType.Caption = "Вид операции";
+            this.colOperationType.FieldName = "OperationType.Name";
+            this.colOperationType.Name = "colOperationType";
+            this.colOperationType.Visible = true;
+            this.colOperationType.VisibleIndex = 1;
+            // 
+            // colPaymentGroup
+            // 
+            this.colPaymentGroup.Caption = "Группа платежей";
+            this.colPaymentGroup.FieldName = "PaymentGroup.Name";
+            this.colPaymentGroup.Name = "colPaymentGroup";
+            this.colPaymentGroup.Visible = true;
+            this.colPaymentGroup.VisibleIndex = 2;
+            // 
+            // colPercentDiscount
+            // 
+            this.colPercentDiscount.Caption = "Процент скидки";
+            this.colPercentDiscount.FieldName = "PercentDiscount";
+            this.colPercentDiscount.Name = "colPercentDiscount";
+            this.colPercentDiscount.Visible = true;
+            this.colPercentDiscount.VisibleIndex = 3;
+            // 
+            // PercentDiscountTypeDataWinForm
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(799, 461);
+            this.Controls.Add(this.gcData);
+            this.Controls.Add(this.barDockControlTop);
+            this.Name = "PercentDiscountTypeDataWinForm";
+            this.Text = "Виды процентных скидок";
+            ((System.ComponentModel.ISupportInitialize)(this.bmData)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gcData)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.percentDiscountTypeBindingSource)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gvData)).EndInit();
+            this.ResumeLayout(false);
+
+        }
+
+        #endregion
+
+        private IS.DaldeNia.UI.Common.WinControls.DataBarManager bmData;
+        private DevExpress.XtraBars.Bar bar;
+        private DevExpress.XtraBars.BarDockControl barDockControlTop;
+        private IS.DaldeNia.UI.Common.WinControls.DataGridControl gcData;
+        private System.Windows.Forms.BindingSource percentDiscountTypeBindingSource;
+        private IS.DaldeNia.UI.Common.WinControls.DataGridView gvData;
+        private DevExpress.XtraGrid.Columns.GridColumn colModuleName;
+        private DevExpress.XtraGrid.Columns.GridColumn colOperationType;
+        private DevExpress.XtraGrid.Columns.GridColumn colPaymentGroup;
+        private DevExpress.XtraGrid.Columns.GridColumn colPercentDiscount;
+    }
+}

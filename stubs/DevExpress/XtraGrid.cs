@@ -1,0 +1,231 @@
+// Заглушка библиотеки DevExpress (пространство DevExpress.XtraGrid): таблица на DataGridView.
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Base;
+using DevExpress.XtraGrid.Views.Grid;
+
+namespace DevExpress.XtraGrid
+{
+    /// <summary>
+    /// Таблица; строки - элементы источника данных, столбцы - столбцы главного представления
+    /// </summary>
+    public class GridControl : System.Windows.Forms.DataGridView, ISupportInitialize
+    {
+        private BaseView _mainView;
+
+        public GridControl()
+        {
+            AutoGenerateColumns = false;
+            AllowUserToAddRows = false;
+            AllowUserToDeleteRows = false;
+            ReadOnly = true;
+            MultiSelect = false;
+            RowHeadersVisible = false;
+            SelectionMode = DataGridViewSelectionMode.FullRowSelect;
+            ViewCollection = new List<BaseView>();
+        }
+
+        /// <summary>
+        /// Главное представление
+        /// </summary>
+        public BaseView MainView
+        {
+            get
+            {
+                return _mainView;
+            }
+            set
+            {
+                _mainView = value;
+                if (_mainView != null)
+                {
+                    _mainView.GridControl = this;
+                }
+            }
+        }
+
+        public List<BaseView> ViewCollection { get; private set; }
+
+        public object MenuManager { get; set; }
+
+        void ISupportInitialize.BeginInit()
+        {
+        }
+
+        void ISupportInitialize.EndInit()
+        {
+            var view = MainView as GridView;
+            if (view == null)
+            {
+                return;
+            }
+            Columns.Clear();
+            foreach (var column in view.Columns.Where(x => x.Visible).OrderBy(x => x.VisibleIndex))
+            {
+                Columns.Add(new DataGridViewTextBoxColumn
+                {
+                    Name = column.Name,
+                    HeaderText = column.Caption ?? column.FieldName,
+                    DataPropertyName = column.FieldName,
+                    Tag = column,
+                    AutoSizeMode = view.OptionsView.ColumnAutoWidth ? DataGridViewAutoSizeColumnMode.Fill : DataGridViewAutoSizeColumnMode.NotSet
+                });
+            }
+        }
+
+        protected override void OnCellFormatting(DataGridViewCellFormattingEventArgs e)
+        {
+            var column = e.ColumnIndex >= 0 ? Columns[e.ColumnIndex].Tag as GridColumn : null;
+            if (column != null && column.FieldName != null && column.FieldName.Contains(".") && e.RowIndex >= 0)
+            {
+                object value = Rows[e.RowIndex].DataBoundItem;
+                foreach (var name in column.FieldName.Split('.'))
+                {
+                    value = value == null ? null : value.GetType().GetProperty(name)?.GetValue(value);
+                }
+                e.Value = value;
+                e.FormattingApplied = value != null;
+            }
+            base.OnCellFormatting(e);
+        }
+    }
+}
+
+namespace DevExpress.XtraGrid.Views.Base
+{
+    /// <summary>
+    /// Представление таблицы
+    /// </summary>
+    public abstract class BaseView : Component, ISupportInitialize
+    {
+        public string Name { get; set; }
+
+        public GridControl GridControl { get; set; }
+
+        public void BeginInit()
+        {
+        }
+
+        public void EndInit()
+        {
+        }
+    }
+}
+
+namespace DevExpress.XtraGrid.Views.Grid
+{
+    /// <summary>
+    /// Показ итогов групп
+    /// </summary>
+    public enum GroupFooterShowMode
+    {
+        Hidden,
+        VisibleIfExpanded,
+        VisibleAlways
+    }
+
+    /// <summary>
+    /// Табличное представление
+    /// </summary>
+    public class GridView : BaseView
+    {
+        public GridView()
+        {
+            Columns = new GridColumnCollection();
+            OptionsView = new GridOptionsView();
+        }
+
+        public GridColumnCollection Columns { get; private set; }
+
+        public GroupFooterShowMode GroupFooterShowMode { get; set; }
+
+        public GridOptionsView OptionsView { get; private set; }
+
+        /// <summary>
+        /// Номер строки с фокусом (-1, если строк нет)
+        /// </summary>
+        public int FocusedRowHandle
+        {
+            get
+            {
+                return GridControl?.CurrentRow?.Index ?? -1;
+            }
+            set
+            {
+                if (GridControl != null && value >= 0 && value < GridControl.Rows.Count && GridControl.Columns.Count > 0)
+                {
+                    GridControl.CurrentCell = GridControl.Rows[value].Cells.Cast<DataGridViewCell>().First(x => x.Visible);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Элемент данных строки
+        /// </summary>
+        public object GetRow(int rowHandle)
+        {
+            return GridControl != null && rowHandle >= 0 && rowHandle < GridControl.Rows.Count ? GridControl.Rows[rowHandle].DataBoundItem : null;
+        }
+
+        /// <summary>
+        /// Элемент данных строки с фокусом
+        /// </summary>
+        public object GetFocusedRow()
+        {
+            return GetRow(FocusedRowHandle);
+        }
+    }
+
+    /// <summary>
+    /// Настройки отображения табличного представления
+    /// </summary>
+    public class GridOptionsView
+    {
+        public bool ColumnAutoWidth { get; set; }
+    }
+}
+
+namespace DevExpress.XtraGrid.Columns
+{
+    /// <summary>
+    /// Столбец таблицы
+    /// </summary>
+    public class GridColumn
+    {
+        public string Caption { get; set; }
+
+        public string FieldName { get; set; }
+
+        public string Name { get; set; }
+
+        public bool Visible { get; set; }
+
+        public int VisibleIndex { get; set; }
+
+        public int Width { get; set; }
+    }
+
+    /// <summary>
+    /// Столбцы представления
+    /// </summary>
+    public class GridColumnCollection : List<GridColumn>
+    {
+        public void AddRange(GridColumn[] columns)
+        {
+            base.AddRange(columns);
+        }
+    }
+}
+
+// Пространство имён подключают формы первого коммита; типы из него не используются,
+// поэтому в нём лишь внутренний тип, без которого пространство не попадает в сборку.
+namespace DevExpress.XtraGrid.Images
+{
+    internal static class GridImages
+    {
+    }
+}
