@@ -19,7 +19,12 @@ namespace IS.DaldeNia.UI.Common.WinControls
         {
             _okButton = new SimpleButton { Text = "ОК", Width = 90, Anchor = AnchorStyles.Top | AnchorStyles.Right };
             _cancelButton = new SimpleButton { Text = "Отмена", Width = 90, Anchor = AnchorStyles.Top | AnchorStyles.Right };
-            _okButton.Click += (sender, e) => Run(_viewModel.OkCommand);
+            _okButton.Click += (sender, e) =>
+            {
+                // Поля ввода отдают значения в привязки до сохранения.
+                WriteBindings(FindForm());
+                Run(_viewModel.OkCommand);
+            };
             _cancelButton.Click += (sender, e) => Run(_viewModel.CancelCommand);
             Controls.Add(_okButton);
             Controls.Add(_cancelButton);
@@ -76,14 +81,28 @@ namespace IS.DaldeNia.UI.Common.WinControls
             _okButton.Location = new System.Drawing.Point(_cancelButton.Left - _okButton.Width - 6, 6);
         }
 
+        private static void WriteBindings(Control parent)
+        {
+            if (parent == null)
+            {
+                return;
+            }
+            foreach (Control control in parent.Controls)
+            {
+                foreach (Binding binding in control.DataBindings)
+                {
+                    binding.WriteValue();
+                }
+                WriteBindings(control);
+            }
+        }
+
         private void Run(System.Windows.Input.ICommand command)
         {
             if (_viewModel == null)
             {
                 return;
             }
-            // Поля ввода отдают значения в привязки до выполнения команды.
-            FindForm()?.Validate();
             try
             {
                 command.Execute(null);
