@@ -221,7 +221,7 @@ namespace IS.DaldeNia.UI.NSI
                     BoolWriter.ColumnMappings.Add(13, 9);
                 }
            
-                var SQLReader = new BDFBulkReader(dir.FullName, FieldIndex, TableName);
+                var SQLReader = new DBFBulkReaderListFiles(new List<string> { dir.FullName }, FieldIndex, TableName, default(System.Threading.CancellationToken));
                 BoolWriter.WriteToServer(SQLReader);
                 SQLReader.Dispose();
                 BoolWriter.Close();
@@ -275,7 +275,7 @@ namespace IS.DaldeNia.UI.NSI
                     BoolWriter.ColumnMappings.Add(13, 9);
                 }
 
-                var SQLReader = new BDFBulkReader(dir.FullName, FieldIndex, TableName, StreetDict);
+                var SQLReader = new DBFBulkReaderListFiles(new List<string> { dir.FullName }, FieldIndex, TableName, StreetDict, default(System.Threading.CancellationToken));
                 BoolWriter.WriteToServer(SQLReader);
                 BoolWriter.Close();
                 SQLReader.Dispose();

@@ -3,7 +3,7 @@ namespace IS.DaldeNia.UI.NSI.Views
     /// <summary>
     /// Вкладка с реквизитами
     /// </summary>
-    public interface IRequisitesOptionView
+    public interface IRequisitesOptionView : IS.DaldeNia.UI.Common.ViewModels.IView
     {
         /// <summary>
         /// Очистить поле ввода

@@ -32,6 +32,10 @@ namespace DevExpress.XtraEditors
     /// </summary>
     public class SimpleButton : Button
     {
+        /// <summary>
+        /// Общее оформление
+        /// </summary>
+        public IStyleController StyleController { get; set; }
     }
 
     /// <summary>
@@ -167,7 +171,19 @@ namespace DevExpress.XtraEditors.Repository
         public RepositoryItemTextEdit(TextBox owner)
         {
             _owner = owner;
+            Appearance = new DevExpress.Utils.AppearanceObject();
+            Buttons = new DevExpress.XtraEditors.Controls.EditorButtonCollection();
         }
+
+        /// <summary>
+        /// Оформление
+        /// </summary>
+        public DevExpress.Utils.AppearanceObject Appearance { get; private set; }
+
+        /// <summary>
+        /// Кнопки поля
+        /// </summary>
+        public DevExpress.XtraEditors.Controls.EditorButtonCollection Buttons { get; private set; }
 
         /// <summary>
         /// Наибольшая длина текста
@@ -217,7 +233,34 @@ namespace DevExpress.XtraEditors.Repository
         public RepositoryItemLookUpEdit(ComboBox owner)
         {
             _owner = owner;
+            Buttons = new DevExpress.XtraEditors.Controls.EditorButtonCollection();
+            Columns = new DevExpress.XtraEditors.Controls.LookUpColumnInfoCollection();
         }
+
+        /// <summary>
+        /// Кнопки поля
+        /// </summary>
+        public DevExpress.XtraEditors.Controls.EditorButtonCollection Buttons { get; private set; }
+
+        /// <summary>
+        /// Столбцы выпадающего списка
+        /// </summary>
+        public DevExpress.XtraEditors.Controls.LookUpColumnInfoCollection Columns { get; private set; }
+
+        /// <summary>
+        /// Пустое значение допустимо
+        /// </summary>
+        public DevExpress.Utils.DefaultBoolean AllowNullInput { get; set; }
+
+        /// <summary>
+        /// Показывать заголовки столбцов
+        /// </summary>
+        public bool ShowHeader { get; set; }
+
+        /// <summary>
+        /// Текст при пустом значении
+        /// </summary>
+        public string NullText { get; set; }
 
         /// <summary>
         /// Записи списка

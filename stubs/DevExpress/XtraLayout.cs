@@ -47,6 +47,8 @@ namespace DevExpress.XtraLayout
         /// </summary>
         public OptionsView OptionsView { get; private set; }
 
+        public OptionsCustomizationForm OptionsCustomizationForm { get; } = new OptionsCustomizationForm();
+
         public void BeginInit()
         {
         }
@@ -124,6 +126,44 @@ namespace DevExpress.XtraLayout
 
         internal LayoutControl Owner { get; set; }
 
+        private DevExpress.XtraLayout.Utils.LayoutVisibility _visibility;
+
+        /// <summary>
+        /// Видимость пункта (Never скрывает его элементы)
+        /// </summary>
+        public DevExpress.XtraLayout.Utils.LayoutVisibility Visibility
+        {
+            get
+            {
+                return _visibility;
+            }
+            set
+            {
+                _visibility = value;
+                ApplyVisible(value != DevExpress.XtraLayout.Utils.LayoutVisibility.Never);
+            }
+        }
+
+        public int TextToControlDistance { get; set; }
+
+        public SizeConstraintsType SizeConstraintsType { get; set; }
+
+        public Size MinSize { get; set; }
+
+        public Size MaxSize { get; set; }
+
+        public TextAlignModeItem TextAlignMode { get; set; }
+
+        public bool AllowHotTrack { get; set; }
+
+        public DevExpress.XtraLayout.Utils.Padding Padding { get; set; }
+
+        public AppearanceItemCaption AppearanceItemCaption { get; } = new AppearanceItemCaption();
+
+        internal virtual void ApplyVisible(bool visible)
+        {
+        }
+
         internal abstract void Arrange(Point origin);
 
         public void BeginInit()
@@ -157,6 +197,14 @@ namespace DevExpress.XtraLayout
             {
                 item.Owner = Owner;
                 item.Arrange(new Point(origin.X + Location.X, origin.Y + Location.Y));
+            }
+        }
+
+        internal override void ApplyVisible(bool visible)
+        {
+            foreach (var item in Items)
+            {
+                item.ApplyVisible(visible && item.Visibility != DevExpress.XtraLayout.Utils.LayoutVisibility.Never);
             }
         }
     }
@@ -193,6 +241,18 @@ namespace DevExpress.XtraLayout
 
         public Locations TextLocation { get; set; }
 
+        internal override void ApplyVisible(bool visible)
+        {
+            if (Control != null)
+            {
+                Control.Visible = visible;
+            }
+            if (_label != null)
+            {
+                _label.Visible = visible;
+            }
+        }
+
         internal override void Arrange(Point origin)
         {
             if (Control == null || Owner == null)
@@ -214,6 +274,10 @@ namespace DevExpress.XtraLayout
             else
             {
                 Control.SetBounds(bounds.X + textWidth, bounds.Y, bounds.Width - textWidth - 4, Control.Height);
+            }
+            if (Visibility == DevExpress.XtraLayout.Utils.LayoutVisibility.Never)
+            {
+                ApplyVisible(false);
             }
         }
     }

@@ -194,7 +194,7 @@ namespace IS.DaldeNia.UI.Common
                 //Регистрация обработчикa СOmplete, он выполняется после завершения резервного копирования
                 Restore.PercentComplete += new PercentCompleteEventHandler(setProgress);
 
-                var DataDir = ABZserver.ActiveDirectory;
+                var DataDir = ABZserver.BackupDirectory;
 
                 //Выполняем резервное копирование SQL сервера
                 Restore.SqlBackup(ABZserver);

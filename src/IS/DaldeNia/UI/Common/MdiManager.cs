@@ -1,4 +1,8 @@
+using System;
+using System.Windows;
 using System.Windows.Forms;
+using IS.DaldeNia.Platform.Common;
+using Forms = System.Windows.Forms;
 
 namespace IS.DaldeNia.UI.Common
 {
@@ -22,6 +26,40 @@ namespace IS.DaldeNia.UI.Common
                 form.MdiParent = MainForm;
             }
             form.Show();
+        }
+
+        /// <summary>
+        /// Показывает сообщение поверх главной формы
+        /// </summary>
+        public static void ShowMessage(string message)
+        {
+            Forms.MessageBox.Show(MainForm, message, "ИС");
+        }
+
+        /// <summary>
+        /// Показывает сообщение с заголовком поверх главной формы
+        /// </summary>
+        public static void ShowMessage(string message, string caption)
+        {
+            Forms.MessageBox.Show(MainForm, message, caption);
+        }
+
+        /// <summary>
+        /// Показывает сообщение об ошибке с полным текстом исключения
+        /// </summary>
+        public static void ShowMessage(string message, Exception exception)
+        {
+            Forms.MessageBox.Show(MainForm, message + Environment.NewLine + ExceptionHelper.GetFullMessage(exception), "ИС",
+                Forms.MessageBoxButtons.OK, Forms.MessageBoxIcon.Error);
+        }
+
+        /// <summary>
+        /// Задаёт вопрос поверх главной формы и возвращает ответ
+        /// </summary>
+        public static MessageBoxResult ShowMessage(string message, string caption, MessageBoxButton button, MessageBoxImage image)
+        {
+            // Значения перечислений WPF и WinForms для кнопок, значков и ответов совпадают.
+            return (MessageBoxResult)Forms.MessageBox.Show(MainForm, message, caption, (Forms.MessageBoxButtons)button, (Forms.MessageBoxIcon)image);
         }
     }
 }

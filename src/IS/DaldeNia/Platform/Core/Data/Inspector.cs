@@ -16,6 +16,17 @@ namespace IS.DaldeNia.Platform.Core.Data
         public string Name { get; set; }
 
         /// <summary>
+        /// Полное имя для показа
+        /// </summary>
+        public string FullName
+        {
+            get
+            {
+                return Name;
+            }
+        }
+
+        /// <summary>
         /// Администратор
         /// </summary>
         public bool IsAdministrator { get; set; }

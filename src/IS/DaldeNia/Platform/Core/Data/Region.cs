@@ -8,7 +8,7 @@ namespace IS.DaldeNia.Platform.Core.Data
         /// <summary>
         /// Код региона
         /// </summary>
-        public int Code { get; set; }
+        public int? Code { get; set; }
 
         /// <summary>
         /// Наименование

@@ -70,7 +70,7 @@ namespace IS.DaldeNia.Platform.DAL.Common
         {
             get
             {
-                return Region == null ? 0 : Region.Code;
+                return Region == null ? 0 : Region.Code ?? 0;
             }
         }
 
@@ -126,6 +126,50 @@ namespace IS.DaldeNia.Platform.DAL.Common
             get
             {
                 return ConfigurationManager.AppSettings["DbAdminPassword"];
+            }
+        }
+
+        /// <summary>
+        /// Клиент работает в сети с центральной базой (настройка IsOnlineClient)
+        /// </summary>
+        public static bool IsOnlineClient
+        {
+            get
+            {
+                return ConfigurationManager.AppSettings["IsOnlineClient"] == "true";
+            }
+        }
+
+        /// <summary>
+        /// Код региона базы данных
+        /// </summary>
+        public static int DbRegionCode
+        {
+            get
+            {
+                return RegionCode;
+            }
+        }
+
+        /// <summary>
+        /// Код инспекции базы данных (0 - региональная база)
+        /// </summary>
+        public static int DbInspectorateCode
+        {
+            get
+            {
+                return Inspectorate == null ? 0 : Inspectorate.Code;
+            }
+        }
+
+        /// <summary>
+        /// Полная версия программы
+        /// </summary>
+        public static Platform.Common.ApplicationVersions.ApplicationVersion FullVersion
+        {
+            get
+            {
+                return new Platform.Common.ApplicationVersions.ApplicationVersion(typeof(Current).Assembly.GetName().Version);
             }
         }
 

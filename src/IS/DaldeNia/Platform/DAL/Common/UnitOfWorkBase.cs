@@ -97,6 +97,14 @@ namespace IS.DaldeNia.Platform.DAL.Common
             throw DatabaseSession.SqlRefused(sql);
         }
 
+        /// <summary>
+        /// Выполняет запрос SQL на сервере и возвращает его строки
+        /// </summary>
+        public List<T> ExecuteQuery<T>(string sql, params object[] parameters)
+        {
+            throw DatabaseSession.SqlRefused(sql);
+        }
+
         public void Dispose()
         {
             _session.Dispose();

@@ -33,6 +33,7 @@ namespace IS.DaldeNia.UI.Common.ViewModels
         {
             _executeType = executeType;
             _view = view;
+            Client = GetDAO<TDAO>();
             if (executeType == ExecuteType.Create)
             {
                 Model = item ?? Activator.CreateInstance<T>();
@@ -51,6 +52,11 @@ namespace IS.DaldeNia.UI.Common.ViewModels
         /// Работа карточки закончена: запись сохранена или (null) отменена
         /// </summary>
         public event AfterExecuteAction<T> ExecutionFinished;
+
+        /// <summary>
+        /// Объект доступа к записям карточки
+        /// </summary>
+        protected TDAO Client { get; private set; }
 
         /// <summary>
         /// Редактируемая запись
@@ -77,6 +83,14 @@ namespace IS.DaldeNia.UI.Common.ViewModels
             {
                 return _executeType == ExecuteType.Show || _executeType == ExecuteType.View || _executeType == ExecuteType.Info || _executeType == ExecuteType.Read;
             }
+        }
+
+        /// <summary>
+        /// Сохраняет запись, не закрывая карточку
+        /// </summary>
+        protected bool Save()
+        {
+            return Save(false);
         }
 
         /// <summary>

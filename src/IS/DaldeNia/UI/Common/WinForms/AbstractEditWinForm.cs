@@ -1,3 +1,4 @@
+using System;
 using System.Windows.Forms;
 using IS.DaldeNia.Platform.Core.Data.Enum;
 using IS.DaldeNia.UI.Common.ViewModels;
@@ -27,6 +28,17 @@ namespace IS.DaldeNia.UI.Common.WinForms
             {
                 return _viewModel;
             }
+        }
+
+        /// <summary>
+        /// Показывает сообщение поверх карточки; button и image - значения MessageBoxButton и MessageBoxImage
+        /// (параметры обобщённые, чтобы тип формы не называл типов WPF и загружался без них)
+        /// </summary>
+        protected DialogResult ShowMessage<TButton, TImage>(string message, TButton button, TImage image)
+            where TButton : struct
+            where TImage : struct
+        {
+            return MessageBox.Show(this, message, "ИС", (MessageBoxButtons)Convert.ToInt32(button), (MessageBoxIcon)Convert.ToInt32(image));
         }
 
         /// <summary>

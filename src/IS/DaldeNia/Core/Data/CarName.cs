@@ -1,0 +1,25 @@
+using IS.DaldeNia.Platform.Core.Data;
+
+namespace IS.DaldeNia.Core.Data
+{
+    /// <summary>
+    /// Наименование ТС
+    /// </summary>
+    public class CarName : DomainObject
+    {
+        /// <summary>
+        /// Наименование
+        /// </summary>
+        public string Name { get; set; }
+
+        /// <summary>
+        /// Группа марок
+        /// </summary>
+        public MarkGroup MarkGroup { get; set; }
+
+        /// <summary>
+        /// Ключ группы марок
+        /// </summary>
+        public long? MarkGroup_Id { get; set; }
+    }
+}

@@ -1,0 +1,50 @@
+using IS.DaldeNia.Platform.Core.Data;
+
+namespace IS.DaldeNia.Core.Data
+{
+    /// <summary>
+    /// Операция с ТС
+    /// </summary>
+    public class CarOperation : DomainObject
+    {
+        /// <summary>
+        /// ТС
+        /// </summary>
+        public Car Car { get; set; }
+
+        /// <summary>
+        /// Ключ ТС
+        /// </summary>
+        public long? Car_Id { get; set; }
+
+        /// <summary>
+        /// Категория
+        /// </summary>
+        public Category Category { get; set; }
+
+        /// <summary>
+        /// Ключ категории
+        /// </summary>
+        public long? Category_Id { get; set; }
+
+        /// <summary>
+        /// Вид операции
+        /// </summary>
+        public OperationType OperationType { get; set; }
+
+        /// <summary>
+        /// Ключ вида операции
+        /// </summary>
+        public long? OperationType_Id { get; set; }
+
+        /// <summary>
+        /// Инспектор
+        /// </summary>
+        public Inspector Inspector { get; set; }
+
+        /// <summary>
+        /// Ключ инспектора
+        /// </summary>
+        public long? Inspector_Id { get; set; }
+    }
+}

@@ -1,0 +1,660 @@
+// Заглушка библиотеки DevExpress (пространства DevExpress.XtraEditors.*): надписи, флажки, поля с кнопкой,
+// числовые поля и индикаторы хода на стандартных элементах WinForms.
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using DevExpress.Utils;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraEditors.Mask;
+
+namespace DevExpress.XtraEditors
+{
+    /// <summary>
+    /// Способ подбора размера надписи
+    /// </summary>
+    public enum LabelAutoSizeMode
+    {
+        Default,
+        None,
+        Horizontal,
+        Vertical
+    }
+
+    /// <summary>
+    /// Надпись
+    /// </summary>
+    public class LabelControl : Label
+    {
+        public LabelControl()
+        {
+            Appearance = new AppearanceObject();
+        }
+
+        /// <summary>
+        /// Оформление
+        /// </summary>
+        public AppearanceObject Appearance { get; private set; }
+
+        /// <summary>
+        /// Подбор размера (Vertical - перенос строк по ширине)
+        /// </summary>
+        public LabelAutoSizeMode AutoSizeMode { get; set; }
+
+        /// <summary>
+        /// Общее оформление
+        /// </summary>
+        public IStyleController StyleController { get; set; }
+    }
+
+    /// <summary>
+    /// Флажок; значение - Checked и EditValue
+    /// </summary>
+    public class CheckEdit : CheckBox
+    {
+        private bool _raising;
+
+        public CheckEdit()
+        {
+            Properties = new RepositoryItemCheckEdit(this);
+        }
+
+        /// <summary>
+        /// Настройки флажка
+        /// </summary>
+        public RepositoryItemCheckEdit Properties { get; private set; }
+
+        /// <summary>
+        /// Значение (bool)
+        /// </summary>
+        [Bindable(true)]
+        public object EditValue
+        {
+            get
+            {
+                return Checked;
+            }
+            set
+            {
+                Checked = value is bool && (bool)value;
+            }
+        }
+
+        /// <summary>
+        /// Возникает перед изменением значения; изменение можно отменить
+        /// </summary>
+        public event ChangingEventHandler EditValueChanging;
+
+        /// <summary>
+        /// Возникает при изменении значения
+        /// </summary>
+        public event EventHandler EditValueChanged;
+
+        /// <summary>
+        /// Общее оформление
+        /// </summary>
+        public IStyleController StyleController { get; set; }
+
+        protected override void OnClick(EventArgs e)
+        {
+            if (EditValueChanging != null)
+            {
+                var args = new ChangingEventArgs(Checked, !Checked);
+                EditValueChanging(this, args);
+                if (args.Cancel)
+                {
+                    return;
+                }
+            }
+            base.OnClick(e);
+        }
+
+        protected override void OnCheckedChanged(EventArgs e)
+        {
+            base.OnCheckedChanged(e);
+            if (!_raising)
+            {
+                _raising = true;
+                EditValueChanged?.Invoke(this, EventArgs.Empty);
+                _raising = false;
+            }
+        }
+    }
+
+    /// <summary>
+    /// Настройки флажка
+    /// </summary>
+    public class RepositoryItemCheckEdit
+    {
+        private readonly CheckBox _owner;
+
+        public RepositoryItemCheckEdit(CheckBox owner)
+        {
+            _owner = owner;
+            Appearance = new AppearanceObject();
+        }
+
+        /// <summary>
+        /// Подпись флажка
+        /// </summary>
+        public string Caption
+        {
+            get
+            {
+                return _owner.Text;
+            }
+            set
+            {
+                _owner.Text = value;
+            }
+        }
+
+        /// <summary>
+        /// Только чтение
+        /// </summary>
+        public bool ReadOnly
+        {
+            get
+            {
+                return !_owner.Enabled;
+            }
+            set
+            {
+                _owner.Enabled = !value;
+            }
+        }
+
+        /// <summary>
+        /// Оформление
+        /// </summary>
+        public AppearanceObject Appearance { get; private set; }
+    }
+
+    /// <summary>
+    /// Поле ввода с кнопками (ButtonClick)
+    /// </summary>
+    public class ButtonEdit : TextEdit
+    {
+        private readonly Button _button;
+
+        public ButtonEdit()
+        {
+            Buttons = new EditorButtonCollection();
+            _button = new Button { Text = "...", Dock = DockStyle.Right, Width = 24, Cursor = Cursors.Default };
+            _button.Click += (s, e) =>
+            {
+                if (ButtonClick != null && Buttons.Count > 0)
+                {
+                    ButtonClick(this, new ButtonPressedEventArgs(Buttons[0]));
+                }
+            };
+            Controls.Add(_button);
+        }
+
+        /// <summary>
+        /// Кнопки поля
+        /// </summary>
+        public EditorButtonCollection Buttons { get; private set; }
+
+        /// <summary>
+        /// Возникает при нажатии кнопки поля
+        /// </summary>
+        public event ButtonPressedEventHandler ButtonClick;
+
+        /// <summary>
+        /// Вид ввода текста
+        /// </summary>
+        public TextEditStyles TextEditStyle
+        {
+            get
+            {
+                return ReadOnly ? TextEditStyles.DisableTextEditor : TextEditStyles.Standard;
+            }
+            set
+            {
+                ReadOnly = value != TextEditStyles.Standard;
+            }
+        }
+    }
+
+    /// <summary>
+    /// Числовое поле; значение - Value и EditValue
+    /// </summary>
+    public class SpinEdit : NumericUpDown
+    {
+        public SpinEdit()
+        {
+            Properties = new RepositoryItemSpinEdit(this);
+        }
+
+        /// <summary>
+        /// Настройки поля
+        /// </summary>
+        public RepositoryItemSpinEdit Properties { get; private set; }
+
+        /// <summary>
+        /// Значение
+        /// </summary>
+        [Bindable(true)]
+        public object EditValue
+        {
+            get
+            {
+                return Value;
+            }
+            set
+            {
+                Value = value == null ? Minimum : Math.Max(Minimum, Math.Min(Maximum, Convert.ToDecimal(value)));
+            }
+        }
+
+        /// <summary>
+        /// Возникает при изменении значения
+        /// </summary>
+        public event EventHandler EditValueChanged;
+
+        /// <summary>
+        /// Общее оформление
+        /// </summary>
+        public IStyleController StyleController { get; set; }
+
+        protected override void OnValueChanged(EventArgs e)
+        {
+            base.OnValueChanged(e);
+            EditValueChanged?.Invoke(this, EventArgs.Empty);
+        }
+    }
+
+    /// <summary>
+    /// Настройки числового поля
+    /// </summary>
+    public class RepositoryItemSpinEdit
+    {
+        private readonly NumericUpDown _owner;
+
+        public RepositoryItemSpinEdit(NumericUpDown owner)
+        {
+            _owner = owner;
+            Mask = new MaskProperties();
+            Buttons = new EditorButtonCollection();
+        }
+
+        /// <summary>
+        /// Наибольшее значение
+        /// </summary>
+        public decimal MaxValue
+        {
+            get
+            {
+                return _owner.Maximum;
+            }
+            set
+            {
+                _owner.Maximum = value;
+            }
+        }
+
+        /// <summary>
+        /// Наименьшее значение
+        /// </summary>
+        public decimal MinValue
+        {
+            get
+            {
+                return _owner.Minimum;
+            }
+            set
+            {
+                _owner.Minimum = value;
+            }
+        }
+
+        /// <summary>
+        /// Дробные значения
+        /// </summary>
+        public bool IsFloatValue
+        {
+            get
+            {
+                return _owner.DecimalPlaces > 0;
+            }
+            set
+            {
+                _owner.DecimalPlaces = value ? 2 : 0;
+            }
+        }
+
+        /// <summary>
+        /// Маска ввода
+        /// </summary>
+        public MaskProperties Mask { get; private set; }
+
+        /// <summary>
+        /// Кнопки поля
+        /// </summary>
+        public EditorButtonCollection Buttons { get; private set; }
+
+        public DefaultBoolean AllowNullInput { get; set; }
+
+        public TextEditStyles TextEditStyle { get; set; }
+    }
+
+    /// <summary>
+    /// Индикатор хода: Position из Properties.Maximum
+    /// </summary>
+    public class ProgressBarControl : ProgressBar
+    {
+        public ProgressBarControl()
+        {
+            Properties = new RepositoryItemProgressBar(this);
+        }
+
+        /// <summary>
+        /// Настройки индикатора
+        /// </summary>
+        public RepositoryItemProgressBar Properties { get; private set; }
+
+        /// <summary>
+        /// Текущее положение
+        /// </summary>
+        public int Position
+        {
+            get
+            {
+                return Value;
+            }
+            set
+            {
+                Value = Math.Max(Minimum, Math.Min(Maximum, value));
+            }
+        }
+
+        /// <summary>
+        /// Общее оформление
+        /// </summary>
+        public IStyleController StyleController { get; set; }
+    }
+
+    /// <summary>
+    /// Настройки индикатора хода
+    /// </summary>
+    public class RepositoryItemProgressBar
+    {
+        private readonly ProgressBar _owner;
+
+        public RepositoryItemProgressBar(ProgressBar owner)
+        {
+            _owner = owner;
+        }
+
+        /// <summary>
+        /// Наибольшее положение
+        /// </summary>
+        public int Maximum
+        {
+            get
+            {
+                return _owner.Maximum;
+            }
+            set
+            {
+                _owner.Maximum = value;
+            }
+        }
+
+        /// <summary>
+        /// Шаг
+        /// </summary>
+        public int Step
+        {
+            get
+            {
+                return _owner.Step;
+            }
+            set
+            {
+                _owner.Step = value;
+            }
+        }
+
+        public bool ShowTitle { get; set; }
+
+        /// <summary>
+        /// Наименьшее положение
+        /// </summary>
+        public int Minimum
+        {
+            get
+            {
+                return _owner.Minimum;
+            }
+            set
+            {
+                _owner.Minimum = value;
+            }
+        }
+    }
+
+    /// <summary>
+    /// Бегущий индикатор хода (Properties.Stopped останавливает)
+    /// </summary>
+    public class MarqueeProgressBarControl : ProgressBar
+    {
+        public MarqueeProgressBarControl()
+        {
+            Style = ProgressBarStyle.Marquee;
+            Properties = new RepositoryItemMarqueeProgressBar(this);
+        }
+
+        /// <summary>
+        /// Настройки индикатора
+        /// </summary>
+        public RepositoryItemMarqueeProgressBar Properties { get; private set; }
+
+        /// <summary>
+        /// Значение (подпись)
+        /// </summary>
+        public object EditValue { get; set; }
+
+        /// <summary>
+        /// Общее оформление
+        /// </summary>
+        public IStyleController StyleController { get; set; }
+    }
+
+    /// <summary>
+    /// Настройки бегущего индикатора
+    /// </summary>
+    public class RepositoryItemMarqueeProgressBar
+    {
+        private readonly ProgressBar _owner;
+
+        public RepositoryItemMarqueeProgressBar(ProgressBar owner)
+        {
+            _owner = owner;
+        }
+
+        /// <summary>
+        /// Остановлен
+        /// </summary>
+        public bool Stopped
+        {
+            get
+            {
+                return _owner.Style != ProgressBarStyle.Marquee;
+            }
+            set
+            {
+                _owner.Style = value ? ProgressBarStyle.Blocks : ProgressBarStyle.Marquee;
+            }
+        }
+    }
+}
+
+namespace DevExpress.XtraEditors.Controls
+{
+    /// <summary>
+    /// Вид кнопки поля
+    /// </summary>
+    public enum ButtonPredefines
+    {
+        Ellipsis,
+        Combo,
+        Glyph
+    }
+
+    /// <summary>
+    /// Вид ввода текста
+    /// </summary>
+    public enum TextEditStyles
+    {
+        Standard,
+        DisableTextEditor,
+        HideTextEditor
+    }
+
+    /// <summary>
+    /// Кнопка поля
+    /// </summary>
+    public class EditorButton
+    {
+        public EditorButton()
+        {
+        }
+
+        public EditorButton(ButtonPredefines kind)
+        {
+            Kind = kind;
+        }
+
+        public ButtonPredefines Kind { get; set; }
+    }
+
+    /// <summary>
+    /// Кнопки поля
+    /// </summary>
+    public class EditorButtonCollection : System.Collections.Generic.List<EditorButton>
+    {
+        public void AddRange(EditorButton[] buttons)
+        {
+            base.AddRange(buttons);
+        }
+    }
+
+    /// <summary>
+    /// Столбцы выпадающего списка
+    /// </summary>
+    public class LookUpColumnInfoCollection : System.Collections.Generic.List<LookUpColumnInfo>
+    {
+        public void AddRange(LookUpColumnInfo[] columns)
+        {
+            base.AddRange(columns);
+        }
+    }
+
+    /// <summary>
+    /// Сведения о нажатой кнопке поля
+    /// </summary>
+    public class ButtonPressedEventArgs : EventArgs
+    {
+        public ButtonPressedEventArgs(EditorButton button)
+        {
+            Button = button;
+        }
+
+        public EditorButton Button { get; private set; }
+    }
+
+    public delegate void ButtonPressedEventHandler(object sender, ButtonPressedEventArgs e);
+
+    /// <summary>
+    /// Сведения об изменяемом значении
+    /// </summary>
+    public class ChangingEventArgs : CancelEventArgs
+    {
+        public ChangingEventArgs(object oldValue, object newValue)
+        {
+            OldValue = oldValue;
+            NewValue = newValue;
+        }
+
+        public object OldValue { get; private set; }
+
+        public object NewValue { get; set; }
+    }
+
+    public delegate void ChangingEventHandler(object sender, ChangingEventArgs e);
+
+    /// <summary>
+    /// Столбец выпадающего списка
+    /// </summary>
+    public class LookUpColumnInfo
+    {
+        public LookUpColumnInfo()
+        {
+        }
+
+        public LookUpColumnInfo(string fieldName)
+        {
+            FieldName = fieldName;
+        }
+
+        public LookUpColumnInfo(string fieldName, string caption)
+        {
+            FieldName = fieldName;
+            Caption = caption;
+        }
+
+        public LookUpColumnInfo(string fieldName, string caption, int width, FormatType formatType, string formatString, bool visible, HorzAlignment alignment)
+        {
+            FieldName = fieldName;
+            Caption = caption;
+            Width = width;
+            Visible = visible;
+        }
+
+        public int Width { get; set; }
+
+        public bool Visible { get; set; }
+
+        public string FieldName { get; set; }
+
+        public string Caption { get; set; }
+    }
+}
+
+namespace DevExpress.XtraEditors.Mask
+{
+    /// <summary>
+    /// Вид маски ввода
+    /// </summary>
+    public enum MaskType
+    {
+        None,
+        DateTime,
+        DateTimeAdvancingCaret,
+        Numeric,
+        RegEx
+    }
+
+    /// <summary>
+    /// Маска ввода
+    /// </summary>
+    public class MaskProperties
+    {
+        public MaskType MaskType { get; set; }
+
+        public string EditMask { get; set; }
+
+        public bool UseMaskAsDisplayFormat { get; set; }
+    }
+}
+
+// Пространство имён подключают формы первого коммита; типы из него не используются,
+// поэтому в нём лишь внутренний тип, без которого пространство не попадает в сборку.
+namespace DevExpress.XtraEditors.Container
+{
+    internal static class ContainerInfo
+    {
+    }
+}
