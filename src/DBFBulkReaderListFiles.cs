@@ -58,6 +58,7 @@ namespace IS.DaldeNia.UI.NSI
         /// Список всех колонок из таблицы, и соответствующие их индексы
         /// </summary>
         Dictionary<int, string> FieldIndex = new Dictionary<int, string>();
+        List<string> FIASCODEFind = new List<string>();
         #endregion
 
         /// <summary>
@@ -302,7 +303,6 @@ namespace IS.DaldeNia.UI.NSI
 			}
 
             //считываем строки до тех пор, пока не найдем строку, не нарушающую бизнес-логику
-            List<string> FIASCODEFind = new List<string>();
             R.Clear();
             tempR.Clear();
             bool correctRow = false;

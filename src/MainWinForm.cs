@@ -25,6 +25,12 @@ namespace IS.DaldeNia.UI.NSI
             AddScreen(references, "Аббревиатуры", () => new AbbreviationDataWinForm().Execute(DataFormExecuteType.Open));
             AddScreen(references, "Виды процентных скидок", () => new PercentDiscountTypeDataWinForm().Execute(DataFormExecuteType.Open));
             menu.Items.Add(references);
+            var service = new ToolStripMenuItem("Сервис");
+            AddScreen(service, "Реквизиты и системные настройки", () => new RequisitesOptionEditWinForm().Execute(ExecuteType.Create, null));
+            AddScreen(service, "Резервирование и обслуживание базы", () => new BackupOptionEditWinForm().Execute(ExecuteType.Update, null));
+            AddScreen(service, "Импорт ФИАС", () => MdiManager.Show(new ConvertFIASWinForm()));
+            AddScreen(service, "Импорт КЛАДР", () => MdiManager.Show(new ConvertKladrWinForm()));
+            menu.Items.Add(service);
             MainMenuStrip = menu;
             Controls.Add(menu);
             MdiManager.MainForm = this;

@@ -606,9 +606,6 @@ namespace IS.DaldeNia.UI.NSI.Controls
                     LoadBackupList();
                     isBegunOtherThread = false;
                     Save();
-                    // The thread aborts itself here, so after a backup attempt the finished event
-                    // below is never raised. It fires only when no folder is chosen.
-                    Thread.CurrentThread.Abort();
                 }
                 OnBackupFinished();
             }

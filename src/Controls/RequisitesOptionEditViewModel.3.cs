@@ -355,7 +355,7 @@ namespace IS.DaldeNia.UI.NSI.Controls
                 // A missing or non-numeric value writes the default of 5 through the setter, which
                 // does so only on the main record.
                 if (!int.TryParse(_gisGmpChargeValidityDays?.ValueData, out result))
-                    GisGmpChargeValidityDays = 5;
+                    GisGmpChargeValidityDays = result = 5;
 
                 return result;
             }
