@@ -124,8 +124,16 @@ namespace DevExpress.XtraEditors
     /// <summary>
     /// Настройки флажка
     /// </summary>
-    public class RepositoryItemCheckEdit
+    public class RepositoryItemCheckEdit : ISupportInitialize
     {
+        public void BeginInit()
+        {
+        }
+
+        public void EndInit()
+        {
+        }
+
         private readonly CheckBox _owner;
 
         public RepositoryItemCheckEdit(CheckBox owner)
@@ -268,8 +276,16 @@ namespace DevExpress.XtraEditors
     /// <summary>
     /// Настройки числового поля
     /// </summary>
-    public class RepositoryItemSpinEdit
+    public class RepositoryItemSpinEdit : ISupportInitialize
     {
+        public void BeginInit()
+        {
+        }
+
+        public void EndInit()
+        {
+        }
+
         private readonly NumericUpDown _owner;
 
         public RepositoryItemSpinEdit(NumericUpDown owner)
@@ -378,8 +394,16 @@ namespace DevExpress.XtraEditors
     /// <summary>
     /// Настройки индикатора хода
     /// </summary>
-    public class RepositoryItemProgressBar
+    public class RepositoryItemProgressBar : ISupportInitialize
     {
+        public void BeginInit()
+        {
+        }
+
+        public void EndInit()
+        {
+        }
+
         private readonly ProgressBar _owner;
 
         public RepositoryItemProgressBar(ProgressBar owner)
@@ -465,8 +489,16 @@ namespace DevExpress.XtraEditors
     /// <summary>
     /// Настройки бегущего индикатора
     /// </summary>
-    public class RepositoryItemMarqueeProgressBar
+    public class RepositoryItemMarqueeProgressBar : ISupportInitialize
     {
+        public void BeginInit()
+        {
+        }
+
+        public void EndInit()
+        {
+        }
+
         private readonly ProgressBar _owner;
 
         public RepositoryItemMarqueeProgressBar(ProgressBar owner)
