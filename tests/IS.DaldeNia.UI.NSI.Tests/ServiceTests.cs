@@ -65,6 +65,20 @@ namespace IS.DaldeNia.UI.NSI.Tests
         }
 
         [Fact]
+        public void RoomImportForRegionWithoutItsFileReportsTheMissingFile()
+        {
+            WriteDbf("ROOM77.DBF", new[] { "ROOMGUID:C:2:0" }, new[] { "r1" });
+            var import = new ImportFias { Directory = new DirectoryInfo(_folder) };
+            var messages = new List<string>();
+            import.ImportFiasReaded += (sender, e) => messages.Add(e.Message);
+
+            var error = Assert.Throws<Exception>(() => import.ImportRooms(false, 50, false, CancellationToken.None));
+
+            Assert.Equal("Импорт квартир/помещений.. Отсутствует файл ROOM50.DBF", error.Message);
+            Assert.Equal(new[] { error.Message }, messages);
+        }
+
+        [Fact]
         public void OptionEditedThroughRepeatedReadsIsSaved()
         {
             using (var unitOfWork = new UnitOfWork(false))
