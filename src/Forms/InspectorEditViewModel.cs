@@ -68,9 +68,9 @@ namespace IS.DaldeNia.UI.NSI.Forms
                     Model.Inspectorate =
                         ((InspectorateDAO) GetDAO<InspectorateDAO>()).GetAll().FirstOrDefault(x => x.Code == 0);
                     Model.Inspectorate_Id = Model.Inspectorate.Id;
-                    foreach (CheckedListBoxItem item in RoleList)
-                        if (item.Role.Name == "ГТН_ОБЛАСТЬ_Инспектор")
-                            item.IsChecked = true;
+                    foreach (CheckedListBoxItem i in RoleList)
+                        if (i.Role.Name == "ГТН_ОБЛАСТЬ_Инспектор")
+                            i.IsChecked = true;
                 }
             }
             else

@@ -5,6 +5,7 @@ namespace IS.DaldeNia.UI.NSI.ViewModels.Administration
     using IS.DaldeNia.Platform.Core.Data;
     using IS.DaldeNia.Platform.Core.Data.Enum;
     using IS.DaldeNia.UI.Common.ViewModels;
+    using IS.DaldeNia.UI.Common.ViewModels.Controls;
     using IS.DaldeNia.UI.NSI.Views;
 
     using System;

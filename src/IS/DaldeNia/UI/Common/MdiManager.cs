@@ -23,5 +23,22 @@ namespace IS.DaldeNia.UI.Common
             }
             form.Show();
         }
+    
+
+        /// <summary>
+        /// Сообщение пользователю поверх главной формы
+        /// </summary>
+        public static void ShowMessage(string message)
+        {
+            MessageBox.Show(MainForm, message, "ИС", MessageBoxButtons.OK, MessageBoxIcon.Error);
+        }
+
+        /// <summary>
+        /// Сообщение с вопросом; возвращает ответ пользователя
+        /// </summary>
+        public static System.Windows.MessageBoxResult ShowMessage(string message, string caption, System.Windows.MessageBoxButton button, System.Windows.MessageBoxImage image)
+        {
+            return System.Windows.MessageBox.Show(message, caption, button, image);
+        }
     }
 }

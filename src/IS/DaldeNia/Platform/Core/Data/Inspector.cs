@@ -1,3 +1,6 @@
+using System;
+using System.Collections.Generic;
+
 namespace IS.DaldeNia.Platform.Core.Data
 {
     /// <summary>
@@ -5,6 +8,11 @@ namespace IS.DaldeNia.Platform.Core.Data
     /// </summary>
     public class Inspector : DomainObject
     {
+        public Inspector()
+        {
+            InspectorRole = new HashSet<InspectorRole>();
+        }
+
         /// <summary>
         /// Имя входа
         /// </summary>
@@ -29,5 +37,30 @@ namespace IS.DaldeNia.Platform.Core.Data
         /// Ключ инспекции
         /// </summary>
         public long? Inspectorate_Id { get; set; }
+
+        /// <summary>
+        /// Полное имя
+        /// </summary>
+        public string FullName { get; set; }
+
+        /// <summary>
+        /// Пароль (зашифрован)
+        /// </summary>
+        public string Password { get; set; }
+
+        /// <summary>
+        /// Внештатный
+        /// </summary>
+        public bool? Supernumerary { get; set; }
+
+        /// <summary>
+        /// Окончание действия профиля временного пользователя
+        /// </summary>
+        public DateTime? ExpiresAt { get; set; }
+
+        /// <summary>
+        /// Роли пользователя
+        /// </summary>
+        public ICollection<InspectorRole> InspectorRole { get; set; }
     }
 }

@@ -24,5 +24,24 @@ namespace IS.DaldeNia.Platform.Core.Data
         /// Ключ роли
         /// </summary>
         public long? Role_Id { get; set; }
+
+        /// <summary>
+        /// Роль, отметкой которой назначена эта роль
+        /// </summary>
+        public long GrantRole_Id { get; set; }
+
+        public InspectorRole()
+        {
+        }
+
+        /// <summary>
+        /// Назначение роли пользователю по отметке роли grantRoleId
+        /// </summary>
+        public InspectorRole(long grantRoleId, Inspector inspector, Role role)
+        {
+            GrantRole_Id = grantRoleId;
+            Inspector = inspector;
+            Role = role;
+        }
     }
 }

@@ -9,5 +9,26 @@ namespace IS.DaldeNia.Platform.Core.Data
         /// Имя входа
         /// </summary>
         public string Login { get; set; }
+    
+
+        /// <summary>
+        /// ФИО
+        /// </summary>
+        public string Name { get; set; }
+
+        /// <summary>
+        /// Администратор
+        /// </summary>
+        public bool IsAdministrator { get; set; }
+
+        /// <summary>
+        /// Инспекция
+        /// </summary>
+        public long? Inspectorate_Id { get; set; }
+
+        /// <summary>
+        /// Наименование инспекции
+        /// </summary>
+        public string InspectorateName { get; set; }
     }
 }

@@ -24,5 +24,30 @@ namespace IS.DaldeNia.Platform.Core.Data
         /// Ключ региона
         /// </summary>
         public long? Region_Id { get; set; }
+
+        /// <summary>
+        /// Код региона
+        /// </summary>
+        public int RegionCode { get; set; }
+
+        /// <summary>
+        /// Краткое наименование для печати
+        /// </summary>
+        public string ShortPrintName { get; set; }
+
+        /// <summary>
+        /// КБК
+        /// </summary>
+        public long? Kbk_Id { get; set; }
+
+        /// <summary>
+        /// КБК госпошлины
+        /// </summary>
+        public long? KbkStateFee_Id { get; set; }
+
+        /// <summary>
+        /// КБК сбора
+        /// </summary>
+        public long? KbkFee_Id { get; set; }
     }
 }

@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Configuration;
 using System.Linq;
@@ -71,6 +72,39 @@ namespace IS.DaldeNia.Platform.DAL.Common
             get
             {
                 return Region == null ? 0 : Region.Code;
+            }
+        }
+
+        /// <summary>
+        /// Вход под учётной записью системного администратора (логин sa)
+        /// </summary>
+        public static bool IsSA
+        {
+            get
+            {
+                return string.Equals(Login, "sa", StringComparison.OrdinalIgnoreCase);
+            }
+        }
+
+        /// <summary>
+        /// Код рабочего места (код инспекции)
+        /// </summary>
+        public static int WorkplaceCode
+        {
+            get
+            {
+                return Inspectorate == null ? 0 : Inspectorate.Code;
+            }
+        }
+
+        /// <summary>
+        /// Дата и время сервера
+        /// </summary>
+        public static DateTime ServerDateTime
+        {
+            get
+            {
+                return DateTime.Now;
             }
         }
 

@@ -21,7 +21,7 @@ namespace IS.DaldeNia.UI.Common.ViewModels
         where TView : IDataView<T>
     {
         protected const string AddCaption = "Добавить";
-        protected const string EditCaption = "Изменить";
+        protected string EditCaption { get; } = "Изменить";
         protected const string DeleteCaption = "Удалить";
         protected const string ShowCaption = "Просмотр";
         protected const string RefreshCaption = "Обновить";
@@ -237,6 +237,25 @@ namespace IS.DaldeNia.UI.Common.ViewModels
             else
             {
                 ShowCommand.Execute(null);
+            }
+        }
+
+        /// <summary>
+        /// Перечитывает записи списка
+        /// </summary>
+        protected void RefreshCollection()
+        {
+            RefreshCollection(null);
+        }
+
+        /// <summary>
+        /// Список открыт для работы со справочником (не для выбора и не только для просмотра)
+        /// </summary>
+        protected bool IsEditing
+        {
+            get
+            {
+                return _executeType == DataFormExecuteType.Open || _executeType == DataFormExecuteType.Edit || _executeType == DataFormExecuteType.EditReferenceBook;
             }
         }
 

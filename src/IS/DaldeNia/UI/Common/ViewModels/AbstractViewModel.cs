@@ -16,6 +16,10 @@ namespace IS.DaldeNia.UI.Common.ViewModels
         /// </summary>
         protected UnitOfWork _context;
 
+        protected AbstractViewModel()
+        {
+        }
+
         protected AbstractViewModel(UnitOfWork context)
         {
             _context = context;

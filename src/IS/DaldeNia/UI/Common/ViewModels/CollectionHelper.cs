@@ -28,6 +28,14 @@ namespace IS.DaldeNia.UI.Common.ViewModels
         }
 
         /// <summary>
+        /// Заменяет записи списка и выбирает запись с ключом item; keepCurrent - без item остаётся выбранной прежняя запись
+        /// </summary>
+        public static void Refresh<T>(RangeListCollectionView collection, IEnumerable<T> items, T item, bool keepCurrent) where T : class
+        {
+            Refresh(collection, items, item ?? (keepCurrent ? collection.CurrentItem as T : null));
+        }
+
+        /// <summary>
         /// Заменяет в списке запись с ключом item (или добавляет её) и выбирает её
         /// </summary>
         public static void RefreshItem<T>(RangeListCollectionView collection, T item) where T : class

@@ -1,3 +1,4 @@
+using System;
 using IS.DaldeNia.Platform.Core.Data.Enum;
 using IS.DaldeNia.UI.Common.ViewModels;
 
@@ -53,6 +54,16 @@ namespace IS.DaldeNia.UI.Common.WinForms
             {
                 MdiManager.Show(this);
             }
+        }
+    
+
+        /// <summary>
+        /// Открывает список; afterClosedAction вызывается при закрытии формы
+        /// </summary>
+        public void Execute(DataFormExecuteType executeType, AfterExecuteAction<T> afterExecuteAction, Action afterClosedAction)
+        {
+            FormClosed += (sender, e) => afterClosedAction?.Invoke();
+            Execute(executeType, afterExecuteAction);
         }
     }
 }

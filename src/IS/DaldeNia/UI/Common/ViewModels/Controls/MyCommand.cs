@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 using System.Windows.Input;
 
 namespace IS.DaldeNia.UI.Common.ViewModels.Controls
@@ -23,6 +24,16 @@ namespace IS.DaldeNia.UI.Common.ViewModels.Controls
         /// Подпись команды
         /// </summary>
         public string Caption { get; set; }
+
+        /// <summary>
+        /// Большой значок
+        /// </summary>
+        public Image LargeGlyph { get; set; }
+
+        /// <summary>
+        /// Малый значок
+        /// </summary>
+        public Image SmallGlyph { get; set; }
 
         /// <summary>
         /// Доступна ли команда

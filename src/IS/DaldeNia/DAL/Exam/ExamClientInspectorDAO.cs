@@ -1,0 +1,33 @@
+using System.Linq;
+using IS.DaldeNia.Core.Data;
+using IS.DaldeNia.Platform.DAL.Common;
+
+namespace IS.DaldeNia.DAL.Exam
+{
+    /// <summary>
+    /// Доступ к привязкам учебных заведений к пользователям
+    /// </summary>
+    public class ExamClientInspectorDAO : AbstractDAO<ExamClientInspector>
+    {
+        public ExamClientInspectorDAO(UnitOfWorkBase unitOfWork)
+            : base(unitOfWork)
+        {
+        }
+
+        /// <summary>
+        /// Первая привязка учебного заведения
+        /// </summary>
+        public ExamClientInspector GetByExamClientId(long examClientId)
+        {
+            return _unitOfWork.DbSet<ExamClientInspector>().FirstOrDefault(x => x.ExamClient_Id == examClientId);
+        }
+
+        /// <summary>
+        /// Удаляет привязку по ключу (запишется при сохранении)
+        /// </summary>
+        public void Delete(long id)
+        {
+            Delete(GetById(id));
+        }
+    }
+}

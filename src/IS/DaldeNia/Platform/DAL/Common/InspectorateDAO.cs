@@ -1,0 +1,41 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using IS.DaldeNia.Platform.Core.Data;
+
+namespace IS.DaldeNia.Platform.DAL.Common
+{
+    /// <summary>
+    /// Доступ к инспекциям
+    /// </summary>
+    public class InspectorateDAO : AbstractDAO<Inspectorate>
+    {
+        public InspectorateDAO(UnitOfWorkBase unitOfWork)
+            : base(unitOfWork)
+        {
+        }
+
+        /// <summary>
+        /// Загружает инспекции из файла: инспекция с тем же кодом региона и кодом обновляется, новая добавляется; изменения сохраняются
+        /// </summary>
+        public void LoadList(List<Inspectorate> items)
+        {
+            var regions = _unitOfWork.DbSet<Region>().ToList();
+            var existing = _unitOfWork.DbSet<Inspectorate>().ToList();
+            foreach (var item in items)
+            {
+                var inspectorate = existing.FirstOrDefault(x => x.RegionCode == item.RegionCode && x.Code == item.Code);
+                if (inspectorate == null)
+                {
+                    inspectorate = item;
+                    _unitOfWork.Add(inspectorate);
+                }
+                inspectorate.Name = item.Name;
+                inspectorate.ShortPrintName = item.ShortPrintName;
+                inspectorate.Region = regions.FirstOrDefault(x => x.Code == item.RegionCode);
+                inspectorate.Region_Id = inspectorate.Region == null ? (long?)null : inspectorate.Region.Id;
+            }
+            _unitOfWork.SaveChanges();
+        }
+    }
+}
