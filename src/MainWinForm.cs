@@ -25,6 +25,12 @@ namespace IS.DaldeNia.UI.NSI
             AddScreen(references, "Аббревиатуры", () => new AbbreviationDataWinForm().Execute(DataFormExecuteType.Open));
             AddScreen(references, "Виды процентных скидок", () => new PercentDiscountTypeDataWinForm().Execute(DataFormExecuteType.Open));
             menu.Items.Add(references);
+            var administration = new ToolStripMenuItem("Администрирование");
+            AddScreen(administration, "Пользователи", () => new InspectorDataWinForm().Execute(DataFormExecuteType.Open));
+            AddScreen(administration, "Инспекции", () => new InspectorateDataWinForm().Execute(DataFormExecuteType.Open));
+            AddScreen(administration, "Активность пользователей", () => new InspectorActivityDataWinForm().Execute(DataFormExecuteType.Open));
+            AddScreen(administration, "Настройки безопасности", () => new SecurityOptionsWinForm().Execute(ExecuteType.Edit, null));
+            menu.Items.Add(administration);
             MainMenuStrip = menu;
             Controls.Add(menu);
             MdiManager.MainForm = this;
