@@ -38,7 +38,7 @@ namespace IS.DaldeNia.UI.Common
         /// </summary>
         public static System.Windows.MessageBoxResult ShowMessage(string message, string caption, System.Windows.MessageBoxButton button, System.Windows.MessageBoxImage image)
         {
-            return System.Windows.MessageBox.Show(message, caption, button, image);
+            return (System.Windows.MessageBoxResult)MessageBox.Show(MainForm, message, caption, (MessageBoxButtons)button, (MessageBoxIcon)image);
         }
     }
 }
