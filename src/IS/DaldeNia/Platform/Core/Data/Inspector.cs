@@ -8,6 +8,13 @@ namespace IS.DaldeNia.Platform.Core.Data
     /// </summary>
     public class Inspector : DomainObject
     {
+        private string _login;
+        private string _name;
+        private bool _isAdministrator;
+        private string _fullName;
+        private bool? _supernumerary;
+        private DateTime? _expiresAt;
+
         public Inspector()
         {
             InspectorRole = new HashSet<InspectorRole>();
@@ -16,17 +23,47 @@ namespace IS.DaldeNia.Platform.Core.Data
         /// <summary>
         /// Имя входа
         /// </summary>
-        public string Login { get; set; }
+        public string Login
+        {
+            get
+            {
+                return _login;
+            }
+            set
+            {
+                SetProperty(ref _login, value);
+            }
+        }
 
         /// <summary>
         /// Фамилия, имя, отчество
         /// </summary>
-        public string Name { get; set; }
+        public string Name
+        {
+            get
+            {
+                return _name;
+            }
+            set
+            {
+                SetProperty(ref _name, value);
+            }
+        }
 
         /// <summary>
         /// Администратор
         /// </summary>
-        public bool IsAdministrator { get; set; }
+        public bool IsAdministrator
+        {
+            get
+            {
+                return _isAdministrator;
+            }
+            set
+            {
+                SetProperty(ref _isAdministrator, value);
+            }
+        }
 
         /// <summary>
         /// Инспекция пользователя
@@ -41,7 +78,17 @@ namespace IS.DaldeNia.Platform.Core.Data
         /// <summary>
         /// Полное имя
         /// </summary>
-        public string FullName { get; set; }
+        public string FullName
+        {
+            get
+            {
+                return _fullName;
+            }
+            set
+            {
+                SetProperty(ref _fullName, value);
+            }
+        }
 
         /// <summary>
         /// Пароль (зашифрован)
@@ -51,12 +98,32 @@ namespace IS.DaldeNia.Platform.Core.Data
         /// <summary>
         /// Внештатный
         /// </summary>
-        public bool? Supernumerary { get; set; }
+        public bool? Supernumerary
+        {
+            get
+            {
+                return _supernumerary;
+            }
+            set
+            {
+                SetProperty(ref _supernumerary, value);
+            }
+        }
 
         /// <summary>
         /// Окончание действия профиля временного пользователя
         /// </summary>
-        public DateTime? ExpiresAt { get; set; }
+        public DateTime? ExpiresAt
+        {
+            get
+            {
+                return _expiresAt;
+            }
+            set
+            {
+                SetProperty(ref _expiresAt, value);
+            }
+        }
 
         /// <summary>
         /// Роли пользователя
