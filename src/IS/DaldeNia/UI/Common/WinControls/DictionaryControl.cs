@@ -34,7 +34,7 @@ namespace IS.DaldeNia.UI.Common.WinControls
         public DataFormExecuteType ExecuteType { get; set; }
 
         /// <summary>
-        /// Выбранная запись
+        /// Выбранная запись; в поле показывается её наименование (Name)
         /// </summary>
         public T Value
         {
@@ -45,7 +45,8 @@ namespace IS.DaldeNia.UI.Common.WinControls
             set
             {
                 _value = value;
-                Text = value == null ? string.Empty : value.ToString();
+                var name = typeof(T).GetProperty("Name");
+                Text = value == null ? string.Empty : System.Convert.ToString(name == null ? value : name.GetValue(value));
             }
         }
 
