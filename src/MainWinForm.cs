@@ -25,6 +25,12 @@ namespace IS.DaldeNia.UI.NSI
             AddScreen(references, "Аббревиатуры", () => new AbbreviationDataWinForm().Execute(DataFormExecuteType.Open));
             AddScreen(references, "Виды процентных скидок", () => new PercentDiscountTypeDataWinForm().Execute(DataFormExecuteType.Open));
             menu.Items.Add(references);
+            var administration = new ToolStripMenuItem("Администрирование");
+            AddScreen(administration, "Пользователи", () => new InspectorDataWinForm().Execute(DataFormExecuteType.Open));
+            AddScreen(administration, "Инспекции", () => new InspectorateDataWinForm().Execute(DataFormExecuteType.Open));
+            AddScreen(administration, "Активность пользователей", () => new InspectorActivityDataWinForm().Execute(DataFormExecuteType.Open));
+            AddScreen(administration, "Настройки безопасности", () => new SecurityOptionsWinForm().Execute(ExecuteType.Edit, null));
+            menu.Items.Add(administration);
             var service = new ToolStripMenuItem("Сервис");
             AddScreen(service, "Реквизиты и системные настройки", () => new RequisitesOptionEditWinForm().Execute(ExecuteType.Create, null));
             AddScreen(service, "Резервирование и обслуживание базы", () => new BackupOptionEditWinForm().Execute(ExecuteType.Update, null));

@@ -189,13 +189,7 @@ namespace DevExpress.XtraEditors
         {
             Buttons = new EditorButtonCollection();
             _button = new Button { Text = "...", Dock = DockStyle.Right, Width = 24, Cursor = Cursors.Default };
-            _button.Click += (s, e) =>
-            {
-                if (ButtonClick != null && Buttons.Count > 0)
-                {
-                    ButtonClick(this, new ButtonPressedEventArgs(Buttons[0]));
-                }
-            };
+            _button.Click += (s, e) => ButtonClick?.Invoke(this, new ButtonPressedEventArgs(Buttons.Count > 0 ? Buttons[0] : null));
             Controls.Add(_button);
         }
 

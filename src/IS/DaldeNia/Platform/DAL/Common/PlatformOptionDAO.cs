@@ -22,11 +22,17 @@ namespace IS.DaldeNia.Platform.DAL.Common
         }
 
         /// <summary>
-        /// Первый параметр типа optionTypeId без учёта инспекции
+        /// Первый параметр типа optionTypeId без учёта инспекции; если его нет - новый, добавленный в единицу работы
         /// </summary>
         public Option GetByOptionTypeId(long optionTypeId)
         {
-            return _unitOfWork.DbSet<Option>().FirstOrDefault(x => x.OptionType_Id == optionTypeId);
+            var option = _unitOfWork.DbSet<Option>().FirstOrDefault(x => x.OptionType_Id == optionTypeId);
+            if (option == null)
+            {
+                option = new Option { OptionType_Id = optionTypeId };
+                _unitOfWork.Add(option);
+            }
+            return option;
         }
     }
 }
