@@ -37,6 +37,9 @@ namespace IS.DaldeNia.UI.NSI
             AddScreen(service, "Импорт ФИАС", () => MdiManager.Show(new ConvertFIASWinForm()));
             AddScreen(service, "Импорт КЛАДР", () => MdiManager.Show(new ConvertKladrWinForm()));
             menu.Items.Add(service);
+            var exchange = new ToolStripMenuItem("Обмен");
+            AddScreen(exchange, "Реестр передачи файлов", () => new RegisterMessageFileDataWinForm().Execute(DataFormExecuteType.Open));
+            menu.Items.Add(exchange);
             MainMenuStrip = menu;
             Controls.Add(menu);
             MdiManager.MainForm = this;

@@ -29,9 +29,9 @@ namespace IS.DaldeNia.UI.NSI.WinForms
             
             this.editFormButtonsControl.btnOk.Text = "Отправить";
 
-            // Only Reply lets the user pick recipients; every other mode shows the whole form
+            // Only Execute lets the user pick recipients; every other mode shows the whole form
             // read-only.
-            if (executeType != ExecuteType.Reply)
+            if (executeType != ExecuteType.Execute)
             {
                 this.layoutControl.OptionsView.IsReadOnly = DevExpress.Utils.DefaultBoolean.True;
                 // Outside Reply mode the choices are limited to the first recipient's

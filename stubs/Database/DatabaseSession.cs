@@ -104,6 +104,22 @@ namespace Stubs.Database
                             entities.Add(target);
                         }
                     }
+                    foreach (var collection in EntityMetadata.Get(entities[i].GetType()).Collections)
+                    {
+                        var children = collection.GetValue(entities[i]) as System.Collections.IEnumerable;
+                        foreach (var child in children == null ? new List<object>() : children.Cast<object>().ToList())
+                        {
+                            if (GetId(child) == 0 && !entities.Contains(child, ReferenceComparer.Instance))
+                            {
+                                foreach (var owner in EntityMetadata.Get(child.GetType()).References.Where(x => x.Navigation.PropertyType.IsInstanceOfType(entities[i]) && x.Navigation.GetValue(child) == null))
+                                {
+                                    owner.Navigation.SetValue(child, entities[i]);
+                                }
+                                _added.Add(child);
+                                entities.Add(child);
+                            }
+                        }
+                    }
                 }
                 foreach (var entity in _added.Where(x => GetId(x) == 0))
                 {

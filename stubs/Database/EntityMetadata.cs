@@ -26,6 +26,9 @@ namespace Stubs.Database
                 .Select(x => new Reference(x, properties.FirstOrDefault(y => y.Name == x.Name + "_Id" && IsScalar(y.PropertyType))))
                 .Where(x => x.ForeignKey != null)
                 .ToList();
+            Collections = properties
+                .Where(x => x.PropertyType.IsGenericType && x.PropertyType.GetGenericTypeDefinition() == typeof(ICollection<>) && IsEntity(x.PropertyType.GetGenericArguments()[0]))
+                .ToList();
         }
 
         /// <summary>
@@ -42,6 +45,11 @@ namespace Stubs.Database
         /// Ссылки на другие сущности с их внешними ключами
         /// </summary>
         public List<Reference> References { get; private set; }
+
+        /// <summary>
+        /// Коллекции подчинённых сущностей (новые элементы сохраняются вместе с владельцем, как в EF)
+        /// </summary>
+        public List<PropertyInfo> Collections { get; private set; }
 
         public static EntityMetadata Get(Type type)
         {

@@ -54,6 +54,8 @@ namespace DevExpress.Utils
 
         public AppearanceOptions Options { get; private set; }
 
+        public Image Image { get; set; }
+
         public TextOptions TextOptions { get; private set; }
     }
 
@@ -63,6 +65,8 @@ namespace DevExpress.Utils
     public class AppearanceOptions
     {
         public bool UseForeColor { get; set; }
+
+        public bool UseImage { get; set; }
 
         public bool UseBackColor { get; set; }
 

@@ -52,6 +52,11 @@ namespace DevExpress.XtraGrid
 
         public object MenuManager { get; set; }
 
+        /// <summary>
+        /// Редакторы ячеек
+        /// </summary>
+        public List<DevExpress.XtraEditors.Repository.RepositoryItem> RepositoryItems { get; } = new List<DevExpress.XtraEditors.Repository.RepositoryItem>();
+
         void ISupportInitialize.BeginInit()
         {
         }
@@ -72,6 +77,7 @@ namespace DevExpress.XtraGrid
                     HeaderText = column.Caption ?? column.FieldName,
                     DataPropertyName = column.FieldName,
                     Tag = column,
+                    DefaultCellStyle = new DataGridViewCellStyle { Format = column.DisplayFormat.FormatString },
                     AutoSizeMode = view.OptionsView.ColumnAutoWidth ? DataGridViewAutoSizeColumnMode.Fill : DataGridViewAutoSizeColumnMode.NotSet
                 });
             }
@@ -100,6 +106,16 @@ namespace DevExpress.XtraGrid.Views.Base
     /// <summary>
     /// Представление таблицы
     /// </summary>
+    /// <summary>
+    /// Показ панели фильтра
+    /// </summary>
+    public enum ShowFilterPanelMode
+    {
+        Default,
+        ShowAlways,
+        Never
+    }
+
     public abstract class BaseView : Component, ISupportInitialize
     {
         public string Name { get; set; }
@@ -145,6 +161,10 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         public GridOptionsView OptionsView { get; private set; }
 
+        public object Images { get; set; }
+
+        public GridOptionsFind OptionsFind { get; } = new GridOptionsFind();
+
         /// <summary>
         /// Номер строки с фокусом (-1, если строк нет)
         /// </summary>
@@ -186,6 +206,24 @@ namespace DevExpress.XtraGrid.Views.Grid
     public class GridOptionsView
     {
         public bool ColumnAutoWidth { get; set; }
+
+        public bool ShowFooter { get; set; }
+
+        public bool ShowAutoFilterRow { get; set; }
+
+        public bool ShowColumnHeaders { get; set; } = true;
+
+        public DevExpress.XtraGrid.Views.Base.ShowFilterPanelMode ShowFilterPanelMode { get; set; }
+    }
+
+    /// <summary>
+    /// Настройки поиска в таблице
+    /// </summary>
+    public class GridOptionsFind
+    {
+        public bool AllowFindPanel { get; set; }
+
+        public bool ShowFindButton { get; set; }
     }
 }
 
@@ -207,6 +245,34 @@ namespace DevExpress.XtraGrid.Columns
         public int VisibleIndex { get; set; }
 
         public int Width { get; set; }
+
+        public DevExpress.Utils.AppearanceObject AppearanceHeader { get; } = new DevExpress.Utils.AppearanceObject();
+
+        public DevExpress.XtraEditors.Repository.RepositoryItem ColumnEdit { get; set; }
+
+        public System.Drawing.StringAlignment ImageAlignment { get; set; }
+
+        public int ImageIndex { get; set; }
+
+        public OptionsColumn OptionsColumn { get; } = new OptionsColumn();
+
+        public DevExpress.Utils.FormatInfo DisplayFormat { get; } = new DevExpress.Utils.FormatInfo();
+
+        public List<DevExpress.XtraGrid.GridSummaryItem> Summary { get; } = new List<DevExpress.XtraGrid.GridSummaryItem>();
+    }
+
+    /// <summary>
+    /// Настройки столбца
+    /// </summary>
+    public class OptionsColumn
+    {
+        public bool ShowCaption { get; set; } = true;
+
+        public bool AllowEdit { get; set; } = true;
+
+        public bool AllowFocus { get; set; } = true;
+
+        public bool ReadOnly { get; set; }
     }
 
     /// <summary>

@@ -241,6 +241,8 @@ namespace DevExpress.XtraLayout
 
         public Locations TextLocation { get; set; }
 
+        public ContentAlignment ControlAlignment { get; set; }
+
         internal override void ApplyVisible(bool visible)
         {
             if (Control != null)

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 
 namespace IS.DaldeNia.Platform.Core.Data
 {
@@ -129,5 +130,33 @@ namespace IS.DaldeNia.Platform.Core.Data
         /// Роли пользователя
         /// </summary>
         public ICollection<InspectorRole> InspectorRole { get; set; }
+
+        /// <summary>
+        /// Пользователь удалён
+        /// </summary>
+        public bool IsUserDeleted { get; set; }
+
+        /// <summary>
+        /// Фамилия с инициалами
+        /// </summary>
+        public string InitialsName
+        {
+            get
+            {
+                var parts = (FullName ?? Name ?? string.Empty).Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
+                return parts.Length == 0 ? string.Empty : parts[0] + " " + string.Concat(parts.Skip(1).Select(x => x.Substring(0, 1) + "."));
+            }
+        }
+
+        /// <summary>
+        /// Полное имя с кодом инспекции
+        /// </summary>
+        public string FullNameWithInspectorateCode
+        {
+            get
+            {
+                return (FullName ?? Name) + (Inspectorate == null ? string.Empty : " (" + Inspectorate.Code + ")");
+            }
+        }
     }
 }

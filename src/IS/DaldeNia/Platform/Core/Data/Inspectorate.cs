@@ -49,5 +49,16 @@ namespace IS.DaldeNia.Platform.Core.Data
         /// КБК сбора
         /// </summary>
         public long? KbkFee_Id { get; set; }
+
+        /// <summary>
+        /// Код и наименование
+        /// </summary>
+        public string CodeWithName
+        {
+            get
+            {
+                return Code + " " + Name;
+            }
+        }
     }
 }

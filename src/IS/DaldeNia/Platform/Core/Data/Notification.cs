@@ -39,5 +39,20 @@ namespace IS.DaldeNia.Platform.Core.Data
         /// Дата
         /// </summary>
         public System.DateTime Date { get; set; }
+
+        /// <summary>
+        /// Дата создания
+        /// </summary>
+        public System.DateTime CreationDate { get; set; }
+
+        /// <summary>
+        /// Инспекция получателя
+        /// </summary>
+        public long? Inspectorate_Id { get; set; }
+
+        /// <summary>
+        /// Прочитано
+        /// </summary>
+        public bool IsRead { get; set; }
     }
 }

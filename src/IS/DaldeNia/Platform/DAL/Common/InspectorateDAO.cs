@@ -45,5 +45,14 @@ namespace IS.DaldeNia.Platform.DAL.Common
             }
             _unitOfWork.SaveChanges();
         }
+
+        /// <summary>
+        /// Инспекции, в которых есть неудалённые пользователи
+        /// </summary>
+        public List<Inspectorate> GetInspectoratesWithInspectors()
+        {
+            var ids = _unitOfWork.DbSet<Inspector>().Where(x => !x.IsUserDeleted && x.Inspectorate_Id != null).Select(x => x.Inspectorate_Id.Value).Distinct().ToList();
+            return _unitOfWork.DbSet<Inspectorate>().Where(x => ids.Contains(x.Id)).OrderBy(x => x.Code).ToList();
+        }
     }
 }

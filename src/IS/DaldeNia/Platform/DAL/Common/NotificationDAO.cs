@@ -26,5 +26,15 @@ namespace IS.DaldeNia.Platform.DAL.Common
             }
             _unitOfWork.SaveChanges();
         }
+
+        /// <summary>
+        /// Новое уведомление, добавленное в единицу работы
+        /// </summary>
+        public Notification Create()
+        {
+            var item = new Notification();
+            _unitOfWork.Add(item);
+            return item;
+        }
     }
 }

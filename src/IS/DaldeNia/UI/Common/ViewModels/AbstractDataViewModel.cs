@@ -278,6 +278,32 @@ namespace IS.DaldeNia.UI.Common.ViewModels
             }
         }
 
+        /// <summary>
+        /// Родительский список нужно перечитать
+        /// </summary>
+        public event EventHandler RefreshParent;
+
+        /// <summary>
+        /// Список перечитан
+        /// </summary>
+        public event EventHandler CollectionRefreshed;
+
+        /// <summary>
+        /// Сообщает, что родительский список нужно перечитать
+        /// </summary>
+        protected void OnRefreshParent()
+        {
+            RefreshParent?.Invoke(this, EventArgs.Empty);
+        }
+
+        /// <summary>
+        /// Сообщает, что список перечитан
+        /// </summary>
+        protected void OnCollectionRefreshed()
+        {
+            CollectionRefreshed?.Invoke(this, EventArgs.Empty);
+        }
+
         private void WithSelected(Action action)
         {
             if (SelectedItem != null)

@@ -16,6 +16,15 @@ namespace IS.DaldeNia.UI.Common.WinControls
         private IAbstractDataViewModel _viewModel;
         private ObservableCollection<BarModel> _barsCollection;
 
+        public DataBarManager()
+        {
+        }
+
+        public DataBarManager(IContainer container)
+        {
+            container.Add(this);
+        }
+
         /// <summary>
         /// Панели с командами
         /// </summary>

@@ -64,6 +64,17 @@ namespace IS.DaldeNia.UI.Common.WinControls
         }
 
         /// <summary>
+        /// Кнопка "ОК" (имя поля дизайнера)
+        /// </summary>
+        public SimpleButton btnOk
+        {
+            get
+            {
+                return _okButton;
+            }
+        }
+
+        /// <summary>
         /// Кнопка "Отмена"
         /// </summary>
         public SimpleButton CancelButton

@@ -11,7 +11,7 @@ namespace IS.DaldeNia.UI.Common.WinForms
     public class AbstractEditWinForm<T> : AbstractWinForm, IExecutableForm<T>, IEditView
         where T : class
     {
-        private IAbstractEditViewModel<T> _viewModel;
+        protected IAbstractEditViewModel<T> _viewModel;
         private T _result;
 
         public AbstractEditWinForm()
@@ -63,6 +63,22 @@ namespace IS.DaldeNia.UI.Common.WinForms
                 Dispose();
             }
             afterExecuteAction?.Invoke(_result);
+        }
+
+        /// <summary>
+        /// Делает поле пункта разметки только для чтения (или снимает это)
+        /// </summary>
+        protected void SetLayoutItemReadOnlyValue(DevExpress.XtraLayout.LayoutControlItem item, bool readOnly)
+        {
+            var textBox = item.Control as System.Windows.Forms.TextBoxBase;
+            if (textBox != null)
+            {
+                textBox.ReadOnly = readOnly;
+            }
+            else if (item.Control != null)
+            {
+                item.Control.Enabled = !readOnly;
+            }
         }
 
         private void OnExecutionFinished(T item)

@@ -61,9 +61,9 @@ namespace IS.DaldeNia.Platform.Core.Data.Enum
         AnswerSend,
 
         /// <summary>
-        /// Исполнение
+        /// Исполнение (составление новой записи - то же, что Create)
         /// </summary>
-        Execute,
+        Execute = Create,
 
         /// <summary>
         /// Ответ
