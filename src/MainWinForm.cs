@@ -38,6 +38,7 @@ namespace IS.DaldeNia.UI.NSI
             AddScreen(service, "Импорт КЛАДР", () => MdiManager.Show(new ConvertKladrWinForm()));
             menu.Items.Add(service);
             var exchange = new ToolStripMenuItem("Обмен");
+            AddScreen(exchange, "Запросы в ФССП", () => new CYNODORService.RegisterCYNODORRequestServiceDataWinForm().Execute(DataFormExecuteType.Open));
             AddScreen(exchange, "Реестр передачи файлов", () => new RegisterMessageFileDataWinForm().Execute(DataFormExecuteType.Open));
             menu.Items.Add(exchange);
             MainMenuStrip = menu;

@@ -237,6 +237,8 @@ namespace DevExpress.XtraEditors.Repository
             Columns = new DevExpress.XtraEditors.Controls.LookUpColumnInfoCollection();
         }
 
+        public DevExpress.Utils.AppearanceObject Appearance { get; } = new DevExpress.Utils.AppearanceObject();
+
         /// <summary>
         /// Кнопки поля
         /// </summary>

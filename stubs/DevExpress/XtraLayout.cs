@@ -191,6 +191,10 @@ namespace DevExpress.XtraLayout
 
         public bool GroupBordersVisible { get; set; }
 
+        public AppearanceObject AppearanceGroup { get; } = new AppearanceObject();
+
+        public DevExpress.XtraLayout.Utils.Padding Spacing { get; set; }
+
         internal override void Arrange(Point origin)
         {
             foreach (var item in Items)

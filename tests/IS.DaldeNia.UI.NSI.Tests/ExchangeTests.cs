@@ -1,13 +1,19 @@
 using System.IO;
 using System.Linq;
+using System;
 using IS.DaldeNia.Core.Data;
+using IS.DaldeNia.Core.Data.CYNODORService;
 using IS.DaldeNia.DAL.Common;
 using IS.DaldeNia.DAL.GISGMP;
+using IS.DaldeNia.DAL.NSI;
+using IS.DaldeNia.DAL.SMEV;
 using IS.DaldeNia.Platform.Core.Data;
 using IS.DaldeNia.Platform.Core.Data.Enum;
 using IS.DaldeNia.Platform.DAL.Common;
 using IS.DaldeNia.UI.Common.ViewModels;
 using IS.DaldeNia.UI.NSI.ViewModels;
+using IS.DaldeNia.UI.NSI.ViewModels.CYNODORService;
+using Stubs.SMEV;
 using Stubs.Database;
 using Xunit;
 
@@ -99,6 +105,66 @@ namespace IS.DaldeNia.UI.NSI.Tests
             Assert.False(new FileExchangeDAO(new UnitOfWork()).SendFile(file, ref error));
             Assert.Contains("нет-такого-файла.txt", error);
             Assert.Null(file.FilePath);
+        }
+
+        private static long StoreViolation(Inspector inspector, bool withDecision)
+        {
+            using (var unitOfWork = new UnitOfWork(false))
+            {
+                inspector.Inspectorate.TerritoryCYNODORCode = "50002";
+                unitOfWork.Find<Inspectorate>(inspector.Inspectorate_Id.Value).TerritoryCYNODORCode = "50002";
+                unitOfWork.Add(new CYNODORRequestServiceReciepient { CodeVKSP = "50001", Name = "ОСП Центральный" });
+                unitOfWork.Add(new CYNODORRequestServiceReciepient { CodeVKSP = "50002", Name = "ОСП Северный" });
+                var violation = new AdministrativeViolation { ViolatorType = 1, ViolatorName = "Сидоров Иван", ViolatorBirthDate = new DateTime(1980, 3, 15), Inspector_Id = inspector.Id, Inspectorate_Id = inspector.Inspectorate_Id };
+                unitOfWork.Add(violation);
+                if (withDecision)
+                {
+                    unitOfWork.Add(new AdministrationViolationDecision { AdministrativeViolation = violation, FineSum = 2000.50m, UIN = "18810150261010000001", ActivateDate = new DateTime(2026, 10, 21) });
+                }
+                unitOfWork.SaveChanges();
+                return violation.Id;
+            }
+        }
+
+        [Fact]
+        public void RequestFromViolationIsParsedSentAndRecalled()
+        {
+            var inspectors = StoreInspectors();
+            var violationId = StoreViolation(inspectors[0], true);
+            var decisionId = new UnitOfWork().DbSet<AdministrationViolationDecision>().Single().Id;
+            SmevService.Clear();
+
+            var card = new CYNODORRequestServiceEditViewModel(ExecuteType.Add, null, new View(), new object[] { violationId, decisionId });
+            Assert.Equal("Сидоров Иван", card.Model.PersonName);
+            Assert.Equal(new DateTime(1980, 3, 15), card.Model.PersonBirthDate);
+            Assert.Equal(2000.50m, card.Model.iDSum);
+            Assert.Equal(new DateTime(2026, 10, 21), card.Model.ActivateDate);
+            Assert.Equal(decisionId.ToString(), card.Model.DocumentNumber);
+            Assert.Equal("50002", card.Model.CodeCynodor);
+
+            var agent = new SMEVAgent();
+            agent.CynodorRequestMain(agent.CynodorRequest(violationId), card.Model, violationId, inspectors[0].Id, decisionId, card.Model.CodeCynodor);
+            Assert.Contains("<RecipientCode>50002</RecipientCode>", SmevService.Messages.Single().Content);
+            var sent = new CYNODORRequestServiceDAO(new UnitOfWork()).GetAll(inspectors[0].Inspectorate_Id.Value, DateTime.Today, null).Single();
+            Assert.Equal(CYNODORRequestServiceConsts.Sent, sent.StatusType);
+
+            var cancel = new CYNODORRequestCancelEditViewModel(ExecuteType.Add, null, new View(), new object[] { sent.Id, CYNODORRequestServiceCancelTypeConsts.I_REQ_SPI_REFUSE });
+            Assert.True(cancel.IsCancel);
+            Assert.Equal("18810150261010000001", cancel.Model.UIN);
+            agent.CynodorRequestMainCancel(agent.CynodorRequestCancel(sent.Id, 1), cancel.Model, sent.Id, inspectors[0].Id, 1);
+            var recalled = new CYNODORRequestServiceDAO(new UnitOfWork()).GetById(sent.Id);
+            Assert.True(recalled.IsIssueCancel);
+            Assert.Equal(CYNODORRequestServiceConsts.Recalled, recalled.StatusType);
+            Assert.Equal(2, SmevService.Messages.Count);
+        }
+
+        [Fact]
+        public void ViolationWithoutDecisionGivesNoRequest()
+        {
+            var violationId = StoreViolation(StoreInspectors()[0], false);
+
+            var error = Assert.Throws<ApplicationException>(() => new SMEVAgent().CynodorRequest(violationId));
+            Assert.Contains("нет постановления", error.Message);
         }
     }
 }

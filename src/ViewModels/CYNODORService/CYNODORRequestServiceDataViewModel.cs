@@ -71,6 +71,7 @@ namespace IS.DaldeNia.UI.NSI.ViewModels.CYNODORService
 			Bars.Clear();
 			var mainBar = new BarModel();
 			Bars.Add(mainBar);
+			mainBar.Commands.Add(SelectAdmViolationCommand);
 			CYNODORGroupCommand.Commands.Add(CancelCynodorCommand);
 			CYNODORGroupCommand.Commands.Add(PaingCynodorCommand);
 			mainBar.Commands.Add(CYNODORGroupCommand);

@@ -51,6 +51,16 @@ namespace IS.DaldeNia.Platform.Core.Data
         public long? KbkFee_Id { get; set; }
 
         /// <summary>
+        /// Код территориального отделения ФССП (ВКСП) по умолчанию для запросов
+        /// </summary>
+        public string TerritoryCYNODORCode { get; set; }
+
+        /// <summary>
+        /// Адрес инспекции
+        /// </summary>
+        public string Address { get; set; }
+
+        /// <summary>
         /// Код и наименование
         /// </summary>
         public string CodeWithName

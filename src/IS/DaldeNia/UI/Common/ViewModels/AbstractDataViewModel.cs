@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
+using System.Linq;
 using System.ComponentModel;
 using System.Linq.Expressions;
 using System.Windows;
@@ -43,14 +44,30 @@ namespace IS.DaldeNia.UI.Common.ViewModels
             _view = view;
             Client = GetDAO<TDAO>();
             DataCollection = new RangeListCollectionView(new List<T>());
-            Bars = new ObservableCollection<BarModel>();
+            _bars = new ObservableCollection<BarModel>();
             AddCommand = CreateAddCommand(Add, true);
             EditCommand = CreateEditCommand(() => WithSelected(Edit), true);
             DeleteCommand = CreateDeleteCommand(() => WithSelected(AskAndDelete), true);
             ShowCommand = new MyCommand(() => WithSelected(Show)) { Caption = ShowCaption };
             RefreshCommand = new MyCommand(Refresh) { Caption = RefreshCaption };
-            CreateToolBar();
             RefreshCollection();
+        }
+
+        /// <summary>
+        /// Список без своей загрузки: записи и панель задаёт наследник
+        /// </summary>
+        protected AbstractDataViewModel(TView view)
+            : base(new UnitOfWork())
+        {
+            _view = view;
+            Client = GetDAO<TDAO>();
+            DataCollection = new RangeListCollectionView(new List<T>());
+            _bars = new ObservableCollection<BarModel>();
+            AddCommand = CreateAddCommand(Add, true);
+            EditCommand = CreateEditCommand(() => WithSelected(Edit), true);
+            DeleteCommand = CreateDeleteCommand(() => WithSelected(AskAndDelete), true);
+            ShowCommand = new MyCommand(() => WithSelected(Show)) { Caption = ShowCaption };
+            RefreshCommand = new MyCommand(Refresh) { Caption = RefreshCaption };
         }
 
         /// <summary>
@@ -66,7 +83,7 @@ namespace IS.DaldeNia.UI.Common.ViewModels
         /// <summary>
         /// Записи списка
         /// </summary>
-        public RangeListCollectionView DataCollection { get; private set; }
+        public RangeListCollectionView DataCollection { get; protected set; }
 
         ICollectionView IAbstractDataViewModel.DataCollection
         {
@@ -79,7 +96,24 @@ namespace IS.DaldeNia.UI.Common.ViewModels
         /// <summary>
         /// Панели инструментов
         /// </summary>
-        public ObservableCollection<BarModel> Bars { get; private set; }
+        private ObservableCollection<BarModel> _bars;
+        private bool _toolBarCreated;
+
+        /// <summary>
+        /// Панели команд (создаются при первом обращении, когда наследник уже готов)
+        /// </summary>
+        public ObservableCollection<BarModel> Bars
+        {
+            get
+            {
+                if (!_toolBarCreated)
+                {
+                    _toolBarCreated = true;
+                    CreateToolBar();
+                }
+                return _bars;
+            }
+        }
 
         /// <summary>
         /// Выбранная запись
@@ -276,6 +310,36 @@ namespace IS.DaldeNia.UI.Common.ViewModels
             {
                 CollectionHelper.RefreshItem(DataCollection, Client.GetById(item.Id));
             }
+        }
+
+        /// <summary>
+        /// Панель создана
+        /// </summary>
+        public event EventHandler ToolbarCreated;
+
+        /// <summary>
+        /// Скрывает команды, недоступные в режиме списка (в режиме Fake - все, кроме просмотра)
+        /// </summary>
+        protected void ChangeToolbarVisibility()
+        {
+            if (_executeType == DataFormExecuteType.Fake)
+            {
+                foreach (var bar in _bars)
+                {
+                    foreach (var command in bar.Commands.Where(x => x != ShowCommand).ToList())
+                    {
+                        bar.Commands.Remove(command);
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// Сообщает, что панель создана
+        /// </summary>
+        protected void OnToolbarCreated()
+        {
+            ToolbarCreated?.Invoke(this, EventArgs.Empty);
         }
 
         /// <summary>

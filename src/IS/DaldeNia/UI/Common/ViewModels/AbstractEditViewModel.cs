@@ -62,7 +62,22 @@ namespace IS.DaldeNia.UI.Common.ViewModels
         /// <summary>
         /// Редактируемая запись
         /// </summary>
-        public T Model { get; protected set; }
+        public T Model
+        {
+            get
+            {
+                return _model;
+            }
+            protected set
+            {
+                _model = value;
+            }
+        }
+
+        /// <summary>
+        /// Редактируемая запись (поле, чтобы передавать её по ссылке)
+        /// </summary>
+        protected T _model;
 
         /// <summary>
         /// Режим карточки

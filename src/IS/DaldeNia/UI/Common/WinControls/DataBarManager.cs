@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Collections.Specialized;
 using System.ComponentModel;
@@ -84,9 +85,14 @@ namespace IS.DaldeNia.UI.Common.WinControls
             {
                 return;
             }
-            foreach (var command in _barsCollection.SelectMany(x => x.Commands))
+            foreach (var command in _barsCollection.SelectMany(x => x.Commands).SelectMany(x => x is MyGroupCommand ? ((MyGroupCommand)x).Commands : (IEnumerable<MyCommand>)new[] { x }))
             {
                 var item = new BarButtonItem { Caption = command.Caption, Enabled = command.CanExecute(null) };
+                var parentCommand = command as MyParentCommand;
+                if (parentCommand != null && !parentCommand.Color.IsEmpty)
+                {
+                    item.ToolStripItem.BackColor = parentCommand.Color;
+                }
                 var itemCommand = command;
                 item.ItemClick += (sender, e) => itemCommand.Execute(null);
                 command.CanExecuteChanged += (sender, e) => item.Enabled = itemCommand.CanExecute(null);

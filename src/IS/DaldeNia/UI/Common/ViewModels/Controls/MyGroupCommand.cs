@@ -1,0 +1,21 @@
+using System.Collections.ObjectModel;
+
+namespace IS.DaldeNia.UI.Common.ViewModels.Controls
+{
+    /// <summary>
+    /// Группа команд панели
+    /// </summary>
+    public class MyGroupCommand : MyCommand
+    {
+        public MyGroupCommand()
+            : base(null, false)
+        {
+            Commands = new ObservableCollection<MyCommand>();
+        }
+
+        /// <summary>
+        /// Команды группы
+        /// </summary>
+        public ObservableCollection<MyCommand> Commands { get; private set; }
+    }
+}
