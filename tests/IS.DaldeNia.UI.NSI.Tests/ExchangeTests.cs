@@ -1,7 +1,12 @@
 using System.IO;
 using System.Linq;
 using System;
+using System.Collections.Generic;
+using IS.DaldeNia.BLL.NSI;
+using IS.DaldeNia.BLL.NSI.Adapter;
+using IS.DaldeNia.BLL.NSI.Param;
 using IS.DaldeNia.Core.Data;
+using IS.DaldeNia.Core.Data.DTO.NSI;
 using IS.DaldeNia.Core.Data.CYNODORService;
 using IS.DaldeNia.DAL.Common;
 using IS.DaldeNia.DAL.GISGMP;
@@ -165,6 +170,67 @@ namespace IS.DaldeNia.UI.NSI.Tests
 
             var error = Assert.Throws<ApplicationException>(() => new SMEVAgent().CynodorRequest(violationId));
             Assert.Contains("нет постановления", error.Message);
+        }
+
+        private static List<string> WriteFolder(params string[] files)
+        {
+            var folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName(), "Облёт 20.11")).FullName;
+            var paths = new List<string>();
+            for (var i = 0; i < files.Length; i++)
+            {
+                paths.Add(Path.Combine(folder, "part" + i + ".xml"));
+                File.WriteAllText(paths[i], files[i]);
+            }
+            return paths;
+        }
+
+        [Fact]
+        public void QuadcopterFolderIsImportedAndCarsAreSelectedFoundNotFoundAndArchived()
+        {
+            StoreInspectors();
+            using (var unitOfWork = new UnitOfWork(false))
+            {
+                unitOfWork.Add(new CarOperation { NumberGRZ = "1234", SeriaGRZ = "АВ", RegionNumberGRZ = "50", RegistrationDate = new DateTime(2020, 1, 1) });
+                unitOfWork.Add(new CarOperation { NumberGRZ = "7777", SeriaGRZ = "МС", RegionNumberGRZ = "50", RegistrationDate = new DateTime(2026, 12, 1) });
+                unitOfWork.SaveChanges();
+            }
+            var paths = WriteFolder(
+                "<QuadcopterRecognition VideoDate=\"2026-11-20T10:00:00\"><Car Number=\"1234\" Seria=\"ав\" Region=\"50\" Time=\"2026-11-20T10:05:00\" /></QuadcopterRecognition>",
+                "<QuadcopterRecognition><Car Number=\"7777\" Seria=\"МС\" Region=\"50\" Time=\"2026-11-20T10:09:00\" /></QuadcopterRecognition>");
+
+            var adapter = new QuadcopterFileAdapter(paths);
+
+            Assert.True(adapter.ResultSave.IsSaved);
+            Assert.True(string.IsNullOrEmpty(adapter.ResultSave.Message));
+            Assert.Equal("Облёт 20.11", adapter.QuadcopterFile.Name);
+            Dictionary<string, object> ht;
+            var files = new QuadcopterFileBLL(Current.UserRights, new UnitOfWork()).GetData(new Platform.Core.Data.Infrastructure.ParamQuery.BaseQueryParam(), out ht);
+            Assert.Equal(new DateTime(2026, 11, 20, 10, 0, 0), files.Single().VideoDate);
+            var unit = new UnitOfWork(false);
+            var bll = new QuadcopterCarBLL(Current.UserRights, unit);
+            Func<int, string[]> select = type => bll.GetData(new QuadcopterCarQueryParam { QuadcopterFile_Id = files[0].Id, SelectType = type }, out ht).Select(x => x.NumberGRZ).ToArray();
+            Assert.Equal(new[] { "1234", "7777" }, select(0));
+            Assert.Equal(new[] { "1234" }, select(1));
+            Assert.Equal(new[] { "7777" }, select(2));
+
+            var notFound = bll.GetData(new QuadcopterCarQueryParam { QuadcopterFile_Id = files[0].Id, SelectType = 2 }, out ht).Single();
+            bll.ChangeAndRefreshFind(new QuadcopterCarDTO(notFound), new DateTime(2026, 12, 5));
+            Assert.Equal(new[] { "1234", "7777" }, select(1));
+            bll.ChangeArchive(notFound.Id);
+            Assert.Equal(new[] { "7777" }, select(3));
+            Assert.Equal(new[] { "1234" }, select(0));
+        }
+
+        [Fact]
+        public void BrokenQuadcopterFileStopsTheImport()
+        {
+            var paths = WriteFolder("<QuadcopterRecognition><Car Number=\"1234\" /></QuadcopterRecognition>", "<QuadcopterRecognition>");
+
+            var adapter = new QuadcopterFileAdapter(paths);
+
+            Assert.False(adapter.ResultSave.IsSaved);
+            Assert.Contains("part1.xml", adapter.ResultSave.Message);
+            Assert.Empty(new UnitOfWork().DbSet<QuadcopterCar>().ToList());
         }
     }
 }

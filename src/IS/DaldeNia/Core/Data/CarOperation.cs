@@ -46,5 +46,30 @@ namespace IS.DaldeNia.Core.Data
         /// Ключ инспектора
         /// </summary>
         public long? Inspector_Id { get; set; }
+
+        /// <summary>
+        /// Номер ГРЗ
+        /// </summary>
+        public string NumberGRZ { get; set; }
+
+        /// <summary>
+        /// Серия ГРЗ
+        /// </summary>
+        public string SeriaGRZ { get; set; }
+
+        /// <summary>
+        /// Код региона ГРЗ
+        /// </summary>
+        public string RegionNumberGRZ { get; set; }
+
+        /// <summary>
+        /// Дата регистрации
+        /// </summary>
+        public System.DateTime? RegistrationDate { get; set; }
+
+        /// <summary>
+        /// Дата снятия с учёта
+        /// </summary>
+        public System.DateTime? DeregistrationDate { get; set; }
     }
 }

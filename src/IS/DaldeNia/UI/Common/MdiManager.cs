@@ -61,5 +61,21 @@ namespace IS.DaldeNia.UI.Common
             // Значения перечислений WPF и WinForms для кнопок, значков и ответов совпадают.
             return (MessageBoxResult)Forms.MessageBox.Show(MainForm, message, caption, (Forms.MessageBoxButtons)button, (Forms.MessageBoxIcon)image);
         }
+
+        /// <summary>
+        /// Курсор ожидания в главном окне
+        /// </summary>
+        public static void SetWaitCursor()
+        {
+            Cursor.Current = Cursors.WaitCursor;
+        }
+
+        /// <summary>
+        /// Обычный курсор в главном окне
+        /// </summary>
+        public static void SetDefaultCursor()
+        {
+            Cursor.Current = Cursors.Default;
+        }
     }
 }

@@ -1,0 +1,78 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using IS.DaldeNia.BLL.NSI.Param;
+using IS.DaldeNia.Core.Data;
+using IS.DaldeNia.Core.Data.DTO.NSI;
+using IS.DaldeNia.Platform.Core.Data;
+using IS.DaldeNia.Platform.DAL.Common;
+
+namespace IS.DaldeNia.BLL.NSI
+{
+    /// <summary>
+    /// Автомобили, распознанные на видео квадрокоптера: отбор, поиск по ГРЗ, архив
+    /// </summary>
+    public class QuadcopterCarBLL
+    {
+        private readonly List<RoleRight> _rights;
+        private readonly UnitOfWorkBase _unitOfWork;
+
+        public QuadcopterCarBLL(List<RoleRight> rights, UnitOfWorkBase unitOfWork)
+        {
+            _rights = rights;
+            _unitOfWork = unitOfWork;
+        }
+
+        /// <summary>
+        /// Автомобили файла по отбору (0 - все кроме архива, 1 - найденные, 2 - не найденные, 3 - архив); в ht - их общее число
+        /// </summary>
+        public List<QuadcopterCar> GetData(QuadcopterCarQueryParam param, out Dictionary<string, object> ht)
+        {
+            var cars = _unitOfWork.DbSet<QuadcopterCar>().Where(x => x.QuadcopterFile_Id == param.QuadcopterFile_Id).ToList()
+                .Where(x => param.SelectType == 3 ? x.IsArchive : !x.IsArchive && (param.SelectType == 0 || x.IsFind == (param.SelectType == 1)))
+                .OrderBy(x => x.DistinctionDate).ThenBy(x => x.Id)
+                .ToList();
+            ht = new Dictionary<string, object> { { "total", cars.Count } };
+            return param.limit > 0 ? cars.Skip(Math.Max(param.start, 1) - 1).Take(param.limit).ToList() : cars;
+        }
+
+        /// <summary>
+        /// Переносит автомобиль в архив или возвращает из архива
+        /// </summary>
+        public void ChangeArchive(long id)
+        {
+            var car = _unitOfWork.Find<QuadcopterCar>(id);
+            car.IsArchive = !car.IsArchive;
+            _unitOfWork.SaveChanges();
+        }
+
+        /// <summary>
+        /// Повторяет поиск регистрации по ГРЗ на дату и сохраняет результат
+        /// </summary>
+        public void ChangeAndRefreshFind(QuadcopterCarDTO item, DateTime date)
+        {
+            var car = _unitOfWork.Find<QuadcopterCar>(item.Id);
+            var operation = FindCarOperation(_unitOfWork, car.NumberGRZ, car.SeriaGRZ, car.RegionNumberGRZ, date);
+            car.CarOperation_Id = operation == null ? (long?)null : operation.Id;
+            car.IsFind = operation != null;
+            _unitOfWork.SaveChanges();
+        }
+
+        /// <summary>
+        /// Регистрация с этим ГРЗ, действовавшая на дату, или null
+        /// </summary>
+        internal static CarOperation FindCarOperation(UnitOfWorkBase unitOfWork, string number, string seria, string region, DateTime date)
+        {
+            return unitOfWork.DbSet<CarOperation>()
+                .Where(x => Same(x.NumberGRZ, number) && Same(x.SeriaGRZ, seria) && Same(x.RegionNumberGRZ, region)
+                    && (x.RegistrationDate == null || x.RegistrationDate <= date) && (x.DeregistrationDate == null || x.DeregistrationDate > date))
+                .OrderByDescending(x => x.RegistrationDate)
+                .FirstOrDefault();
+        }
+
+        private static bool Same(string stored, string recognised)
+        {
+            return string.Equals((stored ?? string.Empty).Trim(), (recognised ?? string.Empty).Trim(), StringComparison.OrdinalIgnoreCase);
+        }
+    }
+}

@@ -1,0 +1,3 @@
+namespace IS.DaldeNia.Core.Data.Resources
+{
+}

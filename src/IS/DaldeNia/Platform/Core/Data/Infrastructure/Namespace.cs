@@ -1,0 +1,3 @@
+namespace IS.DaldeNia.Platform.Core.Data.Infrastructure
+{
+}

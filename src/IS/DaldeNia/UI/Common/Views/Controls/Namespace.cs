@@ -1,0 +1,3 @@
+namespace IS.DaldeNia.UI.Common.Views.Controls
+{
+}
