@@ -88,8 +88,6 @@ namespace IS.DaldeNia.UI.NSI.CYNODORService
             this.layoutControlGroup1.Name = "layoutControlGroup1";
             this.layoutControlGroup1.Size = new System.Drawing.Size(584, 256);
             this.layoutControlGroup1.TextVisible = false;
-            this.edit1 = new IS.DaldeNia.UI.Common.WinControls.DataTextEdit();
-            this.layoutItem1 = new DevExpress.XtraLayout.LayoutControlItem();
             this.edit1.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.modelBindingSource, "DocumentNumber", true));
             this.edit1.Name = "edit1";
             this.edit1.Size = new System.Drawing.Size(400, 20);
@@ -100,8 +98,6 @@ namespace IS.DaldeNia.UI.NSI.CYNODORService
             this.layoutItem1.Size = new System.Drawing.Size(560, 24);
             this.layoutItem1.Text = "Номер документа";
             this.layoutItem1.TextSize = new System.Drawing.Size(140, 13);
-            this.edit2 = new IS.DaldeNia.UI.Common.WinControls.DataTextEdit();
-            this.layoutItem2 = new DevExpress.XtraLayout.LayoutControlItem();
             this.edit2.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.modelBindingSource, "ExternalKey", true));
             this.edit2.Name = "edit2";
             this.edit2.Size = new System.Drawing.Size(400, 20);
@@ -112,8 +108,6 @@ namespace IS.DaldeNia.UI.NSI.CYNODORService
             this.layoutItem2.Size = new System.Drawing.Size(560, 24);
             this.layoutItem2.Text = "Внешний ключ";
             this.layoutItem2.TextSize = new System.Drawing.Size(140, 13);
-            this.edit3 = new IS.DaldeNia.UI.Common.WinControls.DataTextEdit();
-            this.layoutItem3 = new DevExpress.XtraLayout.LayoutControlItem();
             this.edit3.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.modelBindingSource, "UIN", true));
             this.edit3.Name = "edit3";
             this.edit3.Size = new System.Drawing.Size(400, 20);
@@ -124,8 +118,6 @@ namespace IS.DaldeNia.UI.NSI.CYNODORService
             this.layoutItem3.Size = new System.Drawing.Size(560, 24);
             this.layoutItem3.Text = "УИН";
             this.layoutItem3.TextSize = new System.Drawing.Size(140, 13);
-            this.edit4 = new IS.DaldeNia.UI.Common.WinControls.DataTextEdit();
-            this.layoutItem4 = new DevExpress.XtraLayout.LayoutControlItem();
             this.edit4.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.modelBindingSource, "PersonName", true));
             this.edit4.Name = "edit4";
             this.edit4.Size = new System.Drawing.Size(400, 20);
@@ -136,8 +128,6 @@ namespace IS.DaldeNia.UI.NSI.CYNODORService
             this.layoutItem4.Size = new System.Drawing.Size(560, 24);
             this.layoutItem4.Text = "Должник";
             this.layoutItem4.TextSize = new System.Drawing.Size(140, 13);
-            this.edit5 = new IS.DaldeNia.UI.Common.WinControls.DataTextEdit();
-            this.layoutItem5 = new DevExpress.XtraLayout.LayoutControlItem();
             this.edit5.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.modelBindingSource, "iDSum", true));
             this.edit5.Name = "edit5";
             this.edit5.Size = new System.Drawing.Size(400, 20);
@@ -148,8 +138,6 @@ namespace IS.DaldeNia.UI.NSI.CYNODORService
             this.layoutItem5.Size = new System.Drawing.Size(560, 24);
             this.layoutItem5.Text = "Сумма по документу";
             this.layoutItem5.TextSize = new System.Drawing.Size(140, 13);
-            this.edit6 = new IS.DaldeNia.UI.Common.WinControls.DataTextEdit();
-            this.layoutItem6 = new DevExpress.XtraLayout.LayoutControlItem();
             this.edit6.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.modelBindingSource, "CodeCynodor", true));
             this.edit6.Name = "edit6";
             this.edit6.Size = new System.Drawing.Size(400, 20);
@@ -160,8 +148,6 @@ namespace IS.DaldeNia.UI.NSI.CYNODORService
             this.layoutItem6.Size = new System.Drawing.Size(560, 24);
             this.layoutItem6.Text = "Отделение ФССП";
             this.layoutItem6.TextSize = new System.Drawing.Size(140, 13);
-            this.edit7 = new IS.DaldeNia.UI.Common.WinControls.DataTextEdit();
-            this.layoutItem7 = new DevExpress.XtraLayout.LayoutControlItem();
             this.edit7.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.modelBindingSource, "CancelDate", true));
             this.edit7.Name = "edit7";
             this.edit7.Size = new System.Drawing.Size(400, 20);
@@ -172,8 +158,6 @@ namespace IS.DaldeNia.UI.NSI.CYNODORService
             this.layoutItem7.Size = new System.Drawing.Size(560, 24);
             this.layoutItem7.Text = "Дата заявления";
             this.layoutItem7.TextSize = new System.Drawing.Size(140, 13);
-            this.edit8 = new DevExpress.XtraEditors.MemoEdit();
-            this.layoutItem8 = new DevExpress.XtraLayout.LayoutControlItem();
             this.edit8.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.viewModelBindingSource, "Reason", true));
             this.edit8.Name = "edit8";
             this.edit8.Size = new System.Drawing.Size(400, 60);

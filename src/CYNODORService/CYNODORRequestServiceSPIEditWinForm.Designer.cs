@@ -106,8 +106,6 @@ namespace IS.DaldeNia.UI.NSI.CYNODORService
             this.layoutControlGroup1.Name = "layoutControlGroup1";
             this.layoutControlGroup1.Size = new System.Drawing.Size(584, 328);
             this.layoutControlGroup1.TextVisible = false;
-            this.edit1 = new IS.DaldeNia.UI.Common.WinControls.DataTextEdit();
-            this.layoutItem1 = new DevExpress.XtraLayout.LayoutControlItem();
             this.edit1.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.modelBindingSource, "GetSpiType", true));
             this.edit1.Name = "edit1";
             this.edit1.Size = new System.Drawing.Size(400, 20);
@@ -118,8 +116,6 @@ namespace IS.DaldeNia.UI.NSI.CYNODORService
             this.layoutItem1.Size = new System.Drawing.Size(560, 24);
             this.layoutItem1.Text = "Вид постановления";
             this.layoutItem1.TextSize = new System.Drawing.Size(140, 13);
-            this.edit2 = new IS.DaldeNia.UI.Common.WinControls.DataTextEdit();
-            this.layoutItem2 = new DevExpress.XtraLayout.LayoutControlItem();
             this.edit2.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.modelBindingSource, "docName", true));
             this.edit2.Name = "edit2";
             this.edit2.Size = new System.Drawing.Size(400, 20);
@@ -130,8 +126,6 @@ namespace IS.DaldeNia.UI.NSI.CYNODORService
             this.layoutItem2.Size = new System.Drawing.Size(560, 24);
             this.layoutItem2.Text = "Документ";
             this.layoutItem2.TextSize = new System.Drawing.Size(140, 13);
-            this.edit3 = new IS.DaldeNia.UI.Common.WinControls.DataTextEdit();
-            this.layoutItem3 = new DevExpress.XtraLayout.LayoutControlItem();
             this.edit3.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.modelBindingSource, "docType", true));
             this.edit3.Name = "edit3";
             this.edit3.Size = new System.Drawing.Size(400, 20);
@@ -142,8 +136,6 @@ namespace IS.DaldeNia.UI.NSI.CYNODORService
             this.layoutItem3.Size = new System.Drawing.Size(560, 24);
             this.layoutItem3.Text = "Код вида документа";
             this.layoutItem3.TextSize = new System.Drawing.Size(140, 13);
-            this.edit4 = new IS.DaldeNia.UI.Common.WinControls.DataTextEdit();
-            this.layoutItem4 = new DevExpress.XtraLayout.LayoutControlItem();
             this.edit4.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.modelBindingSource, "docDate", true));
             this.edit4.Name = "edit4";
             this.edit4.Size = new System.Drawing.Size(400, 20);
@@ -154,8 +146,6 @@ namespace IS.DaldeNia.UI.NSI.CYNODORService
             this.layoutItem4.Size = new System.Drawing.Size(560, 24);
             this.layoutItem4.Text = "Дата";
             this.layoutItem4.TextSize = new System.Drawing.Size(140, 13);
-            this.edit5 = new IS.DaldeNia.UI.Common.WinControls.DataTextEdit();
-            this.layoutItem5 = new DevExpress.XtraLayout.LayoutControlItem();
             this.edit5.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.modelBindingSource, "barcode", true));
             this.edit5.Name = "edit5";
             this.edit5.Size = new System.Drawing.Size(400, 20);
@@ -166,8 +156,6 @@ namespace IS.DaldeNia.UI.NSI.CYNODORService
             this.layoutItem5.Size = new System.Drawing.Size(560, 24);
             this.layoutItem5.Text = "Штрихкод";
             this.layoutItem5.TextSize = new System.Drawing.Size(140, 13);
-            this.edit6 = new IS.DaldeNia.UI.Common.WinControls.DataTextEdit();
-            this.layoutItem6 = new DevExpress.XtraLayout.LayoutControlItem();
             this.edit6.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.modelBindingSource, "id_spi", true));
             this.edit6.Name = "edit6";
             this.edit6.Size = new System.Drawing.Size(400, 20);
@@ -178,8 +166,6 @@ namespace IS.DaldeNia.UI.NSI.CYNODORService
             this.layoutItem6.Size = new System.Drawing.Size(560, 24);
             this.layoutItem6.Text = "Идентификатор в ФССП";
             this.layoutItem6.TextSize = new System.Drawing.Size(140, 13);
-            this.edit7 = new IS.DaldeNia.UI.Common.WinControls.DataTextEdit();
-            this.layoutItem7 = new DevExpress.XtraLayout.LayoutControlItem();
             this.edit7.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.modelBindingSource, "divName", true));
             this.edit7.Name = "edit7";
             this.edit7.Size = new System.Drawing.Size(400, 20);
@@ -190,8 +176,6 @@ namespace IS.DaldeNia.UI.NSI.CYNODORService
             this.layoutItem7.Size = new System.Drawing.Size(560, 24);
             this.layoutItem7.Text = "Отделение";
             this.layoutItem7.TextSize = new System.Drawing.Size(140, 13);
-            this.edit8 = new IS.DaldeNia.UI.Common.WinControls.DataTextEdit();
-            this.layoutItem8 = new DevExpress.XtraLayout.LayoutControlItem();
             this.edit8.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.modelBindingSource, "divVksp", true));
             this.edit8.Name = "edit8";
             this.edit8.Size = new System.Drawing.Size(400, 20);
@@ -202,8 +186,6 @@ namespace IS.DaldeNia.UI.NSI.CYNODORService
             this.layoutItem8.Size = new System.Drawing.Size(560, 24);
             this.layoutItem8.Text = "Код отделения";
             this.layoutItem8.TextSize = new System.Drawing.Size(140, 13);
-            this.edit9 = new IS.DaldeNia.UI.Common.WinControls.DataTextEdit();
-            this.layoutItem9 = new DevExpress.XtraLayout.LayoutControlItem();
             this.edit9.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.modelBindingSource, "divCity", true));
             this.edit9.Name = "edit9";
             this.edit9.Size = new System.Drawing.Size(400, 20);
@@ -214,8 +196,6 @@ namespace IS.DaldeNia.UI.NSI.CYNODORService
             this.layoutItem9.Size = new System.Drawing.Size(560, 24);
             this.layoutItem9.Text = "Город";
             this.layoutItem9.TextSize = new System.Drawing.Size(140, 13);
-            this.edit10 = new IS.DaldeNia.UI.Common.WinControls.DataTextEdit();
-            this.layoutItem10 = new DevExpress.XtraLayout.LayoutControlItem();
             this.edit10.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.modelBindingSource, "divAdr", true));
             this.edit10.Name = "edit10";
             this.edit10.Size = new System.Drawing.Size(400, 20);
@@ -226,8 +206,6 @@ namespace IS.DaldeNia.UI.NSI.CYNODORService
             this.layoutItem10.Size = new System.Drawing.Size(560, 24);
             this.layoutItem10.Text = "Адрес отделения";
             this.layoutItem10.TextSize = new System.Drawing.Size(140, 13);
-            this.edit11 = new DevExpress.XtraEditors.MemoEdit();
-            this.layoutItem11 = new DevExpress.XtraLayout.LayoutControlItem();
             this.edit11.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.modelBindingSource, "adjudicationText", true));
             this.edit11.Name = "edit11";
             this.edit11.Size = new System.Drawing.Size(400, 60);

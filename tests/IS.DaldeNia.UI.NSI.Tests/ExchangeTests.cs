@@ -19,6 +19,8 @@ using IS.DaldeNia.UI.Common.ViewModels;
 using IS.DaldeNia.UI.NSI.ViewModels;
 using IS.DaldeNia.UI.NSI.ViewModels.CYNODORService;
 using Stubs.SMEV;
+using IS.DaldeNia.UI.Common.WinControls;
+using IS.DaldeNia.UI.NSI.CYNODORService;
 using Stubs.Database;
 using Xunit;
 
@@ -231,6 +233,31 @@ namespace IS.DaldeNia.UI.NSI.Tests
             Assert.False(adapter.ResultSave.IsSaved);
             Assert.Contains("part1.xml", adapter.ResultSave.Message);
             Assert.Empty(new UnitOfWork().DbSet<QuadcopterCar>().ToList());
+        }
+
+        [Fact]
+        public void ResolutionCardShowsTheStoredResolutionReadOnly()
+        {
+            using (var unitOfWork = new UnitOfWork(false))
+            {
+                unitOfWork.Add(new CYNODORResolutionSPI { SpiType = 1, docName = "Постановление о возбуждении ИП", divName = "ОСП Северный" });
+                unitOfWork.SaveChanges();
+            }
+            string[] texts = null;
+            var readOnly = false;
+            var form = new CYNODORRequestServiceSPIEditWinForm();
+            form.Shown += (sender, e) =>
+            {
+                var edits = new[] { "edit1", "edit2", "edit7" }.Select(x => (System.Windows.Forms.TextBox)form.Controls.Find(x, true)[0]).ToArray();
+                texts = edits.Select(x => x.Text).ToArray();
+                readOnly = edits.All(x => x.ReadOnly);
+                ((EditFormButtonsControl)form.Controls.Find("editFormButtonsControl1", true)[0]).CancelButton.PerformClick();
+            };
+
+            form.Execute(ExecuteType.Show, new CYNODORResolutionSPI { Id = 1 });
+
+            Assert.Equal(new[] { "О возбуждении ИП", "Постановление о возбуждении ИП", "ОСП Северный" }, texts);
+            Assert.True(readOnly);
         }
     }
 }
