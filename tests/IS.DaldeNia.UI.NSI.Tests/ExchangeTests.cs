@@ -104,6 +104,29 @@ namespace IS.DaldeNia.UI.NSI.Tests
         }
 
         [Fact]
+        public void RecipientDeletesOnlyHisCopyAndSenderDeletesTheMessage()
+        {
+            var inspectors = StoreInspectors();
+            using (var unitOfWork = new UnitOfWork(false))
+            {
+                var message = new FileExchangeMessage { InspectorSender_Id = inspectors[0].Id, DateSend = DateTime.Now };
+                message.InspectorRecipient.Add(new FileExchangeMessageInspectorRecipient(0, inspectors[1].Id, false, null));
+                message.InspectorRecipient.Add(new FileExchangeMessageInspectorRecipient(0, inspectors[2].Id, false, null));
+                unitOfWork.Add(message);
+                unitOfWork.SaveChanges();
+            }
+            var id = new UnitOfWork().DbSet<FileExchangeMessage>().Single().Id;
+
+            new FileExchangeMessageDAO(new UnitOfWork(false)).DeleteMessage(id, inspectors[2].Id);
+            Assert.Empty(new FileExchangeMessageDAO(new UnitOfWork()).GetAll(inspectors[2].Id));
+            Assert.Single(new FileExchangeMessageDAO(new UnitOfWork()).GetAll(inspectors[1].Id));
+
+            new FileExchangeMessageDAO(new UnitOfWork(false)).DeleteMessage(id, inspectors[0].Id);
+            Assert.Empty(new FileExchangeMessageDAO(new UnitOfWork()).GetAll(inspectors[1].Id));
+            Assert.Empty(new UnitOfWork().DbSet<FileExchangeMessageInspectorRecipient>().ToList());
+        }
+
+        [Fact]
         public void MissingLocalFileIsNotSent()
         {
             var error = string.Empty;
