@@ -14,6 +14,7 @@ using IS.DaldeNia.DAL.NSI;
 using IS.DaldeNia.Core.Data.Enum;
 using IS.DaldeNia.BLL.Common;
 using Microsoft.Win32;
+using PlatformDAL = IS.DaldeNia.Platform.DAL.Common;
 
 namespace IS.DaldeNia.UI.NSI.Controls
 {

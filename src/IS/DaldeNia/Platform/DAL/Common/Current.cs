@@ -208,6 +208,16 @@ namespace IS.DaldeNia.Platform.DAL.Common
         }
 
         /// <summary>
+        /// Адрес службы СМЭВ
+        /// </summary>
+        public static string AddressSmevService { get; set; }
+
+        /// <summary>
+        /// Адрес службы заказов
+        /// </summary>
+        public static string AddressTaltatorOrderService { get; set; }
+
+        /// <summary>
         /// Есть ли у пользователя право right на таблицу tableName
         /// </summary>
         public static bool UserHasRights(string tableName, string right)
