@@ -35,7 +35,7 @@ namespace IS.DaldeNia.UI.NSI.UniversalQueryProcessorPerson
                 var iterator = 2;
 
                 exel.OpenBook(FilePath);
-                if (typeQuery == TypeUniversalQuery.UniversalQueryByPerson)
+                if (typeQuery == TypeUniversalQuery.UniversalQueryByOwner)
                 {
                     // The person layout spans columns A to H; the bailiff-owner layout needs
                     // columns up to M.
@@ -52,7 +52,7 @@ namespace IS.DaldeNia.UI.NSI.UniversalQueryProcessorPerson
                 {
                     PersonFromExcel person = null;
 
-                    if (typeQuery == TypeUniversalQuery.UniversalQueryByPerson)
+                    if (typeQuery == TypeUniversalQuery.UniversalQueryByOwner)
                     {
                         person = CreatePersonFromExcel(i, exel);
                     }

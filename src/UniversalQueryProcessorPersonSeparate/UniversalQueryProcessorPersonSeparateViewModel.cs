@@ -520,7 +520,7 @@ namespace IS.DaldeNia.UI.NSI.UniversalQueryProcessorPersonSeparate
                 {
                     // Data starts at row 6, so n cars fill rows 6 to n + 5; for 3 cars, rows 6 to
                     // 8.
-                    ExcelHelper.SetCellValues(xlSheet, 6, 1, n + 5, 19, values);
+                    ExcelHelper.SetCellValues(xlSheet, 6, 1, n + 5, 20, values);
                 }
 
                 // The signature goes one row below the table: for 3 cars the table ends at row 8

@@ -298,7 +298,7 @@ namespace IS.DaldeNia.UI.NSI.UniversalQueryProcessor.ViewModel
                                     MainAxleNumber = mainAxleForQuery,
                                     OtherAxleNumbers = otherAxleForQuery,
                                     IssuedGrz = grzForQuery,
-                                    SvrIssue = svrForQuery,
+                                    IssuedSvr = svrForQuery,
                                     CarName = carName,
                                     Mark = mark,
                                     CurrentPsm = psmForQuery

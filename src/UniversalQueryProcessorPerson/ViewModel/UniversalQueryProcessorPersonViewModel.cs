@@ -91,7 +91,7 @@ namespace IS.DaldeNia.UI.NSI.UniversalQueryProcessorPerson.ViewModel
             set 
             { 
                 _allInspectorates = value;
-                OnPropertyChanged(() => _allInspectorates);
+                OnPropertyChanged(() => AllInspectorates);
             }
         }
 

@@ -16,6 +16,19 @@ namespace IS.DaldeNia.Platform.Core.Data
         public string Name { get; set; }
 
         /// <summary>
+        /// Полное имя для подписи в документах
+        /// </summary>
+        public string FullName
+        {
+            get { return Name; }
+        }
+
+        /// <summary>
+        /// Должность
+        /// </summary>
+        public string Post { get; set; }
+
+        /// <summary>
         /// Администратор
         /// </summary>
         public bool IsAdministrator { get; set; }

@@ -75,6 +75,17 @@ namespace IS.DaldeNia.Platform.DAL.Common
         }
 
         /// <summary>
+        /// Код инспекции
+        /// </summary>
+        public static int InspectorateCode
+        {
+            get
+            {
+                return Inspectorate == null ? 0 : Inspectorate.Code;
+            }
+        }
+
+        /// <summary>
         /// Рабочее место главного управления (инспекция с кодом 0)
         /// </summary>
         public static bool IsMain

@@ -1,0 +1,1 @@
+namespace IS.DaldeNia.Core.Data.Transform { }

@@ -1,0 +1,1 @@
+namespace IS.DaldeNia.DAL.EPGU { }

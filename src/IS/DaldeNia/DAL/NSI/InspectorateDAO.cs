@@ -1,0 +1,25 @@
+using System.Linq;
+using IS.DaldeNia.Platform.Core.Data;
+using IS.DaldeNia.Platform.DAL.Common;
+
+namespace IS.DaldeNia.DAL.NSI
+{
+    /// <summary>
+    /// Доступ к инспекциям
+    /// </summary>
+    public class InspectorateDAO : AbstractDAO<Inspectorate>
+    {
+        public InspectorateDAO(UnitOfWorkBase unitOfWork)
+            : base(unitOfWork)
+        {
+        }
+
+        /// <summary>
+        /// Инспекция по коду
+        /// </summary>
+        public Inspectorate GetByCode(int code)
+        {
+            return _unitOfWork.DbSet<Inspectorate>().FirstOrDefault(x => x.Code == code);
+        }
+    }
+}
