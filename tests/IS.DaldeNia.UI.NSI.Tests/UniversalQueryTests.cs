@@ -1,7 +1,10 @@
 using System.Collections.Generic;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using ClosedXML.Excel;
+using DocumentFormat.OpenXml.Packaging;
+using DocumentFormat.OpenXml.Wordprocessing;
 using IS.DaldeNia.Core.Data;
 using IS.DaldeNia.Core.Data.Consts;
 using IS.DaldeNia.DAL.Common;
@@ -9,7 +12,9 @@ using IS.DaldeNia.DAL.NSI;
 using IS.DaldeNia.Platform.Core.Data;
 using IS.DaldeNia.Platform.DAL.Common;
 using IS.DaldeNia.UI.Common;
+using IS.DaldeNia.UI.Common.Helpers;
 using IS.DaldeNia.UI.Common.Helpers.SuperExcel;
+using WordDocument = Microsoft.Office.Interop.Word.Document;
 using IS.DaldeNia.UI.NSI.UniversalQueryProcessorPerson;
 using IS.DaldeNia.UI.NSI.UniversalQueryProcessorPerson.Infrastructure;
 using Stubs.Database;
@@ -107,6 +112,24 @@ namespace IS.DaldeNia.UI.NSI.Tests
                 Assert.Equal("*", reader.GetValueFromRange("T", 7));
             }
             Assert.Null(app);
+        }
+
+        [Fact]
+        public void ReceiptTemplateGetsTextAndQrCodeInItsBookmarks()
+        {
+            var word = WordHelper.OpenWorkbook();
+            var doc = WordHelper.GetDoc(PrintTypeConsts.PrintReceiptPP, ref word);
+            WordHelper.SetTemplate(doc, word, "PAYER", "ООО РОМАШКА");
+            WordHelper.SetTemplate(doc, word, "НЕТ_ТАКОЙ", "x");
+            WordHelper.SetTemplateQRCode(doc, word, "QRCode", new Bitmap(40, 40), 30, 30);
+            WordHelper.ReleaseWord(word);
+
+            using (var saved = WordprocessingDocument.Open(((WordDocument)doc).FullName, false))
+            {
+                var body = saved.MainDocumentPart.Document.Body;
+                Assert.Contains("PAYER: ООО РОМАШКА", body.Elements<Paragraph>().Select(x => x.InnerText));
+                Assert.Single(saved.MainDocumentPart.ImageParts);
+            }
         }
     }
 }
