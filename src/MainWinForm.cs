@@ -25,6 +25,12 @@ namespace IS.DaldeNia.UI.NSI
             AddScreen(references, "Аббревиатуры", () => new AbbreviationDataWinForm().Execute(DataFormExecuteType.Open));
             AddScreen(references, "Виды процентных скидок", () => new PercentDiscountTypeDataWinForm().Execute(DataFormExecuteType.Open));
             menu.Items.Add(references);
+            var universalQueries = new ToolStripMenuItem("Универсальные запросы");
+            AddScreen(universalQueries, "По машинам", () => MdiManager.Show(new UniversalQueryProcessor.UniversalQueryWinForm()));
+            AddScreen(universalQueries, "По владельцам", () => MdiManager.Show(new UniversalQueryProcessorPerson.UniversalQueryProcessorPersonWinForm(UniversalQueryProcessorPerson.TypeUniversalQuery.UniversalQueryByOwner)));
+            AddScreen(universalQueries, "По владельцам из ФССП", () => MdiManager.Show(new UniversalQueryProcessorPerson.UniversalQueryProcessorPersonWinForm(UniversalQueryProcessorPerson.TypeUniversalQuery.UniversalQueryByOwnerFromCYNODOR)));
+            AddScreen(universalQueries, "По владельцам, файл на владельца", () => MdiManager.Show(new UniversalQueryProcessorPersonSeparate.UniversalQueryProcessorPersonSeparateWinForm()));
+            menu.Items.Add(universalQueries);
             MainMenuStrip = menu;
             Controls.Add(menu);
             MdiManager.MainForm = this;
