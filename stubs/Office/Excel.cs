@@ -118,14 +118,6 @@ namespace Microsoft.Office.Interop.Excel
         internal readonly List<Workbook> Items = new List<Workbook>();
 
         /// <summary>
-        /// Количество книг
-        /// </summary>
-        public int Count
-        {
-            get { return Items.Count; }
-        }
-
-        /// <summary>
         /// Открывает книгу из файла
         /// </summary>
         public Workbook Open(string Filename, object UpdateLinks = null, object ReadOnly = null, object Format = null, object Password = null,
@@ -189,14 +181,6 @@ namespace Microsoft.Office.Interop.Excel
         /// Листы книги
         /// </summary>
         public Sheets Sheets { get; private set; }
-
-        /// <summary>
-        /// Листы книги
-        /// </summary>
-        public Sheets Worksheets
-        {
-            get { return Sheets; }
-        }
 
         /// <summary>
         /// Сохраняет книгу; новая книга сохраняется во временную папку
@@ -283,14 +267,6 @@ namespace Microsoft.Office.Interop.Excel
         internal IXLWorksheet Sheet { get; private set; }
 
         /// <summary>
-        /// Имя листа
-        /// </summary>
-        public string Name
-        {
-            get { return Sheet.Name; }
-        }
-
-        /// <summary>
         /// Диапазон по адресам углов ("A1", "C5") или по ячейкам
         /// </summary>
         public CellRange get_Range(object Cell1, object Cell2 = null)
@@ -298,14 +274,6 @@ namespace Microsoft.Office.Interop.Excel
             var first = Address(Cell1);
             var last = Cell2 == null ? first : Address(Cell2);
             return new CellRange(Sheet.Range(first, last));
-        }
-
-        /// <summary>
-        /// Ячейка по строке и столбцу (с 1)
-        /// </summary>
-        public CellRange Cells(int row, int column)
-        {
-            return new CellRange(Sheet.Range(row, column, row, column));
         }
 
         /// <summary>
@@ -410,28 +378,11 @@ namespace Microsoft.Office.Interop.Excel
         }
 
         /// <summary>
-        /// Формула первой ячейки (A1)
-        /// </summary>
-        public string Formula
-        {
-            get { return XlRange.FirstCell().FormulaA1; }
-            set { XlRange.FirstCell().FormulaA1 = value.TrimStart('='); }
-        }
-
-        /// <summary>
         /// Количество ячеек
         /// </summary>
         public int Count
         {
             get { return XlRange.RowCount() * XlRange.ColumnCount(); }
-        }
-
-        /// <summary>
-        /// Количество строк
-        /// </summary>
-        public int RowsCount
-        {
-            get { return XlRange.RowCount(); }
         }
 
         /// <summary>

@@ -232,14 +232,6 @@ namespace Microsoft.Office.Interop.Word
         }
 
         /// <summary>
-        /// Абзацы документа
-        /// </summary>
-        public IEnumerable<Paragraph> Paragraphs
-        {
-            get { return Body.Descendants<W.Paragraph>().Select(x => new Paragraph(x)).ToList(); }
-        }
-
-        /// <summary>
         /// Сохраняет документ; новый документ сохраняется во временную папку
         /// </summary>
         public void Save()
@@ -408,14 +400,6 @@ namespace Microsoft.Office.Interop.Word
         }
 
         /// <summary>
-        /// Количество строк
-        /// </summary>
-        public int RowsCount
-        {
-            get { return _table.Elements<W.TableRow>().Count(); }
-        }
-
-        /// <summary>
         /// Добавляет в конец строку по образцу последней, с пустыми ячейками
         /// </summary>
         public void AddRow()
@@ -444,20 +428,6 @@ namespace Microsoft.Office.Interop.Word
     /// </summary>
     public class Paragraph
     {
-        private readonly W.Paragraph _paragraph;
-
-        internal Paragraph(W.Paragraph paragraph)
-        {
-            _paragraph = paragraph;
-        }
-
-        /// <summary>
-        /// Текст абзаца
-        /// </summary>
-        public string Text
-        {
-            get { return _paragraph.InnerText; }
-        }
     }
 
     /// <summary>
@@ -469,11 +439,6 @@ namespace Microsoft.Office.Interop.Word
         /// Размер шрифта в пунктах (0 — как в шаблоне)
         /// </summary>
         public float Size { get; set; }
-
-        /// <summary>
-        /// Полужирный
-        /// </summary>
-        public bool Bold { get; set; }
     }
 
     /// <summary>
@@ -551,10 +516,6 @@ namespace Microsoft.Office.Interop.Word
         private W.RunProperties RunProperties()
         {
             var properties = new W.RunProperties();
-            if (Font.Bold)
-            {
-                properties.Append(new W.Bold());
-            }
             if (Font.Size > 0)
             {
                 properties.Append(new W.FontSize { Val = ((int)(Font.Size * 2)).ToString() });
