@@ -88,6 +88,27 @@ namespace IS.DaldeNia.UI.NSI.Tests
         }
 
         [Fact]
+        public void BailiffQueryReadsNumberNameAndBirthDateCells()
+        {
+            var path = Path.Combine(_folder, "Запрос ФССП.xlsx");
+            using (var book = new XLWorkbook())
+            {
+                var sheet = book.AddWorksheet("Запрос");
+                sheet.Cell(2, 1).SetValue("5");
+                sheet.Cell(2, 7).SetValue("Иванов Иван");
+                sheet.Cell(2, 10).Value = new System.DateTime(1980, 2, 1);
+                sheet.Cell(2, 13).SetValue("должник");
+                book.SaveAs(path);
+            }
+
+            var person = new PersonExcelProvider(path).GetAll(TypeUniversalQuery.UniversalQueryByOwnerFromCYNODOR).Single();
+
+            Assert.Equal("5", person.QeryNumber);
+            Assert.Equal("Иванов Иван", person.Name);
+            Assert.Equal(new System.DateTime(1980, 2, 1), person.BirthDate);
+        }
+
+        [Fact]
         public void ReportFilledFromTemplateIsSavedAndReadBack()
         {
             object app = ExcelHelper.OpenWorkbook();
