@@ -37,6 +37,12 @@ namespace IS.DaldeNia.UI.NSI
             AddScreen(service, "Импорт ФИАС", () => MdiManager.Show(new ConvertFIASWinForm()));
             AddScreen(service, "Импорт КЛАДР", () => MdiManager.Show(new ConvertKladrWinForm()));
             menu.Items.Add(service);
+            var universalQueries = new ToolStripMenuItem("Универсальные запросы");
+            AddScreen(universalQueries, "По машинам", () => MdiManager.Show(new UniversalQueryProcessor.UniversalQueryWinForm()));
+            AddScreen(universalQueries, "По владельцам", () => MdiManager.Show(new UniversalQueryProcessorPerson.UniversalQueryProcessorPersonWinForm(UniversalQueryProcessorPerson.TypeUniversalQuery.UniversalQueryByOwner)));
+            AddScreen(universalQueries, "По владельцам из ФССП", () => MdiManager.Show(new UniversalQueryProcessorPerson.UniversalQueryProcessorPersonWinForm(UniversalQueryProcessorPerson.TypeUniversalQuery.UniversalQueryByOwnerFromCYNODOR)));
+            AddScreen(universalQueries, "По владельцам, файл на владельца", () => MdiManager.Show(new UniversalQueryProcessorPersonSeparate.UniversalQueryProcessorPersonSeparateWinForm()));
+            menu.Items.Add(universalQueries);
             MainMenuStrip = menu;
             Controls.Add(menu);
             MdiManager.MainForm = this;

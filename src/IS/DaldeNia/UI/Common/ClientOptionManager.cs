@@ -460,9 +460,19 @@ namespace IS.DaldeNia.UI.Common
         public static string TempCertificateIssueOperationLimit { get; set; }
 
         /// <summary>
+        /// Настройка рабочего места "UniversalQueryFindOnlyNotArchiveCars"
+        /// </summary>
+        public static bool UniversalQueryFindOnlyNotArchiveCars { get; set; }
+
+        /// <summary>
+        /// Настройка рабочего места "UniversalQueryIsGenerateFileForAllPersons"
+        /// </summary>
+        public static bool UniversalQueryIsGenerateFileForAllPersons { get; set; }
+
+        /// <summary>
         /// Настройка рабочего места "TemplatesType"
         /// </summary>
-        public static string TemplatesType { get; set; }
+        public static string TemplatesType { get; set; } = "1";
 
         /// <summary>
         /// Настройка рабочего места "TimeResolutionLimit"

@@ -16,13 +16,14 @@ namespace IS.DaldeNia.UI.Common.ViewModels
         /// </summary>
         protected UnitOfWork _context;
 
-        protected AbstractViewModel()
-        {
-        }
-
         protected AbstractViewModel(UnitOfWork context)
         {
             _context = context;
+        }
+
+        protected AbstractViewModel()
+            : this(new UnitOfWork())
+        {
         }
 
         /// <summary>
