@@ -25,6 +25,9 @@ namespace IS.DaldeNia.UI.NSI
             AddScreen(references, "Аббревиатуры", () => new AbbreviationDataWinForm().Execute(DataFormExecuteType.Open));
             AddScreen(references, "Виды процентных скидок", () => new PercentDiscountTypeDataWinForm().Execute(DataFormExecuteType.Open));
             menu.Items.Add(references);
+            var persons = new ToolStripMenuItem("Лица");
+            AddScreen(persons, "Журнал QR-кодов", () => new QRCodeDataWinForm().Execute(DataFormExecuteType.Open));
+            menu.Items.Add(persons);
             MainMenuStrip = menu;
             Controls.Add(menu);
             MdiManager.MainForm = this;

@@ -533,7 +533,7 @@ namespace IS.DaldeNia.UI.NSI.WinForms
             // sliSMEV3ULValue
             // 
             this.sliSMEV3ULValue.AllowHotTrack = false;
-            this.sliSMEV3ULValue.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.viewModelBindingSource, "FL1201", true));
+            this.sliSMEV3ULValue.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.viewModelBindingSource, "UL201", true));
             this.sliSMEV3ULValue.Location = new System.Drawing.Point(368, 51);
             this.sliSMEV3ULValue.Name = "sliSMEV3ULValue";
             this.sliSMEV3ULValue.Size = new System.Drawing.Size(367, 17);

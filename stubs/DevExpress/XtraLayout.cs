@@ -47,6 +47,10 @@ namespace DevExpress.XtraLayout
         /// </summary>
         public OptionsView OptionsView { get; private set; }
 
+        public bool AllowCustomizationMenu { get; set; }
+
+        public OptionsCustomizationForm OptionsCustomizationForm { get; } = new OptionsCustomizationForm();
+
         public void BeginInit()
         {
         }
@@ -122,6 +126,50 @@ namespace DevExpress.XtraLayout
 
         public bool TextVisible { get; set; }
 
+        public bool AllowHotTrack { get; set; }
+
+        public int BestFitWeight { get; set; }
+
+        public AppearanceItemCaption AppearanceItemCaption { get; } = new AppearanceItemCaption();
+
+        public Size MaxSize { get; set; }
+
+        public Size MinSize { get; set; }
+
+        public SizeConstraintsType SizeConstraintsType { get; set; }
+
+        public Utils.Padding Padding { get; set; }
+
+        public Utils.Padding Spacing { get; set; }
+
+        public TextAlignModeItem TextAlignMode { get; set; }
+
+        public ContentAlignment ContentImageAlignment { get; set; }
+
+        public Size TextSize { get; set; }
+
+        /// <summary>
+        /// Видимость пункта: скрытый пункт скрывает свои элементы управления
+        /// </summary>
+        public Utils.LayoutVisibility Visibility
+        {
+            get
+            {
+                return _visibility;
+            }
+            set
+            {
+                _visibility = value;
+                ApplyVisible(value != Utils.LayoutVisibility.Never);
+            }
+        }
+
+        private Utils.LayoutVisibility _visibility;
+
+        internal virtual void ApplyVisible(bool visible)
+        {
+        }
+
         internal LayoutControl Owner { get; set; }
 
         internal abstract void Arrange(Point origin);
@@ -159,6 +207,14 @@ namespace DevExpress.XtraLayout
                 item.Arrange(new Point(origin.X + Location.X, origin.Y + Location.Y));
             }
         }
+
+        internal override void ApplyVisible(bool visible)
+        {
+            foreach (var item in Items)
+            {
+                item.ApplyVisible(visible && item.Visibility != Utils.LayoutVisibility.Never);
+            }
+        }
     }
 
     /// <summary>
@@ -189,9 +245,19 @@ namespace DevExpress.XtraLayout
         /// </summary>
         public Control Control { get; set; }
 
-        public Size TextSize { get; set; }
-
         public Locations TextLocation { get; set; }
+
+        internal override void ApplyVisible(bool visible)
+        {
+            if (Control != null)
+            {
+                Control.Visible = visible;
+            }
+            if (_label != null)
+            {
+                _label.Visible = visible;
+            }
+        }
 
         internal override void Arrange(Point origin)
         {

@@ -176,6 +176,21 @@ namespace IS.DaldeNia.UI.Common.ViewModels
             Bars.Add(bar);
         }
 
+        /// <summary>
+        /// Обновляет доступность команд панели инструментов; по умолчанию ничего не меняет
+        /// </summary>
+        protected virtual void ChangeToolbarVisibility()
+        {
+        }
+
+        /// <summary>
+        /// Сообщает представлению, что панели инструментов заполнены заново
+        /// </summary>
+        protected void OnToolbarCreated()
+        {
+            OnPropertyChanged("Bars");
+        }
+
         protected virtual void Add()
         {
             _view.EditForm.Execute(ExecuteType.Create, null, item => RefreshCollectionById(item as DomainObject), EditFormProperties);

@@ -1,0 +1,326 @@
+// Заглушка библиотеки DevExpress (пространство DevExpress.XtraEditors): поле со списком, флажок,
+// многострочное поле, поле даты, поле картинки и кнопки редакторов.
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraEditors.Repository;
+
+namespace DevExpress.XtraEditors
+{
+    /// <summary>
+    /// Поле ввода со списком вариантов
+    /// </summary>
+    public class ComboBoxEdit : ComboBox
+    {
+        private readonly RepositoryItemComboBox _properties;
+
+        public ComboBoxEdit()
+        {
+            _properties = new RepositoryItemComboBox(this);
+        }
+
+        [Bindable(true)]
+        public object EditValue
+        {
+            get
+            {
+                return Text;
+            }
+            set
+            {
+                Text = value == null ? string.Empty : Convert.ToString(value);
+            }
+        }
+
+        public event EventHandler EditValueChanged;
+
+        public RepositoryItemComboBox Properties
+        {
+            get { return _properties; }
+        }
+
+        public IStyleController StyleController { get; set; }
+
+        protected override void OnTextChanged(EventArgs e)
+        {
+            base.OnTextChanged(e);
+            EditValueChanged?.Invoke(this, EventArgs.Empty);
+        }
+    }
+
+    /// <summary>
+    /// Флажок
+    /// </summary>
+    public class CheckEdit : CheckBox
+    {
+        private readonly RepositoryItemCheckEdit _properties;
+
+        public CheckEdit()
+        {
+            _properties = new RepositoryItemCheckEdit(this);
+        }
+
+        [Bindable(true)]
+        public object EditValue
+        {
+            get
+            {
+                return Checked;
+            }
+            set
+            {
+                Checked = value is bool && (bool)value;
+            }
+        }
+
+        public event EventHandler EditValueChanged;
+
+        public RepositoryItemCheckEdit Properties
+        {
+            get { return _properties; }
+        }
+
+        public IStyleController StyleController { get; set; }
+
+        protected override void OnCheckedChanged(EventArgs e)
+        {
+            base.OnCheckedChanged(e);
+            EditValueChanged?.Invoke(this, EventArgs.Empty);
+        }
+    }
+
+    /// <summary>
+    /// Многострочное поле ввода
+    /// </summary>
+    public class MemoEdit : TextEdit
+    {
+        public MemoEdit()
+        {
+            Multiline = true;
+            Height = 60;
+        }
+    }
+
+    /// <summary>
+    /// Поле картинки
+    /// </summary>
+    public class PictureEdit : PictureBox
+    {
+        private readonly RepositoryItemPictureEdit _properties = new RepositoryItemPictureEdit();
+
+        [Bindable(true)]
+        public object EditValue
+        {
+            get
+            {
+                return Image;
+            }
+            set
+            {
+                Image = value as Image;
+            }
+        }
+
+        public RepositoryItemPictureEdit Properties
+        {
+            get { return _properties; }
+        }
+
+        public IStyleController StyleController { get; set; }
+    }
+}
+
+namespace DevExpress.XtraEditors.Controls
+{
+    /// <summary>
+    /// Кнопка редактора
+    /// </summary>
+    public class EditorButton
+    {
+        public EditorButton()
+        {
+        }
+
+        public EditorButton(ButtonPredefines kind)
+        {
+            Kind = kind;
+        }
+
+        public ButtonPredefines Kind { get; set; }
+    }
+
+    /// <summary>
+    /// Кнопки редактора
+    /// </summary>
+    public class EditorButtonCollection : List<EditorButton>
+    {
+        public void AddRange(EditorButton[] buttons)
+        {
+            base.AddRange(buttons);
+        }
+    }
+
+    /// <summary>
+    /// Вид кнопки редактора
+    /// </summary>
+    public enum ButtonPredefines
+    {
+        Glyph,
+        Combo,
+        Close,
+        Ellipsis,
+        Delete,
+        OK,
+        Plus,
+        Minus,
+        Redo,
+        Undo,
+        Down,
+        Up,
+        Left,
+        Right,
+        SpinUp,
+        SpinDown,
+        SpinLeft,
+        SpinRight,
+        DropDown,
+        Search,
+        Clear
+    }
+
+    /// <summary>
+    /// Столбец выпадающего списка
+    /// </summary>
+    public class LookUpColumnInfo
+    {
+        public LookUpColumnInfo()
+        {
+        }
+
+        public LookUpColumnInfo(string fieldName, string caption)
+        {
+            FieldName = fieldName;
+            Caption = caption;
+        }
+
+        public LookUpColumnInfo(string fieldName, string caption, int width)
+            : this(fieldName, caption)
+        {
+            Width = width;
+        }
+
+        public string FieldName { get; set; }
+
+        public string Caption { get; set; }
+
+        public int Width { get; set; }
+    }
+
+    /// <summary>
+    /// Столбцы выпадающего списка
+    /// </summary>
+    public class LookUpColumnInfoCollection : List<LookUpColumnInfo>
+    {
+        public void AddRange(LookUpColumnInfo[] columns)
+        {
+            base.AddRange(columns);
+        }
+    }
+}
+
+namespace DevExpress.XtraEditors.Repository
+{
+    /// <summary>
+    /// Настройки поля со списком
+    /// </summary>
+    public class RepositoryItemComboBox : ISupportInitialize
+    {
+        private readonly ComboBox _owner;
+
+        public RepositoryItemComboBox(ComboBox owner)
+        {
+            _owner = owner;
+        }
+
+        public EditorButtonCollection Buttons { get; } = new EditorButtonCollection();
+
+        public ComboBox.ObjectCollection Items
+        {
+            get { return _owner.Items; }
+        }
+
+        public bool Sorted
+        {
+            get { return _owner.Sorted; }
+            set { _owner.Sorted = value; }
+        }
+
+        public bool ReadOnly
+        {
+            get { return !_owner.Enabled; }
+            set { _owner.Enabled = !value; }
+        }
+
+        public void BeginInit()
+        {
+        }
+
+        public void EndInit()
+        {
+        }
+    }
+
+    /// <summary>
+    /// Настройки флажка
+    /// </summary>
+    public class RepositoryItemCheckEdit : ISupportInitialize
+    {
+        private readonly CheckBox _owner;
+
+        public RepositoryItemCheckEdit(CheckBox owner)
+        {
+            _owner = owner;
+        }
+
+        public string Caption
+        {
+            get { return _owner.Text; }
+            set { _owner.Text = value; }
+        }
+
+        public bool ReadOnly
+        {
+            get { return !_owner.Enabled; }
+            set { _owner.Enabled = !value; }
+        }
+
+        public void BeginInit()
+        {
+        }
+
+        public void EndInit()
+        {
+        }
+    }
+
+    /// <summary>
+    /// Настройки поля картинки
+    /// </summary>
+    public class RepositoryItemPictureEdit : ISupportInitialize
+    {
+        public bool ShowMenu { get; set; }
+
+        public bool ReadOnly { get; set; }
+
+        public void BeginInit()
+        {
+        }
+
+        public void EndInit()
+        {
+        }
+    }
+}

@@ -1,0 +1,115 @@
+using System.Collections.Generic;
+using System.IO;
+using IS.DaldeNia.Core.Data;
+using IS.DaldeNia.DAL.Common;
+using IS.DaldeNia.DAL.NSI;
+using IS.DaldeNia.Platform.Core.Data;
+using IS.DaldeNia.Platform.DAL.Common;
+using IS.DaldeNia.UI.NSI.PersonImport;
+using IS.DaldeNia.UI.NSI.ViewModels;
+using IS.DaldeNia.UI.NSI.ViewModels.ClaimStateManager;
+using Stubs.Database;
+using Xunit;
+
+namespace IS.DaldeNia.UI.NSI.Tests
+{
+    /// <summary>
+    /// Лица: проверки реквизитов, идентификаторы ГИС ГМП, импорт плательщиков, настройки квитанций
+    /// </summary>
+    [Collection("Database")]
+    public class PersonTests
+    {
+        public PersonTests()
+        {
+            InMemoryDatabase.Clear();
+            Current.Region = new Region { Id = 1, Code = 50 };
+            Current.Inspectorate = new Inspectorate { Id = 1, Name = "Тестовая инспекция", Region = Current.Region };
+        }
+
+        private static void Save(params Person[] persons)
+        {
+            using (var unitOfWork = new UnitOfWork(false))
+            {
+                foreach (var person in persons)
+                {
+                    new PersonDAO(unitOfWork).Add(person);
+                }
+                unitOfWork.SaveChanges();
+            }
+        }
+
+        [Fact]
+        public void InnAndOgrnChecksumsAreChecked()
+        {
+            Assert.True(Person.CheckInn("7707083893"));
+            Assert.False(Person.CheckInn("7707083894"));
+            Assert.True(Person.CheckInn("500100732259"));
+            Assert.False(Person.CheckInn("50010073225"));
+            Assert.True(Person.CheckOgrn("1027700132195"));
+            Assert.False(Person.CheckOgrn("1027700132196"));
+            Assert.True(Person.CheckOgrn("304500116000157"));
+        }
+
+        [Fact]
+        public void GisGmpIdentifiersOfAJuridicalPersonAndOfNoPerson()
+        {
+            Save(new JuridicalPerson { Name = "ООО РОМАШКА", Inn = "7707083893", Kpp = "773601001", IsActive = true });
+
+            var viewModel = new ShowPersonGISGMPIdentifierViewModel(1);
+            Assert.False(viewModel.isFL);
+            Assert.Equal("27707083893773601001", viewModel.UL);
+            Assert.Equal("2007707083893773601001", viewModel.UL201);
+            Assert.Equal("ОТСУТСТВУЕТ", viewModel.FL1);
+            var missing = new ShowPersonGISGMPIdentifierViewModel(99);
+            Assert.True(missing.isFL);
+            Assert.Equal("ОТСУТСТВУЕТ", missing.UL201);
+        }
+
+        [Fact]
+        public void ImportedPayersGetTheNextCaseNumberAndKnownOnesAreFound()
+        {
+            Save(new PhysicalPerson { Name = "ПЕТРОВ П П", Surname = "ПЕТРОВ", Number = 41, Version = 1, Inn = "500100732259", IsActive = true });
+            var proxies = new List<PersonProxy>
+            {
+                new PersonProxy { Group = "физ", Name = "Иванов Иван Иванович", PhysGroup = "ИП", Sex = "М", Inn = "", BirthDateString = "01.02.1980" },
+                new PersonProxy { Group = "Физ", Name = "Петров Пётр", Sex = "", Inn = "500100732259" },
+                new PersonProxy { Group = "юр", Name = "ООО Ромашка", Inn = "7707083893" }
+            };
+
+            var physical = new PhysicalPersonCreater(proxies).CreatePersonsList();
+            var juridical = new JuridicalPersonCreater(proxies).CreatePersonsList();
+
+            Assert.Equal(2, physical.Count);
+            Assert.Equal("ИП ИВАНОВ ИВАН ИВАНОВИЧ", physical[0].Name);
+            Assert.Equal(42L, physical[0].Number);
+            Assert.Equal(2L, physical[0].PhysicalPersonType_Id);
+            Assert.Equal(1L, physical[1].PhysicalPersonType_Id);
+            Assert.Equal("ООО РОМАШКА", juridical[0].Name);
+            var finder = new PersonFinder();
+            Assert.False(finder.IsAlredyExists(physical[0]));
+            Assert.True(finder.IsAlredyExists(physical[1]));
+            Assert.False(finder.IsAlredyExists(juridical[0]));
+        }
+
+        [Fact]
+        public void ClaimStateIsKeptPerInspectorate()
+        {
+            var provider = new ClaimStateProvider();
+            File.Delete(provider.Path);
+            try
+            {
+                Assert.Null(provider.GetState().RayonNumber);
+                provider.SaveState(new ClaimState { RayonNumber = 7, PO_Bank = 3 });
+                provider.SaveState(new ClaimState { RayonNumber = 8, PO_Bank = 3 });
+                Current.Inspectorate = new Inspectorate { Name = "Другая инспекция" };
+                Assert.Null(provider.GetState().PO_Bank);
+
+                Assert.Equal(8, Assert.Single(provider.GetAll()).RayonNumber);
+            }
+            finally
+            {
+                File.Delete(provider.Path);
+            }
+        }
+    }
+}
