@@ -252,7 +252,7 @@ namespace IS.DaldeNia.UI.NSI.ViewModels
 
             using (UnitOfWork uow = new UnitOfWork(false))
             {
-                FactualAdres = new PersonDAO(uow).GetFactualAddres(Model.Id);
+                Model.FactualAdres = new PersonDAO(uow).GetFactualAddres(Model.Id);
             }
 
             // Records with no organization type fall back to id 1, the same default used on

@@ -899,7 +899,7 @@ namespace IS.DaldeNia.UI.NSI.ViewModels
 
             using (var unitOfWork = new UnitOfWork())
             {
-                this.FactualAdres = new PersonDAO(unitOfWork).GetFactualAddres(this.Model.Id);
+                this.Model.FactualAdres = new PersonDAO(unitOfWork).GetFactualAddres(this.Model.Id);
             }
 
             //Если открытие этой формы было вызвано не из WorkOnLineEdit(=кнопка Редактировать, а из MainWindow)

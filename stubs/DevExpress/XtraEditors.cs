@@ -169,6 +169,10 @@ namespace DevExpress.XtraEditors.Repository
             _owner = owner;
         }
 
+        public DevExpress.XtraEditors.Mask.MaskProperties Mask { get; } = new DevExpress.XtraEditors.Mask.MaskProperties();
+
+        public DevExpress.Utils.DefaultBoolean AllowNullInput { get; set; }
+
         /// <summary>
         /// Наибольшая длина текста
         /// </summary>

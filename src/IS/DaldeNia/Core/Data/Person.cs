@@ -100,6 +100,29 @@ namespace IS.DaldeNia.Core.Data
         public bool IsActive { get; set; }
 
         /// <summary>
+        /// Полное наименование
+        /// </summary>
+        public virtual string Fullname
+        {
+            get { return Name; }
+        }
+
+        /// <summary>
+        /// Новая версия записи дела: копия без ключа, с версией на единицу больше, действующая
+        /// </summary>
+        public Person GetNewVersion()
+        {
+            var copy = (Person)Activator.CreateInstance(GetType());
+            foreach (var property in GetType().GetProperties().Where(e => e.CanRead && e.CanWrite && e.Name != "Id"))
+            {
+                property.SetValue(copy, property.GetValue(this));
+            }
+            copy.Version = (Version ?? 0) + 1;
+            copy.IsActive = true;
+            return copy;
+        }
+
+        /// <summary>
         /// Проверка контрольной суммы ИНН (10 или 12 цифр)
         /// </summary>
         public static bool CheckInn(string inn)

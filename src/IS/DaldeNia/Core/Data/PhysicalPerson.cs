@@ -25,7 +25,7 @@ namespace IS.DaldeNia.Core.Data
         /// <summary>
         /// Фамилия, имя и отчество
         /// </summary>
-        public string Fullname
+        public override string Fullname
         {
             get { return string.Join(" ", new[] { Surname, Firstname, Middlename }).Trim(); }
         }

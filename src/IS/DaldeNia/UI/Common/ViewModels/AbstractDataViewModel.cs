@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
@@ -36,8 +37,24 @@ namespace IS.DaldeNia.UI.Common.ViewModels
         /// </summary>
         protected DataFormExecuteType _executeType;
 
+        /// <summary>
+        /// Модель списка, которая сама строит панель и загружает записи после разбора параметров
+        /// </summary>
+        protected AbstractDataViewModel(DataFormExecuteType executeType, TView view, object[] properties)
+            : base(new UnitOfWork())
+        {
+            Initialize(executeType, view);
+        }
+
         protected AbstractDataViewModel(DataFormExecuteType executeType, TView view)
             : base(new UnitOfWork())
+        {
+            Initialize(executeType, view);
+            CreateToolBar();
+            RefreshCollection();
+        }
+
+        private void Initialize(DataFormExecuteType executeType, TView view)
         {
             _executeType = executeType;
             _view = view;
@@ -49,14 +66,60 @@ namespace IS.DaldeNia.UI.Common.ViewModels
             DeleteCommand = CreateDeleteCommand(() => WithSelected(AskAndDelete), true);
             ShowCommand = new MyCommand(() => WithSelected(Show)) { Caption = ShowCaption };
             RefreshCommand = new MyCommand(Refresh) { Caption = RefreshCaption };
-            CreateToolBar();
-            RefreshCollection();
         }
 
         /// <summary>
         /// Выбор записи закончен
         /// </summary>
         public event AfterExecuteAction<T> ExecutionFinished;
+
+        /// <summary>
+        /// Выбор нескольких записей закончен
+        /// </summary>
+        public event Action<List<T>> ExecutionListFinished;
+
+        /// <summary>
+        /// Сообщает о выбранной записи
+        /// </summary>
+        protected void RaiseExecutionFinishedEvent(T item)
+        {
+            ExecutionFinished?.Invoke(item);
+        }
+
+        /// <summary>
+        /// Сообщает о выбранных записях
+        /// </summary>
+        protected void RaiseExecutuionFinishedEventList(List<T> items)
+        {
+            ExecutionListFinished?.Invoke(items);
+        }
+
+        /// <summary>
+        /// Переносит в target значения из параметров вида "имя свойства - значение"
+        /// </summary>
+        protected void LoadProperties(object[] properties, object target)
+        {
+            if (properties == null)
+            {
+                return;
+            }
+            foreach (var pair in properties.OfType<KeyValuePair<string, object>>())
+            {
+                var property = target.GetType().GetProperty(pair.Key);
+                if (property != null && property.CanWrite)
+                {
+                    property.SetValue(target, pair.Value);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Можно ли изменять запись; по умолчанию можно
+        /// </summary>
+        protected virtual bool CheckCanEdit(DomainObject operation)
+        {
+            return true;
+        }
 
         /// <summary>
         /// Объект доступа к данным списка

@@ -33,9 +33,15 @@ namespace IS.DaldeNia.UI.Common.ViewModels
         {
             _executeType = executeType;
             _view = view;
+            Client = GetDAO<TDAO>();
             if (executeType == ExecuteType.Create)
             {
                 Model = item ?? Activator.CreateInstance<T>();
+                GetDAO<TDAO>().Add(Model);
+            }
+            else if (item != null && (executeType == ExecuteType.NewVersion || executeType == ExecuteType.EditVersion || executeType == ExecuteType.TransferFromKUM || executeType == ExecuteType.DublicateRegistration))
+            {
+                Model = GetNewVersion(item);
                 GetDAO<TDAO>().Add(Model);
             }
             else
@@ -87,7 +93,25 @@ namespace IS.DaldeNia.UI.Common.ViewModels
         /// <summary>
         /// Закрыть без сохранения
         /// </summary>
-        public ICommand CancelCommand { get; private set; }
+        public virtual ICommand CancelCommand { get; private set; }
+
+        /// <summary>
+        /// Доступ к данным записи
+        /// </summary>
+        protected TDAO Client { get; private set; }
+
+        /// <summary>
+        /// Показывать кнопки сохранения и отмены
+        /// </summary>
+        public bool IsShowButtons { get; set; }
+
+        /// <summary>
+        /// Новая версия записи item (для новой версии, переноса и повторной регистрации); по умолчанию сама запись
+        /// </summary>
+        protected virtual T GetNewVersion(T item)
+        {
+            return item;
+        }
 
         /// <summary>
         /// Имя свойства записи из выражения x => x.Свойство

@@ -75,7 +75,7 @@ namespace IS.DaldeNia.UI.Common.WinControls
             {
                 return;
             }
-            foreach (var command in _barsCollection.SelectMany(x => x.Commands))
+            foreach (var command in _barsCollection.SelectMany(x => x.Commands).SelectMany(x => x is MyGroupCommand ? ((MyGroupCommand)x).Commands : new ObservableCollection<MyCommand> { x }))
             {
                 var item = new BarButtonItem { Caption = command.Caption, Enabled = command.CanExecute(null) };
                 var itemCommand = command;

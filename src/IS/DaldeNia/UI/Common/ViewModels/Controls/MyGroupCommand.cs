@@ -1,0 +1,31 @@
+using System.Collections.ObjectModel;
+
+namespace IS.DaldeNia.UI.Common.ViewModels.Controls
+{
+    /// <summary>
+    /// Группа команд панели инструментов
+    /// </summary>
+    public class MyGroupCommand : MyCommand
+    {
+        public MyGroupCommand()
+            : base(() => { })
+        {
+            Commands = new ObservableCollection<MyCommand>();
+        }
+
+        /// <summary>
+        /// Команды группы
+        /// </summary>
+        public ObservableCollection<MyCommand> Commands { get; private set; }
+
+        /// <summary>
+        /// Большой значок
+        /// </summary>
+        public object LargeGlyph { get; set; }
+
+        /// <summary>
+        /// Малый значок
+        /// </summary>
+        public object SmallGlyph { get; set; }
+    }
+}

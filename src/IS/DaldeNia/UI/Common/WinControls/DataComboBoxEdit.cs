@@ -1,0 +1,11 @@
+using DevExpress.XtraEditors;
+
+namespace IS.DaldeNia.UI.Common.WinControls
+{
+    /// <summary>
+    /// Поле со списком вариантов
+    /// </summary>
+    public class DataComboBoxEdit : ComboBoxEdit
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace IS.DaldeNia.UI.Common.WinControls
+{
+    /// <summary>
+    /// Поле ИНН
+    /// </summary>
+    public class InnEdit : DataTextEdit
+    {
+    }
+}

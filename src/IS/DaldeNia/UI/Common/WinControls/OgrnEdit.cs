@@ -1,0 +1,9 @@
+namespace IS.DaldeNia.UI.Common.WinControls
+{
+    /// <summary>
+    /// Поле ОГРН (ОГРНИП)
+    /// </summary>
+    public class OgrnEdit : DataTextEdit
+    {
+    }
+}

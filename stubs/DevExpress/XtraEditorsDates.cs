@@ -1,0 +1,245 @@
+// Заглушка библиотеки DevExpress (пространство DevExpress.XtraEditors): поле даты, поле с кнопками,
+// маски ввода и всплывающие подсказки.
+using System;
+using System.Globalization;
+using System.Windows.Forms;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraEditors.Repository;
+
+namespace DevExpress.XtraEditors
+{
+    /// <summary>
+    /// Поле даты: текст дд.мм.гггг, значение - дата или null
+    /// </summary>
+    public class DateEdit : TextEdit
+    {
+        private readonly RepositoryItemDateEdit _dateProperties;
+
+        public DateEdit()
+        {
+            _dateProperties = new RepositoryItemDateEdit(this);
+        }
+
+        public override object EditValue
+        {
+            get
+            {
+                DateTime value;
+                if (DateTime.TryParse(Text, CultureInfo.GetCultureInfo("ru-RU"), DateTimeStyles.None, out value))
+                {
+                    return value;
+                }
+                return null;
+            }
+            set
+            {
+                Text = value is DateTime ? ((DateTime)value).ToString("dd.MM.yyyy") : string.Empty;
+            }
+        }
+
+        /// <summary>
+        /// Выбранная дата (DateTime.MinValue, если даты нет)
+        /// </summary>
+        public DateTime DateTime
+        {
+            get { return EditValue is DateTime ? (DateTime)EditValue : DateTime.MinValue; }
+            set { EditValue = value; }
+        }
+
+        public new RepositoryItemDateEdit Properties
+        {
+            get { return _dateProperties; }
+        }
+    }
+
+    /// <summary>
+    /// Поле ввода с кнопками
+    /// </summary>
+    public class ButtonEdit : TextEdit
+    {
+        private readonly RepositoryItemButtonEdit _buttonProperties;
+
+        public ButtonEdit()
+        {
+            _buttonProperties = new RepositoryItemButtonEdit(this);
+        }
+
+        public new RepositoryItemButtonEdit Properties
+        {
+            get { return _buttonProperties; }
+        }
+
+        public event ButtonPressedEventHandler ButtonClick;
+
+        /// <summary>
+        /// Нажатие кнопки поля
+        /// </summary>
+        public void PerformClick(EditorButton button)
+        {
+            ButtonClick?.Invoke(this, new ButtonPressedEventArgs(button));
+        }
+    }
+}
+
+namespace DevExpress.XtraEditors.Controls
+{
+    /// <summary>
+    /// Вид текстовой части поля
+    /// </summary>
+    public enum TextEditStyles
+    {
+        Standard,
+        DisableTextEditor,
+        HideTextEditor
+    }
+
+    /// <summary>
+    /// Обработчик нажатия кнопки поля
+    /// </summary>
+    public delegate void ButtonPressedEventHandler(object sender, ButtonPressedEventArgs e);
+
+    /// <summary>
+    /// Нажатая кнопка поля
+    /// </summary>
+    public class ButtonPressedEventArgs : EventArgs
+    {
+        public ButtonPressedEventArgs(EditorButton button)
+        {
+            Button = button;
+        }
+
+        public EditorButton Button { get; private set; }
+    }
+}
+
+namespace DevExpress.XtraEditors.Repository
+{
+    /// <summary>
+    /// Настройки поля с кнопками
+    /// </summary>
+    public class RepositoryItemButtonEdit : RepositoryItemTextEdit
+    {
+        private readonly TextBox _owner;
+        private TextEditStyles _textEditStyle;
+
+        public RepositoryItemButtonEdit(TextBox owner)
+            : base(owner)
+        {
+            _owner = owner;
+        }
+
+        public EditorButtonCollection Buttons { get; } = new EditorButtonCollection();
+
+        /// <summary>
+        /// Можно ли вводить текст вручную
+        /// </summary>
+        public TextEditStyles TextEditStyle
+        {
+            get
+            {
+                return _textEditStyle;
+            }
+            set
+            {
+                _textEditStyle = value;
+                _owner.ReadOnly = value != TextEditStyles.Standard;
+            }
+        }
+    }
+
+    /// <summary>
+    /// Настройки поля даты
+    /// </summary>
+    public class RepositoryItemDateEdit : RepositoryItemButtonEdit
+    {
+        public RepositoryItemDateEdit(TextBox owner)
+            : base(owner)
+        {
+        }
+
+        public DateTime MinValue { get; set; }
+
+        public DateTime MaxValue { get; set; }
+
+        public RepositoryItemButtonEdit VistaTimeProperties { get; } = new RepositoryItemButtonEdit(new TextBox());
+    }
+}
+
+namespace DevExpress.XtraEditors.Mask
+{
+    /// <summary>
+    /// Вид маски ввода
+    /// </summary>
+    public enum MaskType
+    {
+        None,
+        DateTime,
+        DateTimeAdvancingCaret,
+        Numeric,
+        RegEx,
+        Regular,
+        Simple,
+        Custom
+    }
+
+    /// <summary>
+    /// Маска ввода
+    /// </summary>
+    public class MaskProperties
+    {
+        public MaskType MaskType { get; set; }
+
+        public string EditMask { get; set; }
+
+        public bool UseMaskAsDisplayFormat { get; set; }
+
+        public bool IgnoreMaskBlank { get; set; }
+
+        public bool ShowPlaceHolders { get; set; }
+    }
+}
+
+namespace DevExpress.Utils
+{
+    /// <summary>
+    /// Всплывающие подсказки к элементам управления
+    /// </summary>
+    public class ToolTipController : System.ComponentModel.Component
+    {
+        private readonly ToolTip _toolTip = new ToolTip();
+
+        /// <summary>
+        /// Подсказки показываются
+        /// </summary>
+        public bool Active
+        {
+            get { return _toolTip.Active; }
+            set { _toolTip.Active = value; }
+        }
+
+        /// <summary>
+        /// Задаёт подсказку элемента
+        /// </summary>
+        public void SetToolTip(Control control, string text)
+        {
+            _toolTip.SetToolTip(control, text);
+        }
+
+        /// <summary>
+        /// Показывает подсказку у элемента
+        /// </summary>
+        public void ShowHint(string text, Control control)
+        {
+            _toolTip.Show(text, control, 0, control.Height);
+        }
+
+        /// <summary>
+        /// Убирает подсказку элемента
+        /// </summary>
+        public void RemoveClientControl(Control control)
+        {
+            _toolTip.SetToolTip(control, null);
+            _toolTip.Hide(control);
+        }
+    }
+}
