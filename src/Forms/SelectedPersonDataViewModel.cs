@@ -216,9 +216,9 @@ namespace IS.DaldeNia.UI.NSI.Forms
                     {
                         // This cast assumes the collection source is a List<PersonView>. The same
                         // assumption holds in Select and the check handlers.
-                        var tmp = ((List<PersonView>)DataCollection.SourceCollection).Where(x => x.Id == id).FirstOrDefault();
-                        if (tmp != null)
-                            tmp.IsChecked = true;
+                        var tmp1 = ((List<PersonView>)DataCollection.SourceCollection).Where(x => x.Id == id).FirstOrDefault();
+                        if (tmp1 != null)
+                            tmp1.IsChecked = true;
                     }
                 }
 
@@ -335,7 +335,7 @@ namespace IS.DaldeNia.UI.NSI.Forms
             // selected. An add bound to a statement or examinee returns the created record
             // straight to the caller.
             if (_statement == null && _examinee == null)
-                _view.PhysicalPersonEditForm.Execute(ExecuteType.CreateNew, null, item =>
+                _view.PhysicalPersonEditForm.Execute(ExecuteType.Registration, null, item =>
                     {
                         if (item != null)
                             RefreshCollectionById(item);
@@ -345,7 +345,7 @@ namespace IS.DaldeNia.UI.NSI.Forms
                 long createdId = 0;
                 // Creation happens only when the statement's type matches this button. A mismatch,
                 // or a form cancelled by the user, leaves createdId at 0 and nothing is returned.
-                if (_statement.IsPhysical.Value)
+                if (_statement?.IsPhysical ?? true)
                     createdId = CreatePerson(_statement, _examinee, _view.PhysicalPersonEditForm, _view.JuridicalPersonEditForm);
 
                 if(createdId != 0)
@@ -359,7 +359,7 @@ namespace IS.DaldeNia.UI.NSI.Forms
         protected void AddJuridicalPerson()
         {
             if (_statement == null && _examinee == null)
-                _view.JuridicalPersonEditForm.Execute(ExecuteType.CreateNew, null, item =>
+                _view.JuridicalPersonEditForm.Execute(ExecuteType.Create, null, item =>
                 {
                     if (item != null)
                         RefreshCollectionById(item);
@@ -391,17 +391,17 @@ namespace IS.DaldeNia.UI.NSI.Forms
 
             using (var uow = new UnitOfWork(false))
             {
-                // The statement's IsPhysical value chooses the form. It must have a value, or
-                // .Value throws.
-                if (statement.IsPhysical.Value)
-                    PhysicalPersonEditForm.Execute(ExecuteType.CreateForEPGU, null, item =>
+                // The statement's IsPhysical value chooses the form; without a statement (an
+                // examinee only) it is the physical one.
+                if (statement?.IsPhysical ?? true)
+                    PhysicalPersonEditForm.Execute(ExecuteType.RegistrationDuplicateData, null, item =>
                     {
                         if (item != null)
                             createdId = item.Id;
                     },
                     new object[] { statement, examinee });
                 else
-                    JuridicalPersonEditForm.Execute(ExecuteType.CreateForEPGU, null, item =>
+                    JuridicalPersonEditForm.Execute(ExecuteType.CreateByExternal, null, item =>
                     {
                         if (item != null)
                             createdId = item.Id;
@@ -459,7 +459,7 @@ namespace IS.DaldeNia.UI.NSI.Forms
                             RefreshCollection(SelectedItem);
                         }, IsOnlyIndividualBusinessmen ? new object[] { WorkOnLinePersonTypeEnum.OnlyIndividualBusinessmen } : null);
                     else if (person is JuridicalPerson)
-                        _view.JuridicalPersonEditForm.Execute(ExecuteType.NewVersion, (JuridicalPerson)person,
+                        _view.JuridicalPersonEditForm.Execute(ExecuteType.EditVersion, (JuridicalPerson)person,
                         item =>
 
                         {
@@ -545,9 +545,9 @@ namespace IS.DaldeNia.UI.NSI.Forms
         {
             // В зависимости от типа - использовать соответствующую форму
             if (SelectedItem.PersonGroup_Id == 1)
-                _view.PhysicalPersonEditForm.Execute(ExecuteType.Show, new PhysicalPerson() { Id = SelectedItem.Id }, null, null);
+                _view.PhysicalPersonEditForm.Execute(ExecuteType.View, new PhysicalPerson() { Id = SelectedItem.Id }, null, null);
             else if (SelectedItem.PersonGroup_Id == 2)
-                _view.JuridicalPersonEditForm.Execute(ExecuteType.Show, new JuridicalPerson() { Id = SelectedItem.Id }, null, null);
+                _view.JuridicalPersonEditForm.Execute(ExecuteType.View, new JuridicalPerson() { Id = SelectedItem.Id }, null, null);
             else
                 throw new NotSupportedException(string.Format("Неизместная группа лица: {0}.", SelectedItem.PersonGroup_Id));
         }

@@ -93,15 +93,15 @@ namespace IS.DaldeNia.UI.NSI.PersonImport
         }
 
         /// <summary>
-        /// A PhysGroup starting with "К" gives type 3 and one starting with "И" gives type 2; blank
-        /// or any other value gives 1.
+        /// A PhysGroup starting with "К" gives type 1 and one starting with "И" gives type 2; blank
+        /// or any other value gives 3.
         /// </summary>
         long? GetPersonPhysGroup(PersonProxy persProxy)
         {
 
-            int people = 1;
+            int people = 3;
             int peasant = 2;
-            int privat = 3;
+            int privat = 1;
             if (String.IsNullOrWhiteSpace(persProxy.PhysGroup))
             {
                 return people;

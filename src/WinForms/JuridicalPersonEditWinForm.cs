@@ -52,7 +52,7 @@ namespace IS.DaldeNia.UI.NSI.WinForms {
 
         protected override IAbstractEditViewModel<JuridicalPerson> CreateEditViewModel(ExecuteType executeType, JuridicalPerson item, object[] properties) {
             _viewModel = new JuridicalPersonEditViewModel(executeType, item, this, properties);
-            if (executeType == ExecuteType.Edit) {
+            if (executeType == ExecuteType.View) {
                 // В режиме просмотра - всегда блокируем форму
                 lcMain.OptionsView.IsReadOnly = _viewModel.IsReadOnly ? DevExpress.Utils.DefaultBoolean.True : DevExpress.Utils.DefaultBoolean.False;
             }

@@ -409,7 +409,7 @@ namespace IS.DaldeNia.UI.NSI.WinForms
                 {
                     // Removal clears both the editor and every image in the view model's list, not
                     // only the first one.
-                    if (ShowMessage("Вы уверены, что хотите удалить фотографию?", System.Windows.MessageBoxButton.OKCancel, System.Windows.MessageBoxImage.Exclamation) == System.Windows.MessageBoxResult.OK)
+                    if (this.ShowMessage("Вы уверены, что хотите удалить фотографию?", System.Windows.MessageBoxButton.OKCancel, System.Windows.MessageBoxImage.Exclamation) == System.Windows.MessageBoxResult.OK)
                     {
                         pictureEdit1.EditValue = null;
                         // Clearing the list makes the record carry no photo on save; the first

@@ -32,20 +32,15 @@ namespace DevExpress.XtraEditors
     /// </summary>
     public class SimpleButton : Button
     {
+        public IStyleController StyleController { get; set; }
+
     }
 
     /// <summary>
     /// Поле ввода текста; значение - EditValue
     /// </summary>
-    public class TextEdit : TextBox
+    public class TextEdit : BaseEdit
     {
-        private RepositoryItemTextEdit _properties;
-
-        public TextEdit()
-        {
-            _properties = new RepositoryItemTextEdit(this);
-        }
-
         /// <summary>
         /// Значение редактора
         /// </summary>
@@ -70,14 +65,6 @@ namespace DevExpress.XtraEditors
         /// <summary>
         /// Настройки редактора
         /// </summary>
-        public RepositoryItemTextEdit Properties
-        {
-            get
-            {
-                return _properties;
-            }
-        }
-
         /// <summary>
         /// Общее оформление
         /// </summary>
@@ -222,6 +209,20 @@ namespace DevExpress.XtraEditors.Repository
         {
             _owner = owner;
         }
+
+        public DevExpress.XtraEditors.Controls.EditorButtonCollection Buttons { get; } = new DevExpress.XtraEditors.Controls.EditorButtonCollection();
+
+        public DevExpress.XtraEditors.Controls.LookUpColumnInfoCollection Columns { get; } = new DevExpress.XtraEditors.Controls.LookUpColumnInfoCollection();
+
+        public bool PopupSizeable { get; set; }
+
+        public bool ShowHeader { get; set; }
+
+        public string NullText { get; set; }
+
+        public DevExpress.Utils.DefaultBoolean AllowNullInput { get; set; }
+
+        public DevExpress.XtraEditors.Controls.TextEditStyles TextEditStyle { get; set; }
 
         /// <summary>
         /// Записи списка

@@ -208,6 +208,28 @@ namespace DevExpress.Utils
     {
         private readonly ToolTip _toolTip = new ToolTip();
 
+        public int InitialDelay
+        {
+            get { return _toolTip.InitialDelay; }
+            set { _toolTip.InitialDelay = value; }
+        }
+
+        public int AutoPopDelay
+        {
+            get { return _toolTip.AutoPopDelay; }
+            set { _toolTip.AutoPopDelay = value; }
+        }
+
+        public bool Rounded { get; set; }
+
+        public bool ShowBeak { get; set; }
+
+        public ToolTipType ToolTipType { get; set; }
+
+        public ToolTipStyle ToolTipStyle { get; set; }
+
+        public ToolTipLocation ToolTipLocation { get; set; }
+
         /// <summary>
         /// Подсказки показываются
         /// </summary>
@@ -228,9 +250,9 @@ namespace DevExpress.Utils
         /// <summary>
         /// Показывает подсказку у элемента
         /// </summary>
-        public void ShowHint(string text, Control control)
+        public void ShowHint(string text, Control control, ToolTipLocation location)
         {
-            _toolTip.Show(text, control, 0, control.Height);
+            _toolTip.Show(text, control, 0, location == ToolTipLocation.TopCenter ? -20 : control.Height);
         }
 
         /// <summary>
@@ -241,5 +263,88 @@ namespace DevExpress.Utils
             _toolTip.SetToolTip(control, null);
             _toolTip.Hide(control);
         }
+    }
+}
+
+namespace DevExpress.Utils
+{
+    /// <summary>
+    /// Вид подсказки
+    /// </summary>
+    public enum ToolTipType
+    {
+        Default,
+        Standard,
+        SuperTip
+    }
+
+    /// <summary>
+    /// Оформление подсказки
+    /// </summary>
+    public enum ToolTipStyle
+    {
+        Default,
+        Windows7,
+        WindowsXP
+    }
+
+    /// <summary>
+    /// Положение подсказки
+    /// </summary>
+    public enum ToolTipLocation
+    {
+        Default,
+        TopCenter,
+        BottomCenter,
+        RightCenter,
+        LeftCenter
+    }
+
+    /// <summary>
+    /// Вид форматирования значения
+    /// </summary>
+    public enum FormatType
+    {
+        None,
+        Numeric,
+        DateTime,
+        Custom
+    }
+
+    /// <summary>
+    /// Горизонтальное выравнивание
+    /// </summary>
+    public enum HorzAlignment
+    {
+        Default,
+        Near,
+        Center,
+        Far
+    }
+}
+
+namespace DevExpress.XtraEditors
+{
+    /// <summary>
+    /// Редактор: текстовое поле с настройками и подсказкой
+    /// </summary>
+    public class BaseEdit : TextBox
+    {
+        private readonly RepositoryItemTextEdit _properties;
+
+        public BaseEdit()
+        {
+            _properties = new RepositoryItemTextEdit(this);
+        }
+
+        public RepositoryItemTextEdit Properties
+        {
+            get { return _properties; }
+        }
+
+        /// <summary>
+        /// Текст подсказки
+        /// </summary>
+        public string ToolTip { get; set; }
     }
 }

@@ -56,6 +56,8 @@ namespace DevExpress.XtraEditors
     /// </summary>
     public class CheckEdit : CheckBox
     {
+        public DevExpress.Utils.DefaultBoolean AllowHtmlTextInToolTip { get; set; }
+
         private readonly RepositoryItemCheckEdit _properties;
 
         public CheckEdit()
@@ -192,6 +194,19 @@ namespace DevExpress.XtraEditors.Controls
     }
 
     /// <summary>
+    /// Масштабирование картинки
+    /// </summary>
+    public enum PictureSizeMode
+    {
+        Clip,
+        Stretch,
+        Zoom,
+        Squeeze,
+        StretchHorizontal,
+        StretchVertical
+    }
+
+    /// <summary>
     /// Столбец выпадающего списка
     /// </summary>
     public class LookUpColumnInfo
@@ -211,6 +226,14 @@ namespace DevExpress.XtraEditors.Controls
         {
             Width = width;
         }
+
+        public LookUpColumnInfo(string fieldName, string caption, int width, DevExpress.Utils.FormatType formatType, string formatString, bool visible, DevExpress.Utils.HorzAlignment alignment)
+            : this(fieldName, caption, width)
+        {
+            Visible = visible;
+        }
+
+        public bool Visible { get; set; } = true;
 
         public string FieldName { get; set; }
 
@@ -258,6 +281,23 @@ namespace DevExpress.XtraEditors.Repository
             set { _owner.Sorted = value; }
         }
 
+        public DevExpress.Utils.DefaultBoolean AllowNullInput { get; set; }
+
+        /// <summary>
+        /// Можно ли вводить текст вручную (иначе только выбор из списка)
+        /// </summary>
+        public TextEditStyles TextEditStyle
+        {
+            get
+            {
+                return _owner.DropDownStyle == ComboBoxStyle.DropDownList ? TextEditStyles.DisableTextEditor : TextEditStyles.Standard;
+            }
+            set
+            {
+                _owner.DropDownStyle = value == TextEditStyles.Standard ? ComboBoxStyle.DropDown : ComboBoxStyle.DropDownList;
+            }
+        }
+
         public bool ReadOnly
         {
             get { return !_owner.Enabled; }
@@ -291,6 +331,8 @@ namespace DevExpress.XtraEditors.Repository
             set { _owner.Text = value; }
         }
 
+        public DevExpress.Utils.HorzAlignment GlyphAlignment { get; set; }
+
         public bool ReadOnly
         {
             get { return !_owner.Enabled; }
@@ -311,6 +353,8 @@ namespace DevExpress.XtraEditors.Repository
     /// </summary>
     public class RepositoryItemPictureEdit : ISupportInitialize
     {
+        public PictureSizeMode SizeMode { get; set; }
+
         public bool ShowMenu { get; set; }
 
         public bool ReadOnly { get; set; }

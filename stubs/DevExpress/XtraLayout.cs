@@ -186,8 +186,27 @@ namespace DevExpress.XtraLayout
     /// <summary>
     /// Группа пунктов раскладки
     /// </summary>
-    public class LayoutControlGroup : BaseLayoutItem
+    public class LayoutControlGroup : BaseLayoutItem, IBindableComponent
     {
+        private ControlBindingsCollection _dataBindings;
+        private BindingContext _bindingContext;
+
+        /// <summary>
+        /// Группа развёрнута
+        /// </summary>
+        public bool Expanded { get; set; } = true;
+
+        public ControlBindingsCollection DataBindings
+        {
+            get { return _dataBindings ?? (_dataBindings = new ControlBindingsCollection(this)); }
+        }
+
+        public BindingContext BindingContext
+        {
+            get { return _bindingContext ?? (_bindingContext = new BindingContext()); }
+            set { _bindingContext = value; }
+        }
+
         public LayoutControlGroup()
         {
             Items = new LayoutItemCollection();
@@ -246,6 +265,10 @@ namespace DevExpress.XtraLayout
         public Control Control { get; set; }
 
         public Locations TextLocation { get; set; }
+
+        public int TextToControlDistance { get; set; }
+
+        public bool FillControlToClientArea { get; set; }
 
         internal override void ApplyVisible(bool visible)
         {

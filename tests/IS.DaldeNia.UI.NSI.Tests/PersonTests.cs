@@ -83,7 +83,7 @@ namespace IS.DaldeNia.UI.NSI.Tests
             Assert.Equal("ИП ИВАНОВ ИВАН ИВАНОВИЧ", physical[0].Name);
             Assert.Equal(42L, physical[0].Number);
             Assert.Equal(2L, physical[0].PhysicalPersonType_Id);
-            Assert.Equal(1L, physical[1].PhysicalPersonType_Id);
+            Assert.Equal(3L, physical[1].PhysicalPersonType_Id);
             Assert.Equal("ООО РОМАШКА", juridical[0].Name);
             var finder = new PersonFinder();
             Assert.False(finder.IsAlredyExists(physical[0]));

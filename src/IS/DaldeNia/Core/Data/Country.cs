@@ -11,5 +11,15 @@ namespace IS.DaldeNia.Core.Data
         /// Наименование
         /// </summary>
         public string Name { get; set; }
+
+        /// <summary>
+        /// Цифровой код страны (ОКСМ)
+        /// </summary>
+        public int CountryCode { get; set; }
+
+        /// <summary>
+        /// Полное наименование
+        /// </summary>
+        public string FullName { get; set; }
     }
 }

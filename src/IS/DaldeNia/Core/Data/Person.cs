@@ -19,20 +19,37 @@ namespace IS.DaldeNia.Core.Data
         /// </summary>
         public int? Version { get; set; }
 
+        private string _name;
+
         /// <summary>
         /// Наименование
         /// </summary>
-        public string Name { get; set; }
+        public string Name
+        {
+            get { return _name; }
+            set { SetProperty(ref _name, value); }
+        }
+
+        private string _inn;
 
         /// <summary>
         /// ИНН
         /// </summary>
-        public string Inn { get; set; }
+        public string Inn
+        {
+            get { return _inn; }
+            set { SetProperty(ref _inn, value); }
+        }
 
         /// <summary>
         /// Телефон
         /// </summary>
         public string PhoneNumber { get; set; }
+
+        /// <summary>
+        /// Телефон для СМС
+        /// </summary>
+        public string PhoneForSms { get; set; }
 
         /// <summary>
         /// Факс
@@ -45,19 +62,64 @@ namespace IS.DaldeNia.Core.Data
         public string Email { get; set; }
 
         /// <summary>
-        /// Фактический адрес
+        /// Фактический адрес строкой
         /// </summary>
         public string FactualAdres { get; set; }
 
         /// <summary>
-        /// Адрес регистрации
+        /// Почтовый индекс
         /// </summary>
-        public Address Address { get; set; }
+        public string ZipCode { get; set; }
 
         /// <summary>
-        /// Ключ адреса регистрации
+        /// Район региона
         /// </summary>
-        public long? Address_Id { get; set; }
+        public string RegionDistrict { get; set; }
+
+        /// <summary>
+        /// Город
+        /// </summary>
+        public string City { get; set; }
+
+        /// <summary>
+        /// Сельский населённый пункт
+        /// </summary>
+        public string Village { get; set; }
+
+        /// <summary>
+        /// Внутригородской район
+        /// </summary>
+        public string CityDistrict { get; set; }
+
+        /// <summary>
+        /// Сельское поселение
+        /// </summary>
+        public string RuralSettlement { get; set; }
+
+        /// <summary>
+        /// Элемент планировочной структуры
+        /// </summary>
+        public string PlanningStructure { get; set; }
+
+        /// <summary>
+        /// Улица
+        /// </summary>
+        public string Street { get; set; }
+
+        /// <summary>
+        /// Дом
+        /// </summary>
+        public string HouseNumber { get; set; }
+
+        /// <summary>
+        /// Корпус
+        /// </summary>
+        public string Building { get; set; }
+
+        /// <summary>
+        /// Квартира
+        /// </summary>
+        public string ApartmentNumber { get; set; }
 
         /// <summary>
         /// Примечание
@@ -98,6 +160,156 @@ namespace IS.DaldeNia.Core.Data
         /// Действующая запись
         /// </summary>
         public bool IsActive { get; set; }
+
+        private bool _isForeign;
+
+        /// <summary>
+        /// Иностранное лицо
+        /// </summary>
+        public bool IsForeign
+        {
+            get { return _isForeign; }
+            set { SetProperty(ref _isForeign, value); }
+        }
+
+        private bool _isLiquidated;
+
+        /// <summary>
+        /// Лицо ликвидировано (умерло)
+        /// </summary>
+        public bool IsLiquidated
+        {
+            get { return _isLiquidated; }
+            set { SetProperty(ref _isLiquidated, value); }
+        }
+
+        /// <summary>
+        /// Не платит гостехнадзору
+        /// </summary>
+        public bool HasNoGostax { get; set; }
+
+        /// <summary>
+        /// Под конкурсным управлением (КУ)
+        /// </summary>
+        public bool? OnReceivership { get; set; }
+
+        /// <summary>
+        /// Дата введения КУ
+        /// </summary>
+        public DateTime? ReceivershipDate { get; set; }
+
+        /// <summary>
+        /// Основание введения КУ
+        /// </summary>
+        public string ReceivershipCause { get; set; }
+
+        /// <summary>
+        /// Дата снятия КУ
+        /// </summary>
+        public DateTime? ReceivershipRemovingDate { get; set; }
+
+        /// <summary>
+        /// Основание снятия КУ
+        /// </summary>
+        public string ReceivershipRemovingCause { get; set; }
+
+        /// <summary>
+        /// Дата последнего изменения
+        /// </summary>
+        public DateTime? LastDateEdit { get; set; }
+
+        /// <summary>
+        /// Фамилия представителя
+        /// </summary>
+        public string EmpoweredSurname { get; set; }
+
+        /// <summary>
+        /// Имя представителя
+        /// </summary>
+        public string EmpoweredFirstname { get; set; }
+
+        /// <summary>
+        /// Отчество представителя
+        /// </summary>
+        public string EmpoweredMiddlename { get; set; }
+
+        private IdentityDocumentType _empoweredIdentityDocumentType;
+
+        /// <summary>
+        /// Вид документа представителя
+        /// </summary>
+        public IdentityDocumentType EmpoweredIdentityDocumentType
+        {
+            get { return _empoweredIdentityDocumentType; }
+            set { SetProperty(ref _empoweredIdentityDocumentType, value); }
+        }
+
+        /// <summary>
+        /// Ключ вида документа представителя
+        /// </summary>
+        public long? EmpoweredIdentityDocumentType_Id { get; set; }
+
+        private string _empoweredIdentityDocumentNumber;
+
+        /// <summary>
+        /// Номер документа представителя
+        /// </summary>
+        public string EmpoweredIdentityDocumentNumber
+        {
+            get { return _empoweredIdentityDocumentNumber; }
+            set { SetProperty(ref _empoweredIdentityDocumentNumber, value); }
+        }
+
+        private string _empoweredIdentityDocumentIssued;
+
+        /// <summary>
+        /// Кем выдан документ представителя
+        /// </summary>
+        public string EmpoweredIdentityDocumentIssued
+        {
+            get { return _empoweredIdentityDocumentIssued; }
+            set { SetProperty(ref _empoweredIdentityDocumentIssued, value); }
+        }
+
+        private DateTime? _empoweredIdentityDocumentIssueDate;
+
+        /// <summary>
+        /// Дата выдачи документа представителя
+        /// </summary>
+        public DateTime? EmpoweredIdentityDocumentIssueDate
+        {
+            get { return _empoweredIdentityDocumentIssueDate; }
+            set { SetProperty(ref _empoweredIdentityDocumentIssueDate, value); }
+        }
+
+        /// <summary>
+        /// Адрес регистрации (поля адреса записи); присваивание переносит в запись поля адреса и регион
+        /// </summary>
+        public Address Address
+        {
+            get
+            {
+                return new Address(ZipCode, RegionDistrict, City, Village, CityDistrict, RuralSettlement, PlanningStructure, Street, HouseNumber, Building, ApartmentNumber, Region_Id ?? 0, Region != null ? Region.Name : null, null);
+            }
+            set
+            {
+                ZipCode = value.ZipCode;
+                RegionDistrict = value.RegionDistrict;
+                City = value.City;
+                Village = value.Village;
+                CityDistrict = value.CityDistrict;
+                RuralSettlement = value.RuralSettlement;
+                PlanningStructure = value.PlanningStructure;
+                Street = value.Street;
+                HouseNumber = value.HouseNumber;
+                Building = value.Building;
+                ApartmentNumber = value.ApartmentNumber;
+                if (value.Region_Id.HasValue && value.Region_Id != 0)
+                {
+                    Region_Id = value.Region_Id;
+                }
+            }
+        }
 
         /// <summary>
         /// Полное наименование

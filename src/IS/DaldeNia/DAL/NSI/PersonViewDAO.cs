@@ -1,6 +1,8 @@
 using System.Collections.Generic;
 using System.Linq;
 using IS.DaldeNia.Core.Data;
+using IS.DaldeNia.Core.Data.Consts;
+using IS.DaldeNia.Platform.Core.Data;
 using IS.DaldeNia.Platform.DAL.Common;
 
 namespace IS.DaldeNia.DAL.NSI
@@ -16,26 +18,72 @@ namespace IS.DaldeNia.DAL.NSI
         }
 
         /// <summary>
+        /// Все лица
+        /// </summary>
+        public override List<PersonView> GetAll()
+        {
+            return GetAllLight();
+        }
+
+        /// <summary>
+        /// Лицо по ключу (null, если его нет)
+        /// </summary>
+        public override PersonView GetById(long id)
+        {
+            var person = _unitOfWork.DbSet<Person>().FirstOrDefault(e => e.Id == id);
+            return person == null ? null : ToView(person, Inspectorates());
+        }
+
+        /// <summary>
         /// Все лица (краткие сведения)
         /// </summary>
         public List<PersonView> GetAllLight()
         {
-            return _unitOfWork.DbSet<Person>().ToList().Select(ToView).ToList();
+            var inspectorates = Inspectorates();
+            return _unitOfWork.DbSet<Person>().ToList().Select(e => ToView(e, inspectorates)).ToList();
         }
 
-        private static PersonView ToView(Person person)
+        /// <summary>
+        /// Лица для списка выбора: физические (onlyIP - только ИП) и/или юридические, из инспекции inspectorateId (null - всех);
+        /// в режиме ЕПГУ - только действующие записи
+        /// </summary>
+        public List<PersonView> GetAllForSelectedPerson(bool onlyIP, bool physical, bool juridical, bool epgu, long? inspectorateId)
+        {
+            var persons = _unitOfWork.DbSet<Person>().ToList().Where(e =>
+                ((physical && e is PhysicalPerson && (!onlyIP || ((PhysicalPerson)e).PhysicalPersonType_Id == PhysicalPersonTypeConsts.IP)) || (juridical && e is JuridicalPerson))
+                && (inspectorateId == null || e.Inspectorate_Id == inspectorateId)
+                && (!epgu || e.IsActive));
+            var inspectorates = Inspectorates();
+            return persons.OrderBy(e => e.Name).ThenBy(e => e.Number).ThenBy(e => e.Version).Select(e => ToView(e, inspectorates)).ToList();
+        }
+
+        private Dictionary<long, string> Inspectorates()
+        {
+            return _unitOfWork.DbSet<Inspectorate>().ToList().ToDictionary(e => e.Id, e => e.Name);
+        }
+
+        private static PersonView ToView(Person person, Dictionary<long, string> inspectorates)
         {
             var physical = person as PhysicalPerson;
             var juridical = person as JuridicalPerson;
+            string inspectorate;
             return new PersonView
             {
                 Id = person.Id,
+                Number = person.Number,
+                Version = person.Version,
+                IsActive = person.IsActive,
                 Name = person.Name,
                 Inn = person.Inn,
                 Kpp = juridical != null ? juridical.Kpp : null,
                 Ogrn = juridical != null ? juridical.Ogrn : physical.Ogrnip,
                 IdentityDocument = physical != null ? physical.IdentityDocumentNumber : null,
-                BirthDate = physical != null ? physical.BirthDate : null
+                BirthDate = physical != null ? physical.BirthDate : null,
+                PersonGroup_Id = juridical != null ? 2 : 1,
+                Address = person.Address.ToString(),
+                Inspectorate_Id = person.Inspectorate_Id,
+                CreatedInspectorate_Id = person.CreatedInspectorate_Id,
+                InspectorateName = person.Inspectorate_Id.HasValue && inspectorates.TryGetValue(person.Inspectorate_Id.Value, out inspectorate) ? inspectorate : null
             };
         }
     }

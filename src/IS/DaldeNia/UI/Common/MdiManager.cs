@@ -23,5 +23,21 @@ namespace IS.DaldeNia.UI.Common
             }
             form.Show();
         }
+
+        /// <summary>
+        /// Отмечает обязательное для заполнения поле
+        /// </summary>
+        public static void SetMandatory(Control control)
+        {
+            control.BackColor = System.Drawing.Color.LightYellow;
+        }
+
+        /// <summary>
+        /// Сообщение пользователю поверх главной формы
+        /// </summary>
+        public static System.Windows.MessageBoxResult ShowMessage(string text, string caption, System.Windows.MessageBoxButton button, System.Windows.MessageBoxImage image)
+        {
+            return System.Windows.MessageBox.Show(text, caption ?? "ИС", button, image);
+        }
     }
 }

@@ -24,5 +24,10 @@ namespace IS.DaldeNia.Platform.Core.Data
         /// Ключ региона
         /// </summary>
         public long? Region_Id { get; set; }
+
+        /// <summary>
+        /// Универсальная инспекция (работает с записями других инспекций)
+        /// </summary>
+        public bool IsUniversal { get; set; }
     }
 }

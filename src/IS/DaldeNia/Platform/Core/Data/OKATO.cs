@@ -14,5 +14,10 @@ namespace IS.DaldeNia.Platform.Core.Data
         /// Наименование
         /// </summary>
         public string Name { get; set; }
+
+        /// <summary>
+        /// Ключ инспекции, к территории которой относится код
+        /// </summary>
+        public long? Inspectorate_Id { get; set; }
     }
 }

@@ -5,6 +5,23 @@ namespace IS.DaldeNia.Platform.Core.Data
     /// </summary>
     public class Photocopy : DomainObject
     {
+        public Photocopy()
+        {
+        }
+
+        /// <summary>
+        /// Копия с изображением image объекта objectType/objectId под номером number
+        /// </summary>
+        public Photocopy(byte[] image, string objectType, long objectId, int number, long? inspectorateId, string type)
+        {
+            Image = image;
+            ObjectType = objectType;
+            Object_Id = objectId;
+            Number = number;
+            Inspectorate_Id = inspectorateId;
+            Type = type;
+        }
+
         /// <summary>
         /// Изображение (JPEG)
         /// </summary>

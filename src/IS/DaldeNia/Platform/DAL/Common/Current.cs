@@ -130,6 +130,22 @@ namespace IS.DaldeNia.Platform.DAL.Common
         }
 
         /// <summary>
+        /// Инспекция пользователя универсальная
+        /// </summary>
+        public static bool IsUniversal
+        {
+            get { return Inspectorate != null && Inspectorate.IsUniversal; }
+        }
+
+        /// <summary>
+        /// Программа работает в режиме онлайн-клиента (настройка IsOnlineClient)
+        /// </summary>
+        public static bool IsOnlineClient
+        {
+            get { return ConfigurationManager.AppSettings["IsOnlineClient"] == "true"; }
+        }
+
+        /// <summary>
         /// Есть ли у пользователя право right на таблицу tableName
         /// </summary>
         public static bool UserHasRights(string tableName, string right)

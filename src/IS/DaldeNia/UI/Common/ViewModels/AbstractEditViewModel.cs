@@ -137,6 +137,14 @@ namespace IS.DaldeNia.UI.Common.ViewModels
         }
 
         /// <summary>
+        /// Проверки записи, общие для учёта машин; по умолчанию запись верна
+        /// </summary>
+        protected virtual bool IsValidateUSMT()
+        {
+            return true;
+        }
+
+        /// <summary>
         /// Записывает изменения в базу данных; ошибка базы данных приходит как ApplicationException
         /// </summary>
         protected virtual void SaveChanges()

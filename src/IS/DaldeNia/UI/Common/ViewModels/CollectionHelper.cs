@@ -15,15 +15,27 @@ namespace IS.DaldeNia.UI.Common.ViewModels
         /// </summary>
         public static void Refresh<T>(RangeListCollectionView collection, IEnumerable<T> items, T item) where T : class
         {
+            Refresh(collection, items, item, true);
+        }
+
+        /// <summary>
+        /// Заменяет записи списка и выбирает запись с ключом item; если её нет - первую (selectFirst) или никакую
+        /// </summary>
+        public static void Refresh<T>(RangeListCollectionView collection, IEnumerable<T> items, T item, bool selectFirst) where T : class
+        {
             collection.ReplaceRange(items);
             var current = item == null ? null : collection.Cast<T>().FirstOrDefault(x => SameRecord(x, item));
             if (current != null)
             {
                 collection.MoveCurrentTo(current);
             }
-            else
+            else if (selectFirst)
             {
                 collection.MoveCurrentToFirst();
+            }
+            else
+            {
+                collection.MoveCurrentToPosition(-1);
             }
         }
 

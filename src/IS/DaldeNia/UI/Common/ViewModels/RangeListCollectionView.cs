@@ -26,5 +26,14 @@ namespace IS.DaldeNia.UI.Common.ViewModels
             }
             Refresh();
         }
+
+        /// <summary>
+        /// Удаляет все записи
+        /// </summary>
+        public void Clear()
+        {
+            ((IList)SourceCollection).Clear();
+            Refresh();
+        }
     }
 }

@@ -25,6 +25,16 @@ namespace IS.DaldeNia.UI.Common.ViewModels.Controls
         public string Caption { get; set; }
 
         /// <summary>
+        /// Большой значок
+        /// </summary>
+        public object LargeGlyph { get; set; }
+
+        /// <summary>
+        /// Малый значок
+        /// </summary>
+        public object SmallGlyph { get; set; }
+
+        /// <summary>
         /// Доступна ли команда
         /// </summary>
         public bool IsEnabled

@@ -17,15 +17,5 @@ namespace IS.DaldeNia.UI.Common.ViewModels.Controls
         /// Команды группы
         /// </summary>
         public ObservableCollection<MyCommand> Commands { get; private set; }
-
-        /// <summary>
-        /// Большой значок
-        /// </summary>
-        public object LargeGlyph { get; set; }
-
-        /// <summary>
-        /// Малый значок
-        /// </summary>
-        public object SmallGlyph { get; set; }
     }
 }

@@ -1,0 +1,9 @@
+namespace IS.DaldeNia.Core.Data.Domain.EPGU
+{
+    /// <summary>
+    /// Заявление с ЕПГУ на участие в претензионной комиссии
+    /// </summary>
+    public class EPGUPretentionComission : EPGUStatement
+    {
+    }
+}

@@ -1,0 +1,35 @@
+using System.Collections.Generic;
+using System.Linq;
+using IS.DaldeNia.Core.Data;
+using IS.DaldeNia.Platform.Core.Data;
+using IS.DaldeNia.Platform.DAL.Common;
+
+namespace IS.DaldeNia.DAL.NSI
+{
+    /// <summary>
+    /// Доступ к регионам
+    /// </summary>
+    public class RegionDAO : AbstractDAO<Region>
+    {
+        public RegionDAO(UnitOfWorkBase unitOfWork)
+            : base(unitOfWork)
+        {
+        }
+
+        /// <summary>
+        /// Регион по коду (null, если его нет)
+        /// </summary>
+        public Region Get(int code)
+        {
+            return _unitOfWork.DbSet<Region>().FirstOrDefault(e => e.Code == code);
+        }
+
+        /// <summary>
+        /// Регион по наименованию без учёта регистра (null, если его нет)
+        /// </summary>
+        public Region GetByName(string name)
+        {
+            return _unitOfWork.DbSet<Region>().ToList().FirstOrDefault(e => string.Equals(e.Name, name, System.StringComparison.OrdinalIgnoreCase));
+        }
+    }
+}
