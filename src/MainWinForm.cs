@@ -26,6 +26,7 @@ namespace IS.DaldeNia.UI.NSI
             AddScreen(references, "Виды процентных скидок", () => new PercentDiscountTypeDataWinForm().Execute(DataFormExecuteType.Open));
             menu.Items.Add(references);
             var persons = new ToolStripMenuItem("Лица");
+            AddScreen(persons, "Лица (владельцы)", () => new SelectedPersonDataWinForm().Execute(DataFormExecuteType.Open));
             AddScreen(persons, "Журнал QR-кодов", () => new QRCodeDataWinForm().Execute(DataFormExecuteType.Open));
             menu.Items.Add(persons);
             MainMenuStrip = menu;
