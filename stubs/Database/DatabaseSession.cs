@@ -107,7 +107,7 @@ namespace Stubs.Database
                 }
                 foreach (var entity in _added.Where(x => GetId(x) == 0))
                 {
-                    EntityMetadata.Get(entity.GetType()).Key.SetValue(entity, InMemoryDatabase.GetTable(entity.GetType()).NextId());
+                    EntityMetadata.Get(entity.GetType()).Key.SetValue(entity, InMemoryDatabase.NextId(entity.GetType(), EntityMetadata.Get(entity.GetType()).Key.DeclaringType));
                 }
                 foreach (var entity in entities)
                 {

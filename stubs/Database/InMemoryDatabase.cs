@@ -54,6 +54,31 @@ namespace Stubs.Database
         /// <summary>
         /// Удаляет все таблицы
         /// </summary>
+        /// <summary>
+        /// Следующий ключ строки типа type: у наследников одной сущности (таблицы подтипов) ключи общие, как у базовой таблицы на сервере
+        /// </summary>
+        internal static long NextId(Type type, Type keyDeclaringType)
+        {
+            lock (SyncRoot)
+            {
+                var root = type;
+                while (root.BaseType != null && root.BaseType != keyDeclaringType && root.BaseType != typeof(object))
+                {
+                    root = root.BaseType;
+                }
+                var id = GetTable(type).NextId();
+                foreach (var table in Tables.Values.Where(x => x.Type != type && root.IsAssignableFrom(x.Type)))
+                {
+                    id = Math.Max(id, table.NextId());
+                }
+                foreach (var table in Tables.Values.Where(x => root.IsAssignableFrom(x.Type)))
+                {
+                    table.Reserve(id);
+                }
+                return id;
+            }
+        }
+
         public static void Clear()
         {
             lock (SyncRoot)
@@ -93,6 +118,11 @@ namespace Stubs.Database
         {
             _lastId = Math.Max(_lastId, Rows.Keys.DefaultIfEmpty(0).Max()) + 1;
             return _lastId;
+        }
+
+        public void Reserve(long id)
+        {
+            _lastId = Math.Max(_lastId, id);
         }
     }
 }

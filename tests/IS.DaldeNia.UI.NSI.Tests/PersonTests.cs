@@ -1,10 +1,13 @@
+using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using IS.DaldeNia.Core.Data;
 using IS.DaldeNia.DAL.Common;
 using IS.DaldeNia.DAL.NSI;
 using IS.DaldeNia.Platform.Core.Data;
 using IS.DaldeNia.Platform.DAL.Common;
+using IS.DaldeNia.UI.Common.Helpers;
 using IS.DaldeNia.UI.NSI.PersonImport;
 using IS.DaldeNia.UI.NSI.ViewModels;
 using IS.DaldeNia.UI.NSI.ViewModels.ClaimStateManager;
@@ -48,6 +51,45 @@ namespace IS.DaldeNia.UI.NSI.Tests
             Assert.True(Person.CheckOgrn("1027700132195"));
             Assert.False(Person.CheckOgrn("1027700132196"));
             Assert.True(Person.CheckOgrn("304500116000157"));
+        }
+
+        [Fact]
+        public void BirthDateAndPassportExpirationChecks()
+        {
+            Assert.True(PhysicalPerson.CheckBirthDate(null));
+            Assert.False(PhysicalPerson.CheckBirthDate(DateTime.Today.AddDays(1)));
+            Assert.False(PhysicalPerson.CheckBirthDate(new DateTime(1899, 12, 31)));
+            var passport = new IdentityDocumentType { Id = 6 };
+            var person = new PhysicalPerson { BirthDate = DateTime.Today.AddYears(-30), IdentityDocumentType = passport, IdentityDocumentIssueDate = DateTime.Today.AddYears(-12) };
+            Assert.Contains("20 лет", PersonHelper.CheckPassportExpiration(person));
+            person.IdentityDocumentIssueDate = DateTime.Today.AddYears(-9);
+            Assert.Null(PersonHelper.CheckPassportExpiration(person));
+        }
+
+        [Fact]
+        public void CaseNumbersVersionsAndDeactivation()
+        {
+            Save(new PhysicalPerson { Name = "А", Number = 5, Version = 1, IsActive = true });
+            using (var unitOfWork = new UnitOfWork(false))
+            {
+                var persons = new PersonDAO(unitOfWork);
+                Assert.Equal(6, persons.GetPersonNumber());
+                Assert.False(persons.ChechPersonNumberAndVersion(5, 1, 0));
+                Assert.True(persons.ChechPersonNumberAndVersion(5, 1, 1));
+                var physical = new PhysicalPersonDAO(unitOfWork);
+                var next = (PhysicalPerson)physical.GetById(1).GetNewVersion();
+                Assert.Equal(new object[] { 0L, 5L, 2 }, new object[] { next.Id, next.Number, next.Version });
+                physical.Add(next);
+                unitOfWork.SaveChanges();
+                Assert.Equal(1, physical.GetBeforeVersion(5, 2).Id);
+                physical.DeactivatePerson(1, true);
+                var created = new JuridicalPerson { Name = "Б", Version = 1 };
+                new JuridicalPersonDAO(unitOfWork).Add(created);
+                persons.SaveWithNumber(created);
+            }
+            var views = new PersonViewDAO(new UnitOfWork()).GetAllForSelectedPerson(false, true, true, true, null);
+            Assert.Equal(new long?[] { 5 }, views.Where(e => e.PersonGroup_Id == 1).Select(e => e.Version == 2 ? e.Number : null));
+            Assert.Equal(6, new PersonDAO(new UnitOfWork()).GetByIdWithoutItems(3).Number);
         }
 
         [Fact]
