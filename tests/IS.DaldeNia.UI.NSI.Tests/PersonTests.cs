@@ -131,6 +131,9 @@ namespace IS.DaldeNia.UI.NSI.Tests
             Assert.False(finder.IsAlredyExists(physical[0]));
             Assert.True(finder.IsAlredyExists(physical[1]));
             Assert.False(finder.IsAlredyExists(juridical[0]));
+
+            Assert.Equal(2, PayerImporter.Save(proxies));
+            Assert.Equal(new long?[] { 41, 42, 43 }, new PersonDAO(new UnitOfWork()).GetAll().Select(e => e.Number).OrderBy(e => e));
         }
 
         [Fact]
