@@ -74,8 +74,25 @@ namespace IS.DaldeNia.Core.Data
         public string Address { get; set; }
 
         /// <summary>
-        /// Инспекция
+        /// Краткий адрес регистрации: населённый пункт, улица, дом, корпус, квартира
         /// </summary>
+        public string ShortAddress { get; set; }
+
+        /// <summary>
+        /// СНИЛС
+        /// </summary>
+        public string Snils { get; set; }
+
+        /// <summary>
+        /// Физическое лицо
+        /// </summary>
+        public bool IsPhysical
+        {
+            get { return PersonGroup_Id == 1; }
+        }
+
+        /// <summary>
+        /// Инспекция
         public string InspectorateName { get; set; }
 
         private bool _isChecked;

@@ -81,6 +81,8 @@ namespace IS.DaldeNia.DAL.NSI
                 BirthDate = physical != null ? physical.BirthDate : null,
                 PersonGroup_Id = juridical != null ? 2 : 1,
                 Address = person.Address.ToString(),
+                ShortAddress = string.Join(", ", new[] { person.City ?? person.Village, person.Street, person.HouseNumber, person.Building, person.ApartmentNumber }.Where(e => !string.IsNullOrWhiteSpace(e))),
+                Snils = physical != null ? physical.Snils : null,
                 Inspectorate_Id = person.Inspectorate_Id,
                 CreatedInspectorate_Id = person.CreatedInspectorate_Id,
                 InspectorateName = person.Inspectorate_Id.HasValue && inspectorates.TryGetValue(person.Inspectorate_Id.Value, out inspectorate) ? inspectorate : null

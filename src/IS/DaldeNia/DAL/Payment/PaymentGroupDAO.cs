@@ -1,3 +1,4 @@
+using System.Linq;
 using IS.DaldeNia.Core.Data;
 using IS.DaldeNia.Platform.DAL.Common;
 
@@ -11,6 +12,14 @@ namespace IS.DaldeNia.DAL.Payment
         public PaymentGroupDAO(UnitOfWorkBase unitOfWork)
             : base(unitOfWork)
         {
+        }
+
+        /// <summary>
+        /// Группа по ключу, без связанных записей (null, если её нет)
+        /// </summary>
+        public PaymentGroup GetByIdWithoutItems(long id)
+        {
+            return _unitOfWork.DbSet<PaymentGroup>().FirstOrDefault(e => e.Id == id);
         }
     }
 }

@@ -28,6 +28,17 @@ namespace IS.DaldeNia.UI.Common.ViewModels
         /// </summary>
         protected ExecuteType _executeType;
 
+        /// <summary>
+        /// Модель без записи для изменения: вид создаёт сам наследник
+        /// </summary>
+        protected AbstractEditViewModel()
+            : base(new UnitOfWork(false))
+        {
+            Client = GetDAO<TDAO>();
+            OkCommand = new MyCommand(SaveAndExit);
+            CancelCommand = new MyCommand(Cancel);
+        }
+
         protected AbstractEditViewModel(ExecuteType executeType, T item, TView view)
             : base(new UnitOfWork(false))
         {
@@ -88,7 +99,7 @@ namespace IS.DaldeNia.UI.Common.ViewModels
         /// <summary>
         /// Сохранить и закрыть
         /// </summary>
-        public ICommand OkCommand { get; private set; }
+        public virtual ICommand OkCommand { get; private set; }
 
         /// <summary>
         /// Закрыть без сохранения

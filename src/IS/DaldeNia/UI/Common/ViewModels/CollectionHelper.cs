@@ -13,6 +13,14 @@ namespace IS.DaldeNia.UI.Common.ViewModels
         /// <summary>
         /// Заменяет записи списка и выбирает запись с ключом item (или первую)
         /// </summary>
+        public static void Refresh<T>(RangeListCollectionView collection, IEnumerable<T> items) where T : class
+        {
+            Refresh(collection, items, null, true);
+        }
+
+        /// <summary>
+        /// Заменяет записи списка и выбирает запись с ключом item (или первую)
+        /// </summary>
         public static void Refresh<T>(RangeListCollectionView collection, IEnumerable<T> items, T item) where T : class
         {
             Refresh(collection, items, item, true);

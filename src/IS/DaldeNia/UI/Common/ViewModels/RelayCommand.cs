@@ -1,0 +1,34 @@
+using System;
+using System.Windows.Input;
+
+namespace IS.DaldeNia.UI.Common.ViewModels
+{
+    /// <summary>
+    /// Команда, выполняющая действие
+    /// </summary>
+    public class RelayCommand : ICommand
+    {
+        private readonly Action _action;
+
+        public RelayCommand(Action action)
+        {
+            _action = action;
+        }
+
+        public event EventHandler CanExecuteChanged
+        {
+            add { }
+            remove { }
+        }
+
+        public bool CanExecute(object parameter)
+        {
+            return true;
+        }
+
+        public void Execute(object parameter)
+        {
+            _action();
+        }
+    }
+}
