@@ -11,7 +11,7 @@ namespace IS.DaldeNia.UI.Common.ViewModels
     public static class CollectionHelper
     {
         /// <summary>
-        /// Заменяет записи списка и выбирает запись с ключом item (или первую)
+        /// Заменяет записи списка и выбирает первую
         /// </summary>
         public static void Refresh<T>(RangeListCollectionView collection, IEnumerable<T> items) where T : class
         {
