@@ -137,6 +137,29 @@ namespace IS.DaldeNia.UI.NSI.Tests
         }
 
         [Fact]
+        public void QrJournalShowsCodesOfTheInspectorsOfOneInspectorate()
+        {
+            using (var unitOfWork = new UnitOfWork(false))
+            {
+                unitOfWork.Add(new Inspectorate { Name = "Своя" });
+                unitOfWork.Add(new Inspectorate { Name = "Чужая" });
+                unitOfWork.SaveChanges();
+                unitOfWork.Add(new Inspector { Name = "Свой", Inspectorate_Id = 1 });
+                unitOfWork.Add(new Inspector { Name = "Чужой", Inspectorate_Id = 2 });
+                unitOfWork.SaveChanges();
+                var codes = new QRCodeDAO(unitOfWork);
+                foreach (var inspector in new long[] { 1, 2, 1 })
+                {
+                    var code = codes.Create();
+                    code.Inspector_Id = inspector;
+                    code.Code = "ST00012|Name=" + inspector;
+                }
+                unitOfWork.SaveChanges();
+            }
+            Assert.Equal(2, new QRCodeDAO(new UnitOfWork()).Get(1).Count(e => e.Code == "ST00012|Name=1"));
+        }
+
+        [Fact]
         public void ClaimStateIsKeptPerInspectorate()
         {
             var provider = new ClaimStateProvider();
