@@ -43,6 +43,10 @@ namespace IS.DaldeNia.UI.NSI
             AddScreen(universalQueries, "По владельцам из ФССП", () => MdiManager.Show(new UniversalQueryProcessorPerson.UniversalQueryProcessorPersonWinForm(UniversalQueryProcessorPerson.TypeUniversalQuery.UniversalQueryByOwnerFromCYNODOR)));
             AddScreen(universalQueries, "По владельцам, файл на владельца", () => MdiManager.Show(new UniversalQueryProcessorPersonSeparate.UniversalQueryProcessorPersonSeparateWinForm()));
             menu.Items.Add(universalQueries);
+            var persons = new ToolStripMenuItem("Лица");
+            AddScreen(persons, "Лица (владельцы)", () => new SelectedPersonDataWinForm().Execute(DataFormExecuteType.Open));
+            AddScreen(persons, "Журнал QR-кодов", () => new QRCodeDataWinForm().Execute(DataFormExecuteType.Open));
+            menu.Items.Add(persons);
             MainMenuStrip = menu;
             Controls.Add(menu);
             MdiManager.MainForm = this;

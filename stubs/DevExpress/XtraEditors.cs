@@ -41,15 +41,8 @@ namespace DevExpress.XtraEditors
     /// <summary>
     /// Поле ввода текста; значение - EditValue
     /// </summary>
-    public class TextEdit : TextBox
+    public class TextEdit : BaseEdit
     {
-        private RepositoryItemTextEdit _properties;
-
-        public TextEdit()
-        {
-            _properties = new RepositoryItemTextEdit(this);
-        }
-
         /// <summary>
         /// Значение редактора
         /// </summary>
@@ -74,14 +67,6 @@ namespace DevExpress.XtraEditors
         /// <summary>
         /// Настройки редактора
         /// </summary>
-        public RepositoryItemTextEdit Properties
-        {
-            get
-            {
-                return _properties;
-            }
-        }
-
         /// <summary>
         /// Общее оформление
         /// </summary>
@@ -175,6 +160,10 @@ namespace DevExpress.XtraEditors.Repository
             Buttons = new DevExpress.XtraEditors.Controls.EditorButtonCollection();
         }
 
+        public DevExpress.XtraEditors.Mask.MaskProperties Mask { get; } = new DevExpress.XtraEditors.Mask.MaskProperties();
+
+        public DevExpress.Utils.DefaultBoolean AllowNullInput { get; set; }
+
         /// <summary>
         /// Оформление
         /// </summary>
@@ -184,6 +173,21 @@ namespace DevExpress.XtraEditors.Repository
         /// Кнопки поля
         /// </summary>
         public DevExpress.XtraEditors.Controls.EditorButtonCollection Buttons { get; private set; }
+
+        /// <summary>
+        /// Вид ввода: DisableTextEditor запрещает ввод с клавиатуры
+        /// </summary>
+        public DevExpress.XtraEditors.Controls.TextEditStyles TextEditStyle
+        {
+            get
+            {
+                return _owner.ReadOnly ? DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor : DevExpress.XtraEditors.Controls.TextEditStyles.Standard;
+            }
+            set
+            {
+                _owner.ReadOnly = value != DevExpress.XtraEditors.Controls.TextEditStyles.Standard;
+            }
+        }
 
         /// <summary>
         /// Наибольшая длина текста
@@ -236,6 +240,10 @@ namespace DevExpress.XtraEditors.Repository
             Buttons = new DevExpress.XtraEditors.Controls.EditorButtonCollection();
             Columns = new DevExpress.XtraEditors.Controls.LookUpColumnInfoCollection();
         }
+
+        public bool PopupSizeable { get; set; }
+
+        public DevExpress.XtraEditors.Controls.TextEditStyles TextEditStyle { get; set; }
 
         /// <summary>
         /// Кнопки поля

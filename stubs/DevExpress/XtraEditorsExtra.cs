@@ -52,6 +52,11 @@ namespace DevExpress.XtraEditors
     /// </summary>
     public class CheckEdit : CheckBox
     {
+        /// <summary>
+        /// Разметка HTML в подсказке
+        /// </summary>
+        public DevExpress.Utils.DefaultBoolean AllowHtmlTextInToolTip { get; set; }
+
         private bool _raising;
 
         public CheckEdit()
@@ -126,6 +131,11 @@ namespace DevExpress.XtraEditors
     /// </summary>
     public class RepositoryItemCheckEdit : ISupportInitialize
     {
+        /// <summary>
+        /// Положение флажка
+        /// </summary>
+        public DevExpress.Utils.HorzAlignment GlyphAlignment { get; set; }
+
         public void BeginInit()
         {
         }
@@ -520,16 +530,6 @@ namespace DevExpress.XtraEditors
 namespace DevExpress.XtraEditors.Controls
 {
     /// <summary>
-    /// Вид кнопки поля
-    /// </summary>
-    public enum ButtonPredefines
-    {
-        Ellipsis,
-        Combo,
-        Glyph
-    }
-
-    /// <summary>
     /// Вид ввода текста
     /// </summary>
     public enum TextEditStyles
@@ -651,29 +651,6 @@ namespace DevExpress.XtraEditors.Controls
 
 namespace DevExpress.XtraEditors.Mask
 {
-    /// <summary>
-    /// Вид маски ввода
-    /// </summary>
-    public enum MaskType
-    {
-        None,
-        DateTime,
-        DateTimeAdvancingCaret,
-        Numeric,
-        RegEx
-    }
-
-    /// <summary>
-    /// Маска ввода
-    /// </summary>
-    public class MaskProperties
-    {
-        public MaskType MaskType { get; set; }
-
-        public string EditMask { get; set; }
-
-        public bool UseMaskAsDisplayFormat { get; set; }
-    }
 }
 
 // Пространство имён подключают формы первого коммита; типы из него не используются,

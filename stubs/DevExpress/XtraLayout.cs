@@ -47,6 +47,8 @@ namespace DevExpress.XtraLayout
         /// </summary>
         public OptionsView OptionsView { get; private set; }
 
+        public bool AllowCustomizationMenu { get; set; }
+
         public OptionsCustomizationForm OptionsCustomizationForm { get; } = new OptionsCustomizationForm();
 
         public void BeginInit()
@@ -124,14 +126,32 @@ namespace DevExpress.XtraLayout
 
         public bool TextVisible { get; set; }
 
-        internal LayoutControl Owner { get; set; }
+        public bool AllowHotTrack { get; set; }
 
-        private DevExpress.XtraLayout.Utils.LayoutVisibility _visibility;
+        public int BestFitWeight { get; set; }
+
+        public AppearanceItemCaption AppearanceItemCaption { get; } = new AppearanceItemCaption();
+
+        public Size MaxSize { get; set; }
+
+        public Size MinSize { get; set; }
+
+        public SizeConstraintsType SizeConstraintsType { get; set; }
+
+        public Utils.Padding Padding { get; set; }
+
+        public Utils.Padding Spacing { get; set; }
+
+        public TextAlignModeItem TextAlignMode { get; set; }
+
+        public ContentAlignment ContentImageAlignment { get; set; }
+
+        public Size TextSize { get; set; }
 
         /// <summary>
-        /// Видимость пункта (Never скрывает его элементы)
+        /// Видимость пункта: скрытый пункт скрывает свои элементы управления
         /// </summary>
-        public DevExpress.XtraLayout.Utils.LayoutVisibility Visibility
+        public Utils.LayoutVisibility Visibility
         {
             get
             {
@@ -140,29 +160,19 @@ namespace DevExpress.XtraLayout
             set
             {
                 _visibility = value;
-                ApplyVisible(value != DevExpress.XtraLayout.Utils.LayoutVisibility.Never);
+                ApplyVisible(value != Utils.LayoutVisibility.Never);
             }
         }
 
-        public int TextToControlDistance { get; set; }
-
-        public SizeConstraintsType SizeConstraintsType { get; set; }
-
-        public Size MinSize { get; set; }
-
-        public Size MaxSize { get; set; }
-
-        public TextAlignModeItem TextAlignMode { get; set; }
-
-        public bool AllowHotTrack { get; set; }
-
-        public DevExpress.XtraLayout.Utils.Padding Padding { get; set; }
-
-        public AppearanceItemCaption AppearanceItemCaption { get; } = new AppearanceItemCaption();
+        private Utils.LayoutVisibility _visibility;
 
         internal virtual void ApplyVisible(bool visible)
         {
         }
+
+        internal LayoutControl Owner { get; set; }
+
+        public int TextToControlDistance { get; set; }
 
         internal abstract void Arrange(Point origin);
 
@@ -178,8 +188,27 @@ namespace DevExpress.XtraLayout
     /// <summary>
     /// Группа пунктов раскладки
     /// </summary>
-    public class LayoutControlGroup : BaseLayoutItem
+    public class LayoutControlGroup : BaseLayoutItem, IBindableComponent
     {
+        private ControlBindingsCollection _dataBindings;
+        private BindingContext _bindingContext;
+
+        /// <summary>
+        /// Группа развёрнута
+        /// </summary>
+        public bool Expanded { get; set; } = true;
+
+        public ControlBindingsCollection DataBindings
+        {
+            get { return _dataBindings ?? (_dataBindings = new ControlBindingsCollection(this)); }
+        }
+
+        public BindingContext BindingContext
+        {
+            get { return _bindingContext ?? (_bindingContext = new BindingContext()); }
+            set { _bindingContext = value; }
+        }
+
         public LayoutControlGroup()
         {
             Items = new LayoutItemCollection();
@@ -205,6 +234,7 @@ namespace DevExpress.XtraLayout
             foreach (var item in Items)
             {
                 item.ApplyVisible(visible && item.Visibility != DevExpress.XtraLayout.Utils.LayoutVisibility.Never);
+                item.ApplyVisible(visible && item.Visibility != Utils.LayoutVisibility.Never);
             }
         }
     }
@@ -237,9 +267,11 @@ namespace DevExpress.XtraLayout
         /// </summary>
         public Control Control { get; set; }
 
-        public Size TextSize { get; set; }
-
         public Locations TextLocation { get; set; }
+
+        public int TextToControlDistance { get; set; }
+
+        public bool FillControlToClientArea { get; set; }
 
         internal override void ApplyVisible(bool visible)
         {

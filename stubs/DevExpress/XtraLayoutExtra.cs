@@ -28,13 +28,6 @@ namespace DevExpress.XtraLayout
     }
 
     /// <summary>
-    /// Оформление подписи пункта
-    /// </summary>
-    public class AppearanceItemCaption : AppearanceObject
-    {
-    }
-
-    /// <summary>
     /// Настройки окна настройки раскладки
     /// </summary>
     public class OptionsCustomizationForm

@@ -62,8 +62,8 @@ namespace IS.DaldeNia.UI.NSI.Tests
             using (var unitOfWork = new UnitOfWork(false))
             {
                 unitOfWork.Add(inspectorate);
-                unitOfWork.Add(new PersonView { Number = 7, Version = 1, Name = "ООО РОМАШКА", Inn = "7701000001", Ogrn = "1027700000001" });
-                unitOfWork.Add(new PersonView { Number = 8, Version = 1, Name = "ИВАНОВ ИВАН", IsPhysical = true, IdentityDocumentTypeCode = 21, IdentityDocumentNumber = "45 01 123456" });
+                unitOfWork.Add(new JuridicalPerson { Number = 7, Version = 1, Name = "ООО РОМАШКА", Inn = "7701000001", Ogrn = "1027700000001" });
+                unitOfWork.Add(new PhysicalPerson { Number = 8, Version = 1, Name = "ИВАНОВ ИВАН", IdentityDocumentType = new IdentityDocumentType { Code = 21 }, IdentityDocumentNumber = "45 01 123456" });
                 unitOfWork.SaveChanges();
             }
             var file = MakeQuery(

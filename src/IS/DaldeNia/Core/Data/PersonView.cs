@@ -4,29 +4,14 @@ using IS.DaldeNia.Platform.Core.Data;
 namespace IS.DaldeNia.Core.Data
 {
     /// <summary>
-    /// Владелец (физическое или юридическое лицо) для списков и поиска
+    /// Лицо в списке (представление над физическими и юридическими лицами)
     /// </summary>
     public class PersonView : DomainObject, ICloneable
     {
         /// <summary>
-        /// Номер дела владельца (общий для всех версий)
-        /// </summary>
-        public long? Number { get; set; }
-
-        /// <summary>
-        /// Версия записи владельца
-        /// </summary>
-        public int? Version { get; set; }
-
-        /// <summary>
-        /// Наименование (ФИО)
+        /// Наименование
         /// </summary>
         public string Name { get; set; }
-
-        /// <summary>
-        /// Физическое лицо
-        /// </summary>
-        public bool IsPhysical { get; set; }
 
         /// <summary>
         /// ИНН
@@ -39,19 +24,87 @@ namespace IS.DaldeNia.Core.Data
         public string Kpp { get; set; }
 
         /// <summary>
-        /// ОГРН
+        /// ОГРН или ОГРНИП
         /// </summary>
         public string Ogrn { get; set; }
 
         /// <summary>
-        /// Адрес
+        /// Документ, удостоверяющий личность
         /// </summary>
-        public string Address { get; set; }
+        public string IdentityDocument { get; set; }
 
         /// <summary>
         /// Дата рождения
         /// </summary>
         public DateTime? BirthDate { get; set; }
+
+        /// <summary>
+        /// Группа лица: 1 - физическое, 2 - юридическое
+        /// </summary>
+        public long? PersonGroup_Id { get; set; }
+
+        /// <summary>
+        /// Ключ инспекции
+        /// </summary>
+        public long? Inspectorate_Id { get; set; }
+
+        /// <summary>
+        /// Инспекция, создавшая запись
+        /// </summary>
+        public long? CreatedInspectorate_Id { get; set; }
+
+        /// <summary>
+        /// Номер дела
+        /// </summary>
+        public long? Number { get; set; }
+
+        /// <summary>
+        /// Версия записи дела
+        /// </summary>
+        public int? Version { get; set; }
+
+        /// <summary>
+        /// Действующая запись
+        /// </summary>
+        public bool IsActive { get; set; }
+
+        /// <summary>
+        /// Адрес регистрации строкой
+        /// </summary>
+        public string Address { get; set; }
+
+        /// <summary>
+        /// Краткий адрес регистрации: населённый пункт, улица, дом, корпус, квартира
+        /// </summary>
+        public string ShortAddress { get; set; }
+
+        /// <summary>
+        /// СНИЛС
+        /// </summary>
+        public string Snils { get; set; }
+
+        /// <summary>
+        /// Физическое лицо
+        /// </summary>
+        public bool IsPhysical
+        {
+            get { return PersonGroup_Id == 1; }
+        }
+
+        /// <summary>
+        /// Инспекция
+        public string InspectorateName { get; set; }
+
+        private bool _isChecked;
+
+        /// <summary>
+        /// Отмечено в списке
+        /// </summary>
+        public bool IsChecked
+        {
+            get { return _isChecked; }
+            set { SetProperty(ref _isChecked, value); }
+        }
 
         /// <summary>
         /// Код вида документа, удостоверяющего личность
@@ -82,11 +135,6 @@ namespace IS.DaldeNia.Core.Data
         /// Группа владельца (ФЛ, ЮЛ, ИП...)
         /// </summary>
         public string PersonGroupName { get; set; }
-
-        /// <summary>
-        /// Инспекция владельца
-        /// </summary>
-        public long? Inspectorate_Id { get; set; }
 
         /// <summary>
         /// Код инспекции владельца

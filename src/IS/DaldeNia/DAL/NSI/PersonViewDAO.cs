@@ -1,14 +1,16 @@
 using System.Collections.Generic;
 using System.Linq;
 using IS.DaldeNia.Core.Data;
+using IS.DaldeNia.Core.Data.Consts;
+using IS.DaldeNia.Platform.Core.Data;
 using IS.DaldeNia.Platform.DAL.Common;
 
 namespace IS.DaldeNia.DAL.NSI
 {
     /// <summary>
-    /// Доступ к владельцам
+    /// Доступ к списку лиц: представление над физическими и юридическими лицами
     /// </summary>
-    public class PersonViewDAO : AbstractDAO<PersonView>
+    public class PersonViewDAO : AbstractDAO<PersonView>, IPersonViewDAO
     {
         public PersonViewDAO(UnitOfWorkBase unitOfWork)
             : base(unitOfWork)
@@ -16,19 +18,87 @@ namespace IS.DaldeNia.DAL.NSI
         }
 
         /// <summary>
-        /// Все владельцы всех инспекций
+        /// Все лица
         /// </summary>
-        public List<PersonView> GetAllLight()
+        public override List<PersonView> GetAll()
         {
-            return _unitOfWork.DbSet<PersonView>().ToList();
+            return GetAllLight();
         }
 
         /// <summary>
-        /// Владельцы инспекции
+        /// Лицо по ключу (null, если его нет)
+        /// </summary>
+        public override PersonView GetById(long id)
+        {
+            var person = _unitOfWork.DbSet<Person>().FirstOrDefault(e => e.Id == id);
+            return person == null ? null : ToView(person, Inspectorates());
+        }
+
+        /// <summary>
+        /// Все лица (краткие сведения)
+        /// </summary>
+        public List<PersonView> GetAllLight()
+        {
+            var inspectorates = Inspectorates();
+            return _unitOfWork.DbSet<Person>().ToList().Select(e => ToView(e, inspectorates)).ToList();
+        }
+
+        /// <summary>
+        /// Лица для списка выбора: физические (onlyIP - только ИП) и/или юридические, из инспекции inspectorateId (null - всех);
+        /// в режиме ЕПГУ - только действующие записи
+        /// </summary>
+        public List<PersonView> GetAllForSelectedPerson(bool onlyIP, bool physical, bool juridical, bool epgu, long? inspectorateId)
+        {
+            var persons = _unitOfWork.DbSet<Person>().ToList().Where(e =>
+                ((physical && e is PhysicalPerson && (!onlyIP || ((PhysicalPerson)e).PhysicalPersonType_Id == PhysicalPersonTypeConsts.IP)) || (juridical && e is JuridicalPerson))
+                && (inspectorateId == null || e.Inspectorate_Id == inspectorateId)
+                && (!epgu || e.IsActive));
+            var inspectorates = Inspectorates();
+            return persons.OrderBy(e => e.Name).ThenBy(e => e.Number).ThenBy(e => e.Version).Select(e => ToView(e, inspectorates)).ToList();
+        }
+
+        /// <summary>
+        /// Лица инспекции
         /// </summary>
         public List<PersonView> GetAllByInspectorate(long inspectorateId)
         {
-            return _unitOfWork.DbSet<PersonView>().Where(x => x.Inspectorate_Id == inspectorateId).ToList();
+            return GetAllLight().Where(x => x.Inspectorate_Id == inspectorateId).ToList();
+        }
+
+        private Dictionary<long, string> Inspectorates()
+        {
+            return _unitOfWork.DbSet<Inspectorate>().ToList().ToDictionary(e => e.Id, e => e.Name);
+        }
+
+        private static PersonView ToView(Person person, Dictionary<long, string> inspectorates)
+        {
+            var physical = person as PhysicalPerson;
+            var juridical = person as JuridicalPerson;
+            string inspectorate;
+            return new PersonView
+            {
+                Id = person.Id,
+                Number = person.Number,
+                Version = person.Version,
+                IsActive = person.IsActive,
+                Name = person.Name,
+                Inn = person.Inn,
+                Kpp = juridical != null ? juridical.Kpp : null,
+                Ogrn = juridical != null ? juridical.Ogrn : physical.Ogrnip,
+                IdentityDocument = physical != null ? physical.IdentityDocumentNumber : null,
+                BirthDate = physical != null ? physical.BirthDate : null,
+                PersonGroup_Id = juridical != null ? 2 : 1,
+                Address = person.Address.ToString(),
+                ShortAddress = string.Join(", ", new[] { person.City ?? person.Village, person.Street, person.HouseNumber, person.Building, person.ApartmentNumber }.Where(e => !string.IsNullOrWhiteSpace(e))),
+                Snils = physical != null ? physical.Snils : null,
+                IdentityDocumentNumber = physical != null ? physical.IdentityDocumentNumber : null,
+                IdentityDocumentTypeCode = physical != null && physical.IdentityDocumentType != null ? physical.IdentityDocumentType.Code : (int?)null,
+                IdentityDocumentIssued = physical != null ? physical.IdentityDocumentIssued : null,
+                IdentityDocumentIssueDate = physical != null ? physical.IdentityDocumentIssueDate : null,
+                Inspectorate_Id = person.Inspectorate_Id,
+                CreatedInspectorate_Id = person.CreatedInspectorate_Id,
+                InspectorateName = person.Inspectorate_Id.HasValue && inspectorates.TryGetValue(person.Inspectorate_Id.Value, out inspectorate) ? inspectorate : null
+            };
         }
     }
 }

@@ -41,5 +41,13 @@ namespace IS.DaldeNia.DAL.Registration
                 .Where(x => inspectorate == null || x.Inspectorate_Id == inspectorate.Id)
                 .ToList();
         }
+
+        /// <summary>
+        /// Машины владельца с номером дела personNumber; archive - снятые с учёта (иначе стоящие на учёте). Остальные параметры не ограничивают выборку
+        /// </summary>
+        public List<CarView> Get(long personNumber, bool archive, string filter = null, long inspectorateId = -1)
+        {
+            return _unitOfWork.DbSet<CarView>().Where(e => e.PersonNumber == personNumber && (e.DeregistrationDate != null) == archive).ToList();
+        }
     }
 }

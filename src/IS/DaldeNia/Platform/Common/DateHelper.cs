@@ -9,6 +9,11 @@ namespace IS.DaldeNia.Platform.Common
     public static class DateHelper
     {
         /// <summary>
+        /// Начальная дата учёта (пустая дата)
+        /// </summary>
+        public static readonly DateTime TaltatorBeginDate = new DateTime(1899, 1, 1);
+
+        /// <summary>
         /// Разбирает дату (дд.мм.гггг и другие русские записи); null, если текст пуст или не дата
         /// </summary>
         public static bool TryParse(string text, out DateTime? date)

@@ -292,7 +292,7 @@ namespace IS.DaldeNia.UI.Common
         /// <summary>
         /// Настройка рабочего места "MaxLengthPurposeQRCode"
         /// </summary>
-        public static int MaxLengthPurposeQRCode { get; set; }
+        public static int MaxLengthPurposeQRCode { get; set; } = 210;
 
         /// <summary>
         /// Настройка рабочего места "MessageOverdueTO"
@@ -350,6 +350,11 @@ namespace IS.DaldeNia.UI.Common
         public static int PeriodSMEVGetResult { get; set; }
 
         /// <summary>
+        /// Настройка рабочего места "PersonFormInspectorate": инспекция списка лиц (-2 - своя, -1 - все, иначе код)
+        /// </summary>
+        public static long PersonFormInspectorate { get; set; } = -2;
+
+        /// <summary>
         /// Настройка рабочего места "PrintFIOInLastNameQRCode"
         /// </summary>
         public static bool PrintFIOInLastNameQRCode { get; set; }
@@ -388,6 +393,11 @@ namespace IS.DaldeNia.UI.Common
         /// Настройка рабочего места "PsmLimit"
         /// </summary>
         public static string PsmLimit { get; set; }
+
+        /// <summary>
+        /// Настройка рабочего места "RemoveEmptyPositionInQRCODEAddress"
+        /// </summary>
+        public static bool RemoveEmptyPositionInQRCODEAddress { get; set; }
 
         /// <summary>
         /// Настройка рабочего места "QRCodeEncoding"

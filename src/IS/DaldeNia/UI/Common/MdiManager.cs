@@ -61,5 +61,13 @@ namespace IS.DaldeNia.UI.Common
             // Значения перечислений WPF и WinForms для кнопок, значков и ответов совпадают.
             return (MessageBoxResult)Forms.MessageBox.Show(MainForm, message, caption, (Forms.MessageBoxButtons)button, (Forms.MessageBoxIcon)image);
         }
+
+        /// <summary>
+        /// Отмечает обязательное для заполнения поле
+        /// </summary>
+        public static void SetMandatory(Control control)
+        {
+            control.BackColor = System.Drawing.Color.LightYellow;
+        }
     }
 }

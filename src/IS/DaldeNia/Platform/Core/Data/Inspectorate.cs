@@ -49,5 +49,8 @@ namespace IS.DaldeNia.Platform.Core.Data
         /// КБК сбора
         /// </summary>
         public long? KbkFee_Id { get; set; }
+        /// Универсальная инспекция (работает с записями других инспекций)
+        /// </summary>
+        public bool IsUniversal { get; set; }
     }
 }

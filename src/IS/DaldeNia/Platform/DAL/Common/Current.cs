@@ -175,6 +175,17 @@ namespace IS.DaldeNia.Platform.DAL.Common
         }
 
         /// <summary>
+        /// Инспекция пользователя - универсальная
+        /// </summary>
+        public static bool IsUniversal
+        {
+            get
+            {
+                return Inspectorate != null && Inspectorate.IsUniversal;
+            }
+        }
+
+        /// <summary>
         /// Клиент работает в сети с центральной базой (настройка IsOnlineClient)
         /// </summary>
         public static bool IsOnlineClient

@@ -1,14 +1,13 @@
-using System;
 using System.Collections.Generic;
 using System.Linq;
-using IS.DaldeNia.Platform.Core.Data;
+using IS.DaldeNia.Core.Data;
 
 namespace IS.DaldeNia.Platform.DAL.Common
 {
     /// <summary>
-    /// Доступ к кодам бюджетной классификации
+    /// Доступ к КБК
     /// </summary>
-    public class KbkDAO : AbstractDAO<Kbk>
+    public class KbkDAO : AbstractDAO<KBK>
     {
         public KbkDAO(UnitOfWorkBase unitOfWork)
             : base(unitOfWork)
@@ -16,11 +15,11 @@ namespace IS.DaldeNia.Platform.DAL.Common
         }
 
         /// <summary>
-        /// Коды одной группы
+        /// КБК группы платежей paymentGroupId по коду
         /// </summary>
-        public List<Kbk> GetAllByGroup(long group)
+        public List<KBK> GetAllByGroup(long paymentGroupId)
         {
-            return _unitOfWork.DbSet<Kbk>().Where(x => x.Group == group).ToList();
+            return _unitOfWork.DbSet<KBK>().Where(e => e.PaymentGroup_Id == paymentGroupId).OrderBy(e => e.Code).ToList();
         }
     }
 }

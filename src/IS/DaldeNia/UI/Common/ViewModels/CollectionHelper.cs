@@ -11,9 +11,25 @@ namespace IS.DaldeNia.UI.Common.ViewModels
     public static class CollectionHelper
     {
         /// <summary>
+        /// Заменяет записи списка и выбирает первую
+        /// </summary>
+        public static void Refresh<T>(RangeListCollectionView collection, IEnumerable<T> items) where T : class
+        {
+            Refresh(collection, items, null, true);
+        }
+
+        /// <summary>
         /// Заменяет записи списка и выбирает запись с ключом item (или первую)
         /// </summary>
         public static void Refresh<T>(RangeListCollectionView collection, IEnumerable<T> items, T item) where T : class
+        {
+            Refresh(collection, items, item, true);
+        }
+
+        /// <summary>
+        /// Заменяет записи списка и выбирает запись с ключом item; если её нет - первую (selectFirst) или никакую
+        /// </summary>
+        public static void Refresh<T>(RangeListCollectionView collection, IEnumerable<T> items, T item, bool selectFirst) where T : class
         {
             collection.ReplaceRange(items);
             var current = item == null ? null : collection.Cast<T>().FirstOrDefault(x => SameRecord(x, item));
@@ -21,18 +37,14 @@ namespace IS.DaldeNia.UI.Common.ViewModels
             {
                 collection.MoveCurrentTo(current);
             }
-            else
+            else if (selectFirst)
             {
                 collection.MoveCurrentToFirst();
             }
-        }
-
-        /// <summary>
-        /// Заменяет записи списка и выбирает запись с ключом item; keepCurrent - без item остаётся выбранной прежняя запись
-        /// </summary>
-        public static void Refresh<T>(RangeListCollectionView collection, IEnumerable<T> items, T item, bool keepCurrent) where T : class
-        {
-            Refresh(collection, items, item ?? (keepCurrent ? collection.CurrentItem as T : null));
+            else
+            {
+                collection.MoveCurrentToPosition(-1);
+            }
         }
 
         /// <summary>

@@ -31,17 +31,6 @@ namespace IS.DaldeNia.UI.Common.WinForms
         }
 
         /// <summary>
-        /// Показывает сообщение поверх карточки; button и image - значения MessageBoxButton и MessageBoxImage
-        /// (параметры обобщённые, чтобы тип формы не называл типов WPF и загружался без них)
-        /// </summary>
-        protected DialogResult ShowMessage<TButton, TImage>(string message, TButton button, TImage image)
-            where TButton : struct
-            where TImage : struct
-        {
-            return MessageBox.Show(this, message, "ИС", (MessageBoxButtons)Convert.ToInt32(button), (MessageBoxIcon)Convert.ToInt32(image));
-        }
-
-        /// <summary>
         /// Создаёт модель представления карточки и связывает с ней элементы формы
         /// </summary>
         protected virtual IAbstractEditViewModel<T> CreateEditViewModel(ExecuteType executeType, T item, object[] properties)

@@ -1,3 +1,4 @@
+using System.Windows;
 using DevExpress.XtraEditors;
 using IS.DaldeNia.UI.Common.ViewModels;
 
@@ -8,5 +9,20 @@ namespace IS.DaldeNia.UI.Common.WinForms
     /// </summary>
     public class AbstractWinForm : XtraForm, IView
     {
+        /// <summary>
+        /// Показывает сообщение поверх формы
+        /// </summary>
+        public MessageBoxResult ShowMessage(string message, MessageBoxButton button, MessageBoxImage image)
+        {
+            return ViewMessageExtensions.ShowMessage(this, message, button, image);
+        }
+
+        /// <summary>
+        /// Показывает сообщение с заголовком поверх формы
+        /// </summary>
+        public MessageBoxResult ShowMessage(string message, string caption, MessageBoxButton button, MessageBoxImage image)
+        {
+            return ViewMessageExtensions.ShowMessage(this, message, caption, button, image);
+        }
     }
 }

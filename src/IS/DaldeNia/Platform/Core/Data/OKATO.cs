@@ -1,9 +1,9 @@
 namespace IS.DaldeNia.Platform.Core.Data
 {
     /// <summary>
-    /// Код бюджетной классификации
+    /// Код ОКАТО (ОКТМО) территории
     /// </summary>
-    public class Kbk : DomainObject
+    public class OKATO : DomainObject
     {
         /// <summary>
         /// Код
@@ -16,8 +16,8 @@ namespace IS.DaldeNia.Platform.Core.Data
         public string Name { get; set; }
 
         /// <summary>
-        /// Группа кодов (1 - КБК, 2 - сбор, 3 - госпошлина)
+        /// Ключ инспекции, к территории которой относится код
         /// </summary>
-        public long Group { get; set; }
+        public long? Inspectorate_Id { get; set; }
     }
 }
