@@ -68,7 +68,7 @@ namespace IS.DaldeNia.UI.NSI.Controls
             Bars.Add(barModel);
             // The XOR means the main installation edits only when region editing is off, and a
             // regional one only when it is on.
-            if (IsEditing && (PlatformDAL.Current.IsMain ^ AllowRegionEdit))
+            if (IsEditing && (Current.IsMain ^ AllowRegionEdit))
             {
                 barModel.Commands.Add(AddCommand);
                 barModel.Commands.Add(EditCommand);
@@ -102,9 +102,9 @@ namespace IS.DaldeNia.UI.NSI.Controls
                 // OnCollectionRefreshed is raised in every mode.
                 if ((_dataFormExecuteType == DataFormExecuteType.EditReferenceBook) || (_dataFormExecuteType == DataFormExecuteType.ViewReferenceBook))
                 {
-                    if (!PlatformDAL.Current.IsMain)
+                    if (!Current.IsMain)
                     {
-                        CollectionHelper.Refresh(DataCollection, Client.GetActive(PlatformDAL.Current.Inspectorate, false, !AllowRegionEdit), item);
+                        CollectionHelper.Refresh(DataCollection, Client.GetActive(Current.Inspectorate, false, !AllowRegionEdit), item);
                     }
                     else
                     {

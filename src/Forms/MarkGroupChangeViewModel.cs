@@ -34,7 +34,7 @@ namespace IS.DaldeNia.UI.NSI.Forms
 
             // First throws if the tree has no node with the main group id, and the cast assumes
             // the source is a List of tree nodes.
-            MarkGroupCollection.MoveCurrentTo((MarkGroupCollection.SourceCollection as List<MarkGroupTreeNode>).Where(x => x.Id == Consts.MarkGroupConsts.Main).First());
+            MarkGroupCollection.MoveCurrentTo((MarkGroupCollection.SourceCollection as List<MarkGroupTreeNode>).Where(x => x.Id == Core.Data.Consts.MarkGroupConsts.Main).First());
         }
         /// <summary>
         /// Событие смены текущего элемента
@@ -45,7 +45,7 @@ namespace IS.DaldeNia.UI.NSI.Forms
         {
             // Only leaf nodes of the mark-group type map to a car name; any other node keeps the
             // previous car name and marks the click as incorrect.
-            if ((MarkGroupCollection.CurrentItem as MarkGroupTreeNode).Type == Consts.MarkGroupType.MarkGroup)
+            if ((MarkGroupCollection.CurrentItem as MarkGroupTreeNode).Type == Core.Data.Consts.MarkGroupType.Group)
             {
                 // The node id is used as the car name id.
                 _checkedCarName = GetDAO<CarNameDAO>().GetById((MarkGroupCollection.CurrentItem as MarkGroupTreeNode).Id);

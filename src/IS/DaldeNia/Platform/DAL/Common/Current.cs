@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Configuration;
 using System.Linq;
@@ -82,6 +83,17 @@ namespace IS.DaldeNia.Platform.DAL.Common
             get
             {
                 return Inspectorate != null && Inspectorate.Code == 0;
+            }
+        }
+
+        /// <summary>
+        /// Текущее время сервера (здесь - время машины)
+        /// </summary>
+        public static DateTime ServerDateTime
+        {
+            get
+            {
+                return DateTime.Now;
             }
         }
 

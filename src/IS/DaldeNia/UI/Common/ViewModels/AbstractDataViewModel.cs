@@ -99,7 +99,7 @@ namespace IS.DaldeNia.UI.Common.ViewModels
         /// <summary>
         /// Дополнительные параметры, передаваемые карточке
         /// </summary>
-        public object[] EditFormProperties { get; set; }
+        protected virtual object[] EditFormProperties { get; set; }
 
         public MyCommand AddCommand { get; private set; }
 
@@ -110,6 +110,50 @@ namespace IS.DaldeNia.UI.Common.ViewModels
         public MyCommand ShowCommand { get; private set; }
 
         public MyCommand RefreshCommand { get; private set; }
+
+        /// <summary>
+        /// Список открыт для правки записей (не для просмотра и не для выбора)
+        /// </summary>
+        protected bool IsEditing
+        {
+            get
+            {
+                return _executeType != DataFormExecuteType.View && _executeType != DataFormExecuteType.ViewReferenceBook && _executeType != DataFormExecuteType.Read && !IsSelectMode;
+            }
+        }
+
+        /// <summary>
+        /// Панели инструментов построены заново
+        /// </summary>
+        public event EventHandler ToolbarCreated;
+
+        /// <summary>
+        /// Список перечитан
+        /// </summary>
+        public event EventHandler CollectionRefreshed;
+
+        /// <summary>
+        /// Сообщает, что панели инструментов построены заново
+        /// </summary>
+        protected void OnToolbarCreated()
+        {
+            ToolbarCreated?.Invoke(this, EventArgs.Empty);
+        }
+
+        /// <summary>
+        /// Сообщает, что список перечитан
+        /// </summary>
+        protected void OnCollectionRefreshed()
+        {
+            CollectionRefreshed?.Invoke(this, EventArgs.Empty);
+        }
+
+        /// <summary>
+        /// Показывает или скрывает команды по режиму списка
+        /// </summary>
+        protected virtual void ChangeToolbarVisibility()
+        {
+        }
 
         /// <summary>
         /// Список открыт для выбора записи
@@ -243,6 +287,14 @@ namespace IS.DaldeNia.UI.Common.ViewModels
         /// <summary>
         /// Перечитывает записи списка и выбирает item
         /// </summary>
+        /// <summary>
+        /// Перечитывает список
+        /// </summary>
+        protected void RefreshCollection()
+        {
+            RefreshCollection(null);
+        }
+
         protected virtual void RefreshCollection(T item = null)
         {
             CollectionHelper.Refresh(DataCollection, Client.GetAll(), item);

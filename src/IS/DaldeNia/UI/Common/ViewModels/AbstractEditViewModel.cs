@@ -87,7 +87,20 @@ namespace IS.DaldeNia.UI.Common.ViewModels
         /// <summary>
         /// Закрыть без сохранения
         /// </summary>
-        public ICommand CancelCommand { get; private set; }
+        public virtual ICommand CancelCommand { get; private set; }
+
+        /// <summary>
+        /// Сохранить, не закрывая карточку
+        /// </summary>
+        public virtual ICommand SaveCommand
+        {
+            get { return new RelayCommand(Save); }
+        }
+
+        /// <summary>
+        /// Проверка записи включена явно (для сохранения части карточки)
+        /// </summary>
+        protected bool UseExplicitValidation { get; set; }
 
         /// <summary>
         /// Имя свойства записи из выражения x => x.Свойство
@@ -142,6 +155,14 @@ namespace IS.DaldeNia.UI.Common.ViewModels
                 RaiseExecutionFinishedEvent(Model);
             }
             return true;
+        }
+
+        /// <summary>
+        /// Сохраняет запись, не закрывая карточку
+        /// </summary>
+        protected void Save()
+        {
+            Save(false);
         }
 
         /// <summary>

@@ -16,6 +16,14 @@ namespace IS.DaldeNia.UI.Common.ViewModels
         /// </summary>
         protected UnitOfWork _context;
 
+        /// <summary>
+        /// Модель представления со своей единицей работы только для чтения
+        /// </summary>
+        protected AbstractViewModel()
+            : this(new UnitOfWork())
+        {
+        }
+
         protected AbstractViewModel(UnitOfWork context)
         {
             _context = context;

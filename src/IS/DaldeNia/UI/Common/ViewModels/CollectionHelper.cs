@@ -13,7 +13,7 @@ namespace IS.DaldeNia.UI.Common.ViewModels
         /// <summary>
         /// Заменяет записи списка и выбирает запись с ключом item (или первую)
         /// </summary>
-        public static void Refresh<T>(RangeListCollectionView collection, IEnumerable<T> items, T item) where T : class
+        public static void Refresh<T>(RangeListCollectionView collection, IEnumerable<T> items, object item = null) where T : class
         {
             collection.ReplaceRange(items);
             var current = item == null ? null : collection.Cast<T>().FirstOrDefault(x => SameRecord(x, item));

@@ -25,6 +25,11 @@ namespace IS.DaldeNia.UI.Common.ViewModels.Controls
         public string Caption { get; set; }
 
         /// <summary>
+        /// Видна ли команда на панели
+        /// </summary>
+        public bool IsVisible { get; set; } = true;
+
+        /// <summary>
         /// Доступна ли команда
         /// </summary>
         public bool IsEnabled

@@ -1,0 +1,36 @@
+using System;
+using IS.DaldeNia.Platform.Core.Data;
+
+namespace IS.DaldeNia.Core.Data
+{
+    /// <summary>
+    /// Модель двигателя марки
+    /// </summary>
+    public class MarkEngineModel : DomainObject
+    {
+        /// <summary>
+        /// Ключ марки
+        /// </summary>
+        public long? Mark_Id { get; set; }
+
+        /// <summary>
+        /// Марка
+        /// </summary>
+        public Mark Mark { get; set; }
+
+        /// <summary>
+        /// Ключ модели двигателя
+        /// </summary>
+        public long? EngineModel_Id { get; set; }
+
+        /// <summary>
+        /// Модель двигателя
+        /// </summary>
+        public EngineModel EngineModel { get; set; }
+
+        /// <summary>
+        /// Двигатель по умолчанию
+        /// </summary>
+        public bool IsDefault { get; set; }
+    }
+}

@@ -1,0 +1,63 @@
+using System.Collections.Generic;
+using System.Linq;
+using IS.DaldeNia.Core.Data;
+using IS.DaldeNia.Core.Data.Consts;
+using IS.DaldeNia.Core.Data.Domain.NSI.CarReferences;
+using IS.DaldeNia.Platform.DAL.Common;
+
+namespace IS.DaldeNia.DAL.NSI
+{
+    /// <summary>
+    /// Доступ к группам марок
+    /// </summary>
+    public class MarkGroupDAO : AbstractDAO<MarkGroup>
+    {
+        public MarkGroupDAO(UnitOfWorkBase unitOfWork)
+            : base(unitOfWork)
+        {
+        }
+
+        /// <summary>
+        /// Группы марок, прочитанные последним построением дерева
+        /// </summary>
+        public static List<MarkGroup> staticList = new List<MarkGroup>();
+
+        /// <summary>
+        /// Дерево групп марок с действующими наименованиями машин в листьях
+        /// </summary>
+        public List<MarkGroupTreeNode> GetMarkGroupTree(long inspectorate_Id)
+        {
+            var groups = _unitOfWork.DbSet<MarkGroup>().ToList();
+            foreach (var group in groups)
+            {
+                group.ChildMarkGroupString = string.Join(",", groups.Where(x => x.Parent_Id == group.Id).Select(x => x.Id));
+            }
+            staticList = groups;
+            var tree = groups.Select(x => new MarkGroupTreeNode { Id = x.Id, ParentId = x.Parent_Id, Name = x.Name, Type = MarkGroupType.MarkGroup, ChildMarkGroupString = x.ChildMarkGroupString }).ToList();
+            tree.AddRange(_unitOfWork.DbSet<CarName>().Where(x => x.IsActive).OrderBy(x => x.Name).ToList()
+                .Select(x => new MarkGroupTreeNode { Id = x.Id, ParentId = x.MarkGroup_Id, Name = x.Name, Type = MarkGroupType.Group }));
+            return tree;
+        }
+
+        /// <summary>
+        /// Группа из прочитанного списка по ключу
+        /// </summary>
+        public static MarkGroup GetFromStaticList(long id)
+        {
+            return staticList.Single(x => x.Id == id);
+        }
+
+        /// <summary>
+        /// Ключ группы первого уровня (дочерней к корневой), в которую входит группа
+        /// </summary>
+        public static long GetLevel1MarkGroup(long markGroup_Id)
+        {
+            var group = GetFromStaticList(markGroup_Id);
+            while (group.Parent_Id.HasValue && group.Parent_Id != MarkGroupConsts.Main)
+            {
+                group = GetFromStaticList(group.Parent_Id.Value);
+            }
+            return group.Id;
+        }
+    }
+}
