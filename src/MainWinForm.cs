@@ -25,6 +25,10 @@ namespace IS.DaldeNia.UI.NSI
             AddScreen(references, "Аббревиатуры", () => new AbbreviationDataWinForm().Execute(DataFormExecuteType.Open));
             AddScreen(references, "Виды процентных скидок", () => new PercentDiscountTypeDataWinForm().Execute(DataFormExecuteType.Open));
             menu.Items.Add(references);
+            var carReferences = new ToolStripMenuItem("Справочники машин");
+            AddScreen(carReferences, "Модели двигателей", () => new EngineModelDataWinForm().Execute(DataFormExecuteType.EditReferenceBook));
+            AddScreen(carReferences, "Заводы-изготовители", () => new OriginFactoryDataWinForm().Execute(DataFormExecuteType.Open));
+            menu.Items.Add(carReferences);
             MainMenuStrip = menu;
             Controls.Add(menu);
             MdiManager.MainForm = this;

@@ -98,9 +98,9 @@ namespace IS.DaldeNia.UI.NSI.Controls
         {
             if (_initialized)
             {
-                // The data is reloaded only in reference-book edit or view mode, but
+                // The data is reloaded only in reference-book and select modes, but
                 // OnCollectionRefreshed is raised in every mode.
-                if ((_dataFormExecuteType == DataFormExecuteType.EditReferenceBook) || (_dataFormExecuteType == DataFormExecuteType.ViewReferenceBook))
+                if ((_dataFormExecuteType == DataFormExecuteType.EditReferenceBook) || (_dataFormExecuteType == DataFormExecuteType.ViewReferenceBook) || IsSelectMode)
                 {
                     if (!Current.IsMain)
                     {

@@ -122,9 +122,9 @@ namespace IS.DaldeNia.UI.NSI.Forms
             // constructor then calls RefreshCollection itself.
             if (_initialized)
             {
-                // Only the choice modes reload here; in other modes the collection is left as it
+                // Only the choice and editing modes reload here; in other modes the collection is left as it
                 // is.
-                if (_executeType == DataFormExecuteType.SingleChoice || _executeType == DataFormExecuteType.MutipleChoice)
+                if (_executeType == DataFormExecuteType.SingleChoice || _executeType == DataFormExecuteType.MutipleChoice || IsEditing)
                 {
                     // A regional instance always filters by its own inspectorate, so the
                     // Inspectorate picker has no effect there.

@@ -50,6 +50,7 @@ namespace IS.DaldeNia.UI.Common.ViewModels
             ShowCommand = new MyCommand(() => WithSelected(Show)) { Caption = ShowCaption };
             RefreshCommand = new MyCommand(Refresh) { Caption = RefreshCaption };
             CreateToolBar();
+            ChangeToolbarVisibility();
             RefreshCollection();
         }
 

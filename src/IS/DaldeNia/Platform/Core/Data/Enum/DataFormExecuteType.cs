@@ -33,7 +33,7 @@ namespace IS.DaldeNia.Platform.Core.Data.Enum
         /// <summary>
         /// Выбор одной записи
         /// </summary>
-        SingleChoice,
+        SingleChoice = Select,
 
         /// <summary>
         /// Выбор нескольких записей
@@ -43,7 +43,7 @@ namespace IS.DaldeNia.Platform.Core.Data.Enum
         /// <summary>
         /// Список свойств карточки
         /// </summary>
-        PropertyForm,
+        PropertyForm = Select,
 
         /// <summary>
         /// Изменение из карточки марки

@@ -31,14 +31,14 @@ namespace IS.DaldeNia.Platform.Core.Data.Enum
         Show,
 
         /// <summary>
-        /// Просмотр
+        /// Просмотр (то же, что Show)
         /// </summary>
-        View,
+        View = Show,
 
         /// <summary>
-        /// Просмотр сведений
+        /// Просмотр из карточки марки (то же, что Show)
         /// </summary>
-        Info,
+        Info = Show,
 
         /// <summary>
         /// Чтение
