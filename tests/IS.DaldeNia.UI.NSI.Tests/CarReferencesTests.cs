@@ -1,0 +1,135 @@
+using System.Linq;
+using System.Windows.Forms;
+using IS.DaldeNia.Core.Data;
+using IS.DaldeNia.DAL.Common;
+using IS.DaldeNia.DAL.NSI;
+using IS.DaldeNia.Platform.Core.Data;
+using IS.DaldeNia.Platform.Core.Data.Enum;
+using IS.DaldeNia.Platform.DAL.Common;
+using IS.DaldeNia.UI.Common.WinControls;
+using IS.DaldeNia.UI.NSI.Forms;
+using IS.DaldeNia.UI.NSI.WinForms;
+using Stubs.Database;
+using Xunit;
+
+namespace IS.DaldeNia.UI.NSI.Tests
+{
+    /// <summary>
+    /// Справочники машин: модели двигателей, заводы и сертификаты, наименования машин
+    /// </summary>
+    [Collection("Database")]
+    public class CarReferencesTests
+    {
+        public CarReferencesTests()
+        {
+            InMemoryDatabase.Clear();
+            Current.Inspectorate = new Inspectorate { Id = 7, Code = 3 };
+        }
+
+        private static T Find<T>(Form form, string name) where T : Control
+        {
+            return (T)form.Controls.Find(name, true)[0];
+        }
+
+        [Fact]
+        public void EngineCardConvertsPowerOnlyWhenAsked()
+        {
+            var viewModel = new EngineModelEditViewModel(ExecuteType.Create, null, null);
+            viewModel.EnginePowerKW = 100;
+            Assert.Null(viewModel.Model.EnginePowerLS);
+
+            viewModel.Model.IsLsDifferent = true;
+            viewModel.EnginePowerKW = 100;
+            Assert.Equal(135.96m, viewModel.Model.EnginePowerLS);
+            viewModel.EnginePowerLS = 68;
+            Assert.Equal(50.01m, viewModel.Model.EnginePowerKW);
+            Assert.True(viewModel.Model.IsActive);
+            Assert.Equal(7, viewModel.Model.Inspectorate_Id);
+        }
+
+        [Fact]
+        public void CarNameCardCreatesActiveNameInChosenGroup()
+        {
+            using (var unitOfWork = new UnitOfWork(false))
+            {
+                new MarkGroupDAO(unitOfWork).Add(new MarkGroup { Name = "Тракторы" });
+                unitOfWork.SaveChanges();
+            }
+            CarName result = null;
+            var form = new CarNameEditWinForm();
+            form.Shown += (sender, e) =>
+            {
+                var name = Find<TextBox>(form, "textEdit0");
+                name.Text = "Трактор колёсный";
+                name.DataBindings[0].WriteValue();
+                Find<EditFormButtonsControl>(form, "editFormButtonsControl1").OkButton.PerformClick();
+            };
+
+            form.Execute(ExecuteType.Create, null, item => result = item, new MarkGroup { Id = 1 });
+
+            var saved = new CarNameDAO(new UnitOfWork()).GetAll().Single();
+            Assert.Equal(saved.Id, result.Id);
+            Assert.Equal(new object[] { "Трактор колёсный", 1L, true, 7L }, new object[] { saved.Name, saved.MarkGroup_Id, saved.IsActive, saved.Inspectorate_Id });
+        }
+
+        [Fact]
+        public void CertificateCardShowsCertificateOfFactoryReadOnly()
+        {
+            using (var unitOfWork = new UnitOfWork(false))
+            {
+                var factory = new OriginFactory("МТЗ", "Минск", "", "", "", "", true, 7, null);
+                new OriginFactoryDAO(unitOfWork).Add(factory);
+                new CertificateDAO(unitOfWork).Add(new Certificate { Number = "ТС-1", OriginFactory = factory, IsActive = true });
+                unitOfWork.SaveChanges();
+            }
+            string number = null;
+            var readOnly = false;
+            var form = new CertificateEditWinForm();
+            form.Shown += (sender, e) =>
+            {
+                number = Find<TextBox>(form, "textEdit0").Text;
+                readOnly = Find<TextBox>(form, "textEdit0").ReadOnly;
+                Find<EditFormButtonsControl>(form, "editFormButtonsControl1").CancelButton.PerformClick();
+            };
+
+            form.Execute(ExecuteType.Info, new Certificate { Id = 1 }, null, new OriginFactory { Id = 1 });
+
+            Assert.Equal("ТС-1", number);
+            Assert.True(readOnly);
+        }
+
+        [Fact]
+        public void DaoKeepsActiveRecordsOfInspectorateAndMovesCarNames()
+        {
+            using (var unitOfWork = new UnitOfWork(false))
+            {
+                var own = new Inspectorate { Code = 3 };
+                new InspectorateDAO(unitOfWork).Add(own);
+                var engines = new EngineModelDAO(unitOfWork);
+                engines.Add(new EngineModel { Name = "Д-240", IsActive = true, Inspectorate = own });
+                engines.Add(new EngineModel { Name = "Д-245", IsActive = true, Inspectorate = new Inspectorate { Code = 4 } });
+                engines.Add(new EngineModel { Name = "Д-50", IsActive = true, Inspectorate = own });
+                var all = new MarkGroup { Name = "Все группы" };
+                new MarkGroupDAO(unitOfWork).Add(all);
+                unitOfWork.SaveChanges();
+                var tractors = new MarkGroup { Name = "Тракторы", Parent = all };
+                new MarkGroupDAO(unitOfWork).Add(tractors);
+                unitOfWork.SaveChanges();
+                new MarkGroupDAO(unitOfWork).Add(new MarkGroup { Name = "Колёсные", Parent = tractors });
+                new CarNameDAO(unitOfWork).Add(new CarName { Name = "Трактор", MarkGroup = tractors, IsActive = true });
+                unitOfWork.SaveChanges();
+                Current.Inspectorate = own;
+                engines.DeactivateAndCommit(3);
+                new CarNameDAO(unitOfWork).ChangeMarkGroup(1, 3);
+            }
+            var readOnly = new UnitOfWork();
+
+            Assert.Equal(new[] { "Д-240" }, new EngineModelDAO(readOnly).GetActive(Current.Inspectorate, false, false).Select(x => x.Name));
+            Assert.Equal(2, new EngineModelDAO(readOnly).GetActive(null, true, true).Count);
+            var tree = new MarkGroupDAO(readOnly).GetMarkGroupTree(7);
+            Assert.Equal(3L, tree.Single(x => x.Name == "Трактор").ParentId);
+            Assert.Equal("3", tree.Single(x => x.Id == 2 && x.Name == "Тракторы").ChildMarkGroupString);
+            Assert.Equal(2L, MarkGroupDAO.GetLevel1MarkGroup(3));
+        }
+    }
+}
