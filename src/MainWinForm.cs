@@ -26,6 +26,7 @@ namespace IS.DaldeNia.UI.NSI
             AddScreen(references, "Виды процентных скидок", () => new PercentDiscountTypeDataWinForm().Execute(DataFormExecuteType.Open));
             menu.Items.Add(references);
             var carReferences = new ToolStripMenuItem("Справочники машин");
+            AddScreen(carReferences, "Марки", () => new MarkDataWinForm().Execute(DataFormExecuteType.Open));
             AddScreen(carReferences, "Модели двигателей", () => new EngineModelDataWinForm().Execute(DataFormExecuteType.EditReferenceBook));
             AddScreen(carReferences, "Заводы-изготовители", () => new OriginFactoryDataWinForm().Execute(DataFormExecuteType.Open));
             menu.Items.Add(carReferences);

@@ -128,7 +128,7 @@ namespace IS.DaldeNia.UI.NSI.ViewModels
 					return;
 				}
 
-				_view.EditForm.Execute(ExecuteType.Create, null, item => RefreshCarName(), markGroup);
+				((IDataView<CarName>)_view).EditForm.Execute(ExecuteType.Create, null, item => RefreshCarName(), markGroup);
 			}
 		}
 
@@ -142,7 +142,7 @@ namespace IS.DaldeNia.UI.NSI.ViewModels
 					return;
 				}
 				// The " Все" entry is not a real record and cannot be edited or shown.
-				_view.EditForm.Execute(ExecuteType.Edit, CheckedCarName, Item => RefreshCarName());
+				((IDataView<CarName>)_view).EditForm.Execute(ExecuteType.Edit, CheckedCarName, Item => RefreshCarName());
 			}
 		}
 
@@ -174,7 +174,7 @@ namespace IS.DaldeNia.UI.NSI.ViewModels
 					_view.ShowMessage("Для просмотра нужно выбрать наименование", MessageBoxButton.OK, MessageBoxImage.Information);
 					return;
 				}
-				_view.EditForm.Execute(ExecuteType.Show, CheckedCarName, Item => { });
+				((IDataView<CarName>)_view).EditForm.Execute(ExecuteType.Show, CheckedCarName, Item => { });
 			}
 		}
 

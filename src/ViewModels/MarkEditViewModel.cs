@@ -811,7 +811,7 @@ namespace IS.DaldeNia.UI.NSI.ViewModels
             public void DeleteAllFactories()
             {
                 foreach (var item in DataCollection.SourceCollection) {
-                    _clientOriginFactory.DeleteAndCommit(item as OriginFactory);
+                    Client.DeleteAndCommit(item as MarkOriginFactory);
                 }
             }
             private MyCommand ShowOriginFactoryCommand

@@ -29,7 +29,7 @@ namespace IS.DaldeNia.UI.NSI.WinForms.CarReferences
         {            
             // The tree is loaded once, for the current inspectorate, when the view model is
             // created.
-            MarkGroupCollection = new ViewModels.RangeListCollectionView(GetDAO<MarkGroupDAO>().GetMarkGroupTree(Current.Inspectorate_Id, false, null, false));
+            MarkGroupCollection = new RangeListCollectionView(GetDAO<MarkGroupDAO>().GetMarkGroupTree(Current.Inspectorate_Id, false, null, false));
             MarkGroupCollection.CurrentChanged += MarkGroupCollection_CurrentChanged;
         }
 
@@ -44,7 +44,7 @@ namespace IS.DaldeNia.UI.NSI.WinForms.CarReferences
 
         public long? SelectedMarkGroup_Id { get; set; }
 
-        public ViewModels.RangeListCollectionView MarkGroupCollection { get; private set; }
+        public RangeListCollectionView MarkGroupCollection { get; private set; }
 
         private void MarkGroupCollection_CurrentChanged(object sender, EventArgs e)
         {
@@ -53,7 +53,7 @@ namespace IS.DaldeNia.UI.NSI.WinForms.CarReferences
             // looked up, and for any other group its parent's Id is used. A null ParentId throws
             // here.
             if (currentNode != null && string.IsNullOrWhiteSpace(currentNode.ChildMarkGroupString))            
-                SelectedMarkGroup_Id =  currentNode.Type == Consts.MarkGroupType.Dynamic ? MarkGroupDAO.GetFromStaticList(currentNode.Id).Id : MarkGroupDAO.GetFromStaticList((long)currentNode.ParentId).Id;            
+                SelectedMarkGroup_Id =  currentNode.Type == Core.Data.Consts.MarkGroupType.Dynamic ? MarkGroupDAO.GetFromStaticList(currentNode.Id).Id : MarkGroupDAO.GetFromStaticList((long)currentNode.ParentId).Id;            
             else
                 _view.ShowMessage("Выберите крайнюю группу марок", MessageBoxButton.OK, MessageBoxImage.Exclamation);           
         }

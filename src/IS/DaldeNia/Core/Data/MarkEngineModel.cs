@@ -9,6 +9,25 @@ namespace IS.DaldeNia.Core.Data
     public class MarkEngineModel : DomainObject
     {
         /// <summary>
+        /// Пустая запись
+        /// </summary>
+        public MarkEngineModel()
+        {
+        }
+
+        /// <summary>
+        /// Двигатель марки
+        /// </summary>
+        public MarkEngineModel(bool isDefault, long engineModel_Id, long mark_Id, EngineModel engineModel, Mark mark)
+        {
+            IsDefault = isDefault;
+            EngineModel_Id = engineModel_Id;
+            Mark_Id = mark_Id;
+            EngineModel = engineModel;
+            Mark = mark;
+        }
+
+        /// <summary>
         /// Ключ марки
         /// </summary>
         public long? Mark_Id { get; set; }

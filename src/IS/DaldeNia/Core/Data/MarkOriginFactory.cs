@@ -9,6 +9,25 @@ namespace IS.DaldeNia.Core.Data
     public class MarkOriginFactory : DomainObject
     {
         /// <summary>
+        /// Пустая запись
+        /// </summary>
+        public MarkOriginFactory()
+        {
+        }
+
+        /// <summary>
+        /// Завод марки
+        /// </summary>
+        public MarkOriginFactory(bool isDefault, long originFactory_Id, long mark_Id, OriginFactory originFactory, Mark mark)
+        {
+            IsDefault = isDefault;
+            OriginFactory_Id = originFactory_Id;
+            Mark_Id = mark_Id;
+            OriginFactory = originFactory;
+            Mark = mark;
+        }
+
+        /// <summary>
         /// Ключ марки
         /// </summary>
         public long? Mark_Id { get; set; }

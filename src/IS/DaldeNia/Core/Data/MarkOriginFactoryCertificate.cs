@@ -9,6 +9,24 @@ namespace IS.DaldeNia.Core.Data
     public class MarkOriginFactoryCertificate : DomainObject
     {
         /// <summary>
+        /// Пустая запись
+        /// </summary>
+        public MarkOriginFactoryCertificate()
+        {
+        }
+
+        /// <summary>
+        /// Сертификат завода марки
+        /// </summary>
+        public MarkOriginFactoryCertificate(long certificate_Id, long markOriginFactory_Id, MarkOriginFactory markOriginFactory, Certificate certificate)
+        {
+            Certificate_Id = certificate_Id;
+            MarkOriginFactory_Id = markOriginFactory_Id;
+            MarkOriginFactory = markOriginFactory;
+            Certificate = certificate;
+        }
+
+        /// <summary>
         /// Ключ завода марки
         /// </summary>
         public long? MarkOriginFactory_Id { get; set; }

@@ -43,6 +43,14 @@ namespace IS.DaldeNia.DAL.NSI
         }
 
         /// <summary>
+        /// Сертификат по ключу
+        /// </summary>
+        public Certificate GetByIdWithoutItems(long id)
+        {
+            return GetById(id);
+        }
+
+        /// <summary>
         /// Снимает сертификат с действия и сохраняет
         /// </summary>
         public void DiactivateAndCommit(long id)

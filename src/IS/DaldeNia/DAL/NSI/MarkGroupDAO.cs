@@ -27,16 +27,45 @@ namespace IS.DaldeNia.DAL.NSI
         /// </summary>
         public List<MarkGroupTreeNode> GetMarkGroupTree(long inspectorate_Id)
         {
+            return GetMarkGroupTree(inspectorate_Id, true, null, true);
+        }
+
+        /// <summary>
+        /// Дерево групп марок (с наименованиями машин в листьях, если withCarNames), начиная с группы root_Id (null - все); onlyActive - только действующие наименования
+        /// </summary>
+        public List<MarkGroupTreeNode> GetMarkGroupTree(long inspectorate_Id, bool withCarNames, long? root_Id, bool onlyActive)
+        {
             var groups = _unitOfWork.DbSet<MarkGroup>().ToList();
             foreach (var group in groups)
             {
                 group.ChildMarkGroupString = string.Join(",", groups.Where(x => x.Parent_Id == group.Id).Select(x => x.Id));
             }
             staticList = groups;
-            var tree = groups.Select(x => new MarkGroupTreeNode { Id = x.Id, ParentId = x.Parent_Id, Name = x.Name, Type = MarkGroupType.MarkGroup, ChildMarkGroupString = x.ChildMarkGroupString }).ToList();
-            tree.AddRange(_unitOfWork.DbSet<CarName>().Where(x => x.IsActive).OrderBy(x => x.Name).ToList()
-                .Select(x => new MarkGroupTreeNode { Id = x.Id, ParentId = x.MarkGroup_Id, Name = x.Name, Type = MarkGroupType.Group }));
+            var carNames = _unitOfWork.DbSet<CarName>().Where(x => x.IsActive || !onlyActive).OrderBy(x => x.Name).ToList();
+            if (root_Id.HasValue)
+            {
+                var ids = new List<long> { root_Id.Value };
+                for (var i = 0; i < ids.Count; i++)
+                {
+                    ids.AddRange(groups.Where(x => x.Parent_Id == ids[i]).Select(x => x.Id));
+                }
+                groups = groups.Where(x => ids.Contains(x.Id)).ToList();
+            }
+            var tree = groups.Select(x => new MarkGroupTreeNode { Id = x.Id, ParentId = x.Parent_Id, Name = x.Name, Type = MarkGroupType.Dynamic, ChildMarkGroupString = x.ChildMarkGroupString, IsHasCarName = carNames.Any(y => y.MarkGroup_Id == x.Id) }).ToList();
+            if (withCarNames)
+            {
+                tree.AddRange(carNames.Where(x => groups.Any(y => y.Id == x.MarkGroup_Id))
+                    .Select(x => new MarkGroupTreeNode { Id = x.Id, ParentId = x.MarkGroup_Id, Name = x.Name, Type = MarkGroupType.Group }));
+            }
             return tree;
+        }
+
+        /// <summary>
+        /// Группа по ключу
+        /// </summary>
+        public MarkGroup GetByIdWithoutItems(long id)
+        {
+            return GetById(id);
         }
 
         /// <summary>

@@ -11,7 +11,7 @@ namespace IS.DaldeNia.Platform.Common
         /// <summary>
         /// Сообщения исключения и всех вложенных в него исключений
         /// </summary>
-        public static string GetFullMessage(Exception exception)
+        public static string GetFullMessage(this Exception exception)
         {
             var message = new StringBuilder();
             for (var current = exception; current != null; current = current.InnerException)

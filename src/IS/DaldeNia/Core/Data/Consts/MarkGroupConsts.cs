@@ -9,6 +9,11 @@ namespace IS.DaldeNia.Core.Data.Consts
         /// Корневая группа справочника марок
         /// </summary>
         public const long Main = 1;
+
+        /// <summary>
+        /// Группа первого уровня «Прицепы»
+        /// </summary>
+        public const long Trailer = 3;
     }
 
     /// <summary>
@@ -27,7 +32,7 @@ namespace IS.DaldeNia.Core.Data.Consts
         MarkGroup,
 
         /// <summary>
-        /// Динамическая группа
+        /// Группа марок в дереве групп и наименований
         /// </summary>
         Dynamic
     }

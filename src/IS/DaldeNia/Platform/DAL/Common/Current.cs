@@ -87,6 +87,17 @@ namespace IS.DaldeNia.Platform.DAL.Common
         }
 
         /// <summary>
+        /// Код инспекции (0 - главное управление)
+        /// </summary>
+        public static int InspectorateCode
+        {
+            get
+            {
+                return Inspectorate == null ? 0 : Inspectorate.Code;
+            }
+        }
+
+        /// <summary>
         /// Текущее время сервера (здесь - время машины)
         /// </summary>
         public static DateTime ServerDateTime

@@ -1,3 +1,4 @@
+using System.Linq;
 using IS.DaldeNia.Platform.Core.Data;
 
 namespace IS.DaldeNia.Platform.DAL.Common
@@ -10,6 +11,14 @@ namespace IS.DaldeNia.Platform.DAL.Common
         public InspectorateDAO(UnitOfWorkBase unitOfWork)
             : base(unitOfWork)
         {
+        }
+
+        /// <summary>
+        /// Инспекция главного управления (код 0)
+        /// </summary>
+        public Inspectorate GetZeroInspectorate()
+        {
+            return _unitOfWork.DbSet<Inspectorate>().FirstOrDefault(x => x.Code == 0);
         }
     }
 }

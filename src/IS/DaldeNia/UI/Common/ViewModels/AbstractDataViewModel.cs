@@ -4,6 +4,7 @@ using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Linq.Expressions;
 using System.Windows;
+using System.Windows.Input;
 using IS.DaldeNia.DAL.Common;
 using IS.DaldeNia.Platform.Core.Data;
 using IS.DaldeNia.Platform.Core.Data.Enum;
@@ -42,16 +43,69 @@ namespace IS.DaldeNia.UI.Common.ViewModels
             _executeType = executeType;
             _view = view;
             Client = GetDAO<TDAO>();
-            DataCollection = new RangeListCollectionView(new List<T>());
+            CreateDataCollection();
             Bars = new ObservableCollection<BarModel>();
             AddCommand = CreateAddCommand(Add, true);
-            EditCommand = CreateEditCommand(() => WithSelected(Edit), true);
-            DeleteCommand = CreateDeleteCommand(() => WithSelected(AskAndDelete), true);
+            EditCommand = CreateEditCommand(() => WithSelected(EditWithCheck), true);
+            DeleteCommand = CreateDeleteCommand(() => WithSelected(AskAndDeleteWithCheck), true);
             ShowCommand = new MyCommand(() => WithSelected(Show)) { Caption = ShowCaption };
             RefreshCommand = new MyCommand(Refresh) { Caption = RefreshCaption };
             CreateToolBar();
             ChangeToolbarVisibility();
             RefreshCollection();
+        }
+
+        /// <summary>
+        /// Список, открытый для правки записей
+        /// </summary>
+        protected AbstractDataViewModel(TView view)
+            : this(DataFormExecuteType.Open, view)
+        {
+        }
+
+        /// <summary>
+        /// Создаёт пустой список записей
+        /// </summary>
+        protected virtual void CreateDataCollection()
+        {
+            DataCollection = new RangeListCollectionView(new List<T>());
+        }
+
+        /// <summary>
+        /// Список изменил запись, которую показывает родительский список
+        /// </summary>
+        public event EventHandler RefreshParent;
+
+        /// <summary>
+        /// Сообщает родительскому списку об изменении записи
+        /// </summary>
+        protected void OnRefreshParent()
+        {
+            RefreshParent?.Invoke(this, EventArgs.Empty);
+        }
+
+        /// <summary>
+        /// Выбрать запись (в режиме выбора)
+        /// </summary>
+        public ICommand SelectCommand
+        {
+            get { return new RelayCommand(Select); }
+        }
+
+        /// <summary>
+        /// Закрыть без выбора
+        /// </summary>
+        public ICommand CancelCommand
+        {
+            get { return new RelayCommand(() => RaiseExecutionFinishedEvent(null)); }
+        }
+
+        /// <summary>
+        /// Сообщает, что выбор закончен (null - без выбора)
+        /// </summary>
+        protected void RaiseExecutionFinishedEvent(T item)
+        {
+            ExecutionFinished?.Invoke(item);
         }
 
         /// <summary>
@@ -67,7 +121,7 @@ namespace IS.DaldeNia.UI.Common.ViewModels
         /// <summary>
         /// Записи списка
         /// </summary>
-        public RangeListCollectionView DataCollection { get; private set; }
+        public RangeListCollectionView DataCollection { get; protected set; }
 
         ICollectionView IAbstractDataViewModel.DataCollection
         {
@@ -85,7 +139,7 @@ namespace IS.DaldeNia.UI.Common.ViewModels
         /// <summary>
         /// Выбранная запись
         /// </summary>
-        public T SelectedItem
+        public virtual T SelectedItem
         {
             get
             {
@@ -119,9 +173,15 @@ namespace IS.DaldeNia.UI.Common.ViewModels
         {
             get
             {
-                return _executeType != DataFormExecuteType.View && _executeType != DataFormExecuteType.ViewReferenceBook && _executeType != DataFormExecuteType.Read && !IsSelectMode;
+                return _isEditing ?? (_executeType != DataFormExecuteType.View && _executeType != DataFormExecuteType.ViewReferenceBook && _executeType != DataFormExecuteType.Read && !IsSelectMode);
+            }
+            set
+            {
+                _isEditing = value;
             }
         }
+
+        private bool? _isEditing;
 
         /// <summary>
         /// Панели инструментов построены заново
@@ -229,6 +289,22 @@ namespace IS.DaldeNia.UI.Common.ViewModels
         protected virtual void Edit()
         {
             _view.EditForm.Execute(ExecuteType.Edit, SelectedItem, item => RefreshCollectionById(item as DomainObject), EditFormProperties);
+        }
+
+        /// <summary>
+        /// Изменение выбранной записи, если её можно менять
+        /// </summary>
+        protected virtual void EditWithCheck()
+        {
+            Edit();
+        }
+
+        /// <summary>
+        /// Удаление выбранной записи с подтверждением, если её можно удалять
+        /// </summary>
+        protected virtual void AskAndDeleteWithCheck()
+        {
+            AskAndDelete();
         }
 
         protected virtual void Show()

@@ -80,6 +80,17 @@ namespace IS.DaldeNia.UI.Common.ViewModels
         }
 
         /// <summary>
+        /// Доступ к записям карточки в её единице работы
+        /// </summary>
+        protected TDAO Client
+        {
+            get
+            {
+                return GetDAO<TDAO>();
+            }
+        }
+
+        /// <summary>
         /// Сохранить и закрыть
         /// </summary>
         public ICommand OkCommand { get; private set; }

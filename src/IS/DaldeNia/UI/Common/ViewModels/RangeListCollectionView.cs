@@ -25,6 +25,26 @@ namespace IS.DaldeNia.UI.Common.ViewModels
                 list.Add(item);
             }
             Refresh();
+            ListCollectionChanged?.Invoke();
         }
+
+        /// <summary>
+        /// Добавляет записи в конец списка и обновляет представление один раз
+        /// </summary>
+        public void AddRange(IEnumerable items)
+        {
+            var list = (IList)SourceCollection;
+            foreach (var item in items)
+            {
+                list.Add(item);
+            }
+            Refresh();
+            ListCollectionChanged?.Invoke();
+        }
+
+        /// <summary>
+        /// Состав записей списка заменён или дополнен
+        /// </summary>
+        public event System.Action ListCollectionChanged;
     }
 }

@@ -75,7 +75,7 @@ namespace IS.DaldeNia.UI.Common.WinControls
             {
                 return;
             }
-            foreach (var command in _barsCollection.SelectMany(x => x.Commands).Where(x => x.IsVisible))
+            foreach (var command in _barsCollection.SelectMany(x => x.Commands).SelectMany(x => x is MyGroupCommand ? new[] { x }.Concat(((MyGroupCommand)x).Commands) : new[] { x }).Where(x => x.IsVisible))
             {
                 var item = new BarButtonItem { Caption = command.Caption, Enabled = command.CanExecute(null) };
                 var itemCommand = command;

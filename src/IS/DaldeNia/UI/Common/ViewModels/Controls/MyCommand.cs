@@ -25,6 +25,16 @@ namespace IS.DaldeNia.UI.Common.ViewModels.Controls
         public string Caption { get; set; }
 
         /// <summary>
+        /// Большой значок
+        /// </summary>
+        public System.Drawing.Image LargeGlyph { get; set; }
+
+        /// <summary>
+        /// Малый значок
+        /// </summary>
+        public System.Drawing.Image SmallGlyph { get; set; }
+
+        /// <summary>
         /// Видна ли команда на панели
         /// </summary>
         public bool IsVisible { get; set; } = true;

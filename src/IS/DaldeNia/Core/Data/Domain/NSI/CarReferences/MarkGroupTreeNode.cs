@@ -31,5 +31,10 @@ namespace IS.DaldeNia.Core.Data.Domain.NSI.CarReferences
         /// Ключи дочерних групп через запятую (пусто у крайней группы и у наименования)
         /// </summary>
         public string ChildMarkGroupString { get; set; }
+
+        /// <summary>
+        /// В группе есть наименования машин
+        /// </summary>
+        public bool IsHasCarName { get; set; }
     }
 }

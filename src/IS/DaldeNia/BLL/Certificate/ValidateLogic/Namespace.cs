@@ -1,0 +1,4 @@
+// Пространство имён, которое файлы первого коммита подключают, не используя из него типов.
+namespace IS.DaldeNia.BLL.Certificate.ValidateLogic
+{
+}

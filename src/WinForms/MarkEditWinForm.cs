@@ -1,0 +1,108 @@
+using IS.DaldeNia.Core.Data;
+using IS.DaldeNia.Platform.Core.Data.Enum;
+using IS.DaldeNia.UI.Common.ViewModels;
+using IS.DaldeNia.UI.Common.WinForms;
+using IS.DaldeNia.UI.NSI.ViewModels;
+using IS.DaldeNia.UI.NSI.Views;
+using System;
+
+namespace IS.DaldeNia.UI.NSI.WinForms
+{
+    /// <summary>
+    /// Карточка марки: данные, двигатели, заводы-изготовители и их сертификаты
+    /// </summary>
+    public partial class MarkEditWinForm : AbstractEditWinForm<Mark>, IMarkEditView
+    {
+        public MarkEditWinForm()
+        {
+            InitializeComponent();
+        }
+
+        IExecutableForm<MarkEngineModel> IDataView<MarkEngineModel>.EditForm
+        {
+            get { throw new NotImplementedException("Двигатель марки выбирается из справочника моделей двигателей"); }
+        }
+
+        IExecutableForm<MarkOriginFactory> IDataView<MarkOriginFactory>.EditForm
+        {
+            get { throw new NotImplementedException("Завод марки выбирается из справочника заводов-изготовителей"); }
+        }
+
+        IExecutableForm<MarkOriginFactoryCertificate> IDataView<MarkOriginFactoryCertificate>.EditForm
+        {
+            get { throw new NotImplementedException("Сертификат марки выбирается из сертификатов завода"); }
+        }
+
+        /// <summary>
+        /// Справочник заводов-изготовителей
+        /// </summary>
+        public IExecutableDataForm<OriginFactory> OriginFactoryDataForm
+        {
+            get { return new OriginFactoryDataWinForm(); }
+        }
+
+        /// <summary>
+        /// Карточка завода-изготовителя
+        /// </summary>
+        public IExecutableForm<OriginFactory> OriginFactoryEditForm
+        {
+            get { return new OriginFactoryEditWinForm(); }
+        }
+
+        /// <summary>
+        /// Сертификаты завода
+        /// </summary>
+        public IExecutableDataForm<Certificate> CertificateDataForm
+        {
+            get { return new CertificateDataWinForm(); }
+        }
+
+        /// <summary>
+        /// Карточка сертификата
+        /// </summary>
+        public IExecutableForm<Certificate> CertificateEditForm
+        {
+            get { return new CertificateEditWinForm(); }
+        }
+
+        /// <summary>
+        /// Справочник моделей двигателей
+        /// </summary>
+        public IExecutableDataForm<EngineModel> EngineModelDataForm
+        {
+            get { return new EngineModelDataWinForm(); }
+        }
+
+        /// <summary>
+        /// Карточка модели двигателя
+        /// </summary>
+        public IExecutableForm<EngineModel> EngineModelEditForm
+        {
+            get { return new EngineModelEditWinForm(); }
+        }
+
+        /// <summary>
+        /// Карточка другой марки (повтор наименования)
+        /// </summary>
+        public IExecutableForm<Mark> MarkEditForm
+        {
+            get { return new MarkEditWinForm(); }
+        }
+
+        protected override IAbstractEditViewModel<Mark> CreateEditViewModel(ExecuteType executeType, Mark item, object[] properties)
+        {
+            var viewModel = new MarkEditViewModel(executeType, item, this, properties);
+            layoutControl1.OptionsView.IsReadOnly = viewModel.IsReadOnly ? DevExpress.Utils.DefaultBoolean.True : DevExpress.Utils.DefaultBoolean.False;
+            editFormButtonsControl1.ViewModel = viewModel;
+            modelBindingSource.DataSource = viewModel.Model;
+            viewModelBindingSource.DataSource = viewModel;
+            gcEngines.ViewModel = viewModel.ChildMarkEngineModelDataViewModel;
+            bmEngines.ViewModel = viewModel.ChildMarkEngineModelDataViewModel;
+            gcFactories.ViewModel = viewModel.ChildOriginFactoryMarkDataViewModel;
+            bmFactories.ViewModel = viewModel.ChildOriginFactoryMarkDataViewModel;
+            gcCertificates.DataCollection = viewModel.ChildOriginFactoryMarkDataViewModel.CertificateCollection;
+            bmCertificates.BarsCollection = viewModel.ChildOriginFactoryMarkDataViewModel.BarsCertificate;
+            return viewModel;
+        }
+    }
+}
