@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using IS.DaldeNia.Core.Data;
@@ -130,6 +131,41 @@ namespace IS.DaldeNia.UI.NSI.Tests
             Assert.Equal(3L, tree.Single(x => x.Name == "Трактор").ParentId);
             Assert.Equal("3", tree.Single(x => x.Id == 2 && x.Name == "Тракторы").ChildMarkGroupString);
             Assert.Equal(2L, MarkGroupDAO.GetLevel1MarkGroup(3));
+        }
+    
+        [Fact]
+        public void MarksJoinIntoMainMarkAndAreFoundByNameGroupAndFactory()
+        {
+            long main, other, wheeled, inspectorate;
+            using (var unitOfWork = new UnitOfWork(false))
+            {
+                var own = new Inspectorate { Code = 3 };
+                var all = new MarkGroup { Name = "Все группы" };
+                new MarkGroupDAO(unitOfWork).Add(all);
+                unitOfWork.SaveChanges();
+                var group = new MarkGroup { Name = "Тракторы", Parent = all };
+                var carName = new CarName { Name = "Трактор колёсный", MarkGroup = group, IsActive = true };
+                var first = new Mark { Name = "МТЗ-80", CarName = carName, IsActive = true, Inspectorate = own };
+                var second = new Mark { Name = "МТЗ 80", CarName = carName, IsActive = true, Inspectorate = own };
+                var factory = new OriginFactory("МТЗ", "Минск", "", "", "", "", true, null, null);
+                new MarkDAO(unitOfWork).Add(first);
+                new MarkDAO(unitOfWork).Add(second);
+                new MarkOriginFactoryDAO(unitOfWork).Add(new MarkOriginFactory(true, 0, 0, factory, second));
+                unitOfWork.SaveChanges();
+                main = first.Id;
+                other = second.Id;
+                wheeled = group.Id;
+                inspectorate = own.Id;
+                new MarkDAO(unitOfWork).ConcatMarks(new List<long> { main, other }, main);
+            }
+            var readOnly = new UnitOfWork();
+            var marks = new MarkDAO(readOnly);
+
+            Assert.Equal(new[] { "МТЗ-80" }, marks.Get(new MarkGroup { Id = 1 }, null, null, true, true, true, false).Select(x => x.Mark));
+            Assert.Equal(2, marks.Get(new MarkGroup { Id = wheeled }, null, null, false, true, true, false).Count);
+            Assert.Equal(main, marks.Get(new OriginFactory { Id = 1 }).Single().Id);
+            Assert.Equal(main, marks.GetActiveMarkByNameAndInspectorate("МТЗ-80", inspectorate).Id);
+            Assert.Equal(other, marks.GetDeactivatedMarkByNameAndInspectorate("МТЗ 80", inspectorate).Id);
         }
     }
 }
