@@ -1,6 +1,9 @@
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
+using IS.DaldeNia.BLL.NSI;
+using IS.DaldeNia.BLL.NSI.Param;
+using IS.DaldeNia.BLL.NSI.Param.BaseParamValidate;
 using IS.DaldeNia.Core.Data;
 using IS.DaldeNia.DAL.Common;
 using IS.DaldeNia.DAL.NSI;
@@ -166,6 +169,26 @@ namespace IS.DaldeNia.UI.NSI.Tests
             Assert.Equal(main, marks.Get(new OriginFactory { Id = 1 }).Single().Id);
             Assert.Equal(main, marks.GetActiveMarkByNameAndInspectorate("МТЗ-80", inspectorate).Id);
             Assert.Equal(other, marks.GetDeactivatedMarkByNameAndInspectorate("МТЗ 80", inspectorate).Id);
+        }
+
+        [Fact]
+        public void AddMarkRequestNeedsNameCarNameMoverAndOneAlphabetWhenAsked()
+        {
+            var bll = new AddMarkRequestEditBLL(null, null);
+            var request = new AddMarkRequest { Name = "МТЗ-80X" };
+            var noCheck = new AddMarkRequestParamValidate();
+            var check = new AddMarkRequestParamValidate { IsCheckCyrillicAndLatinOption = true };
+
+            var empty = bll.IsValidate(request, noCheck);
+            Assert.False(empty.IsValidate);
+            Assert.Equal("Не указано наименование машины.\nНе указан тип движителя.", empty.Message);
+            request.CarName_Id = 1;
+            request.MoverType_Id = 1;
+            Assert.True(bll.IsValidate(request, noCheck).IsValidate);
+            var mixed = bll.IsValidate(request, check);
+            Assert.True(BaseParamValidateHandler.IsExistsRejectedQuestion(mixed.Questions));
+            request.Name = "МТЗ-80Х";
+            Assert.False(BaseParamValidateHandler.IsExistsRejectedQuestion(bll.IsValidate(request, check).Questions));
         }
     }
 }

@@ -172,5 +172,35 @@ namespace IS.DaldeNia.Core.Data
         /// Марка, созданная по заявке
         /// </summary>
         public Mark Mark { get; set; }
+
+        /// <summary>
+        /// Ключ инспектора, подавшего заявку
+        /// </summary>
+        public long? Inspector_Id { get; set; }
+
+        /// <summary>
+        /// Инспектор, подавший заявку
+        /// </summary>
+        public Inspector Inspector { get; set; }
+
+        /// <summary>
+        /// Ключ модели двигателя из справочника
+        /// </summary>
+        public long? Engine_Id { get; set; }
+
+        /// <summary>
+        /// Объём двигателя, куб. см
+        /// </summary>
+        public decimal? EngineVolume { get; set; }
+
+        /// <summary>
+        /// Ключ завода-изготовителя из справочника
+        /// </summary>
+        public long? OriginFactory_Id { get; set; }
+
+        /// <summary>
+        /// Ключ сертификата из справочника
+        /// </summary>
+        public long? Certificate_Id { get; set; }
     }
 }

@@ -42,5 +42,10 @@ namespace IS.DaldeNia.Core.Data
         /// Завод-изготовитель
         /// </summary>
         public OriginFactory OriginFactory { get; set; }
+
+        /// <summary>
+        /// Кем выдан
+        /// </summary>
+        public string Issued { get; set; }
     }
 }

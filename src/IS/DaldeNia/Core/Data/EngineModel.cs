@@ -63,5 +63,10 @@ namespace IS.DaldeNia.Core.Data
         {
             return ls.HasValue ? Math.Round(ls.Value / LsInKW, 2) : (decimal?)null;
         }
+
+        /// <summary>
+        /// Объём двигателя, куб. см
+        /// </summary>
+        public decimal? EngineVolume { get; set; }
     }
 }

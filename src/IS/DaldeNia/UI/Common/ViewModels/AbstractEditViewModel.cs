@@ -2,6 +2,7 @@ using System;
 using System.Linq.Expressions;
 using System.Windows.Input;
 using IS.DaldeNia.DAL.Common;
+using IS.DaldeNia.Platform.BLL.Common;
 using IS.DaldeNia.Platform.Common;
 using IS.DaldeNia.Platform.Core.Data;
 using IS.DaldeNia.Platform.Core.Data.Enum;
@@ -134,6 +135,21 @@ namespace IS.DaldeNia.UI.Common.ViewModels
         protected virtual bool IsValidate()
         {
             return true;
+        }
+
+        /// <summary>
+        /// Сообщает о непройденной проверке; showSuccess - сообщать и об успешной
+        /// </summary>
+        protected void HandleValidateResult(ValidateResult result, bool showSuccess)
+        {
+            if (!result.IsValidate)
+            {
+                System.Windows.Forms.MessageBox.Show(result.Message, "Проверка", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
+            }
+            else if (showSuccess)
+            {
+                System.Windows.Forms.MessageBox.Show("Проверка пройдена.", "Проверка", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Information);
+            }
         }
 
         /// <summary>
