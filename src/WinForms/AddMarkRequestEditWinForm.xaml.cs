@@ -300,7 +300,7 @@ namespace IS.DaldeNia.UI.NSI.WinForms
 				// so they stay in step.
 				if (pictureEdit1.EditValue != null)
 				{
-					if (ShowMessage("Вы уверены, что хотите удалить фотографию?", System.Windows.MessageBoxButton.OKCancel, System.Windows.MessageBoxImage.Exclamation) == System.Windows.MessageBoxResult.OK)
+					if (this.ShowMessage("Вы уверены, что хотите удалить фотографию?", System.Windows.MessageBoxButton.OKCancel, System.Windows.MessageBoxImage.Exclamation) == System.Windows.MessageBoxResult.OK)
 					{
 						pictureEdit1.EditValue = null;
 						_viewModel.ImageControlViewModel.Images.Clear();

@@ -43,6 +43,7 @@ namespace IS.DaldeNia.UI.NSI.WinForms
             this.colMark = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colMarkCarName = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colInspectorateCode = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.addMarkRequestWinControl = new IS.DaldeNia.UI.NSI.WinControls.AddMarkRequestWinControl();
             this.SuspendLayout();
             this.tlCarName.Columns.Add(this.colCarName);
             this.tlCarName.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -132,6 +133,9 @@ namespace IS.DaldeNia.UI.NSI.WinForms
             this.tpMarks.Controls.Add(this.pnlCarName);
             this.tpMarks.Name = "tpMarks";
             this.tpMarks.Text = "Марки";
+            this.addMarkRequestWinControl.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.addMarkRequestWinControl.Name = "addMarkRequestWinControl";
+            this.tpRequests.Controls.Add(this.addMarkRequestWinControl);
             this.tpRequests.Name = "tpRequests";
             this.tpRequests.Text = "Заявки на добавление марок";
             this.tabControl.Controls.Add(this.tpMarks);
@@ -174,5 +178,6 @@ namespace IS.DaldeNia.UI.NSI.WinForms
         private DevExpress.XtraGrid.Columns.GridColumn colMark;
         private DevExpress.XtraGrid.Columns.GridColumn colMarkCarName;
         private DevExpress.XtraGrid.Columns.GridColumn colInspectorateCode;
+        private IS.DaldeNia.UI.NSI.WinControls.AddMarkRequestWinControl addMarkRequestWinControl;
     }
 }

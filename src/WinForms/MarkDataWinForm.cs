@@ -58,11 +58,11 @@ namespace IS.DaldeNia.UI.NSI.WinForms
         }
 
         /// <summary>
-        /// Вкладка заявок на добавление марок (пока не собрана: её карточка заявки не перенесена)
+        /// Вкладка заявок на добавление марок
         /// </summary>
         public IAddMarkRequestControl AddMarkRequestControl
         {
-            get { return null; }
+            get { return addMarkRequestWinControl; }
         }
 
         /// <summary>
@@ -183,6 +183,7 @@ namespace IS.DaldeNia.UI.NSI.WinForms
             var markGroup = properties.Length > 1 ? properties[1] as MarkGroup : null;
             var ids = properties.Length > 2 ? properties[2] as List<long> : null;
             _markViewModel = new MarkDataViewModel(executeType, this, isRegister, markGroup, ids);
+            addMarkRequestWinControl.ViewModel = _markViewModel.AddMarkControlViewModel;
             gcData.ViewModel = _markViewModel;
             bmData.ViewModel = _markViewModel;
             FillToolBarCarName();

@@ -99,6 +99,10 @@ namespace DevExpress.XtraBars
 
         public string BarName { get; set; }
 
+        public Point FloatLocation { get; set; }
+
+        public BarOptions OptionsBar { get; } = new BarOptions();
+
         public int DockCol { get; set; }
 
         public int DockRow { get; set; }
@@ -222,5 +226,27 @@ namespace DevExpress.XtraBars
         {
             ToolStripItem.PerformClick();
         }
+    }
+
+    /// <summary>
+    /// Настройки панели (оформление)
+    /// </summary>
+    public class BarOptions
+    {
+        public bool DrawDragBorder { get; set; }
+
+        public bool UseWholeRow { get; set; }
+
+        public bool AllowQuickCustomization { get; set; }
+
+        public bool DisableCustomization { get; set; }
+
+        public bool DisableClose { get; set; }
+
+        public bool DrawSizeGrip { get; set; }
+
+        public bool MultiLine { get; set; }
+
+        public bool AllowRename { get; set; }
     }
 }

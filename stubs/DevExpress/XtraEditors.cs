@@ -1,5 +1,6 @@
 // Заглушка библиотеки DevExpress (пространство DevExpress.XtraEditors): редакторы на стандартных элементах WinForms.
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 using DevExpress.XtraEditors.Repository;
@@ -132,6 +133,21 @@ namespace DevExpress.XtraEditors
         public event EventHandler EditValueChanged;
 
         /// <summary>
+        /// Нажата кнопка редактора
+        /// </summary>
+        public event DevExpress.XtraEditors.Controls.ButtonPressedEventHandler ButtonClick;
+
+        protected override void OnKeyDown(KeyEventArgs e)
+        {
+            base.OnKeyDown(e);
+            var button = e.KeyCode == Keys.Delete ? _properties.Buttons.Find(x => x.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Delete && x.Enabled) : null;
+            if (button != null)
+            {
+                ButtonClick?.Invoke(this, new DevExpress.XtraEditors.Controls.ButtonPressedEventArgs(button));
+            }
+        }
+
+        /// <summary>
         /// Настройки списка
         /// </summary>
         public RepositoryItemLookUpEdit Properties
@@ -160,11 +176,12 @@ namespace DevExpress.XtraEditors.Repository
     /// <summary>
     /// Настройки поля ввода текста
     /// </summary>
-    public class RepositoryItemTextEdit : ISupportInitialize
+    public class RepositoryItemTextEdit : RepositoryItem, ISupportInitialize
     {
         private readonly TextBox _owner;
 
         public RepositoryItemTextEdit(TextBox owner)
+            : base(owner)
         {
             _owner = owner;
         }
@@ -210,14 +227,29 @@ namespace DevExpress.XtraEditors.Repository
     /// <summary>
     /// Настройки выбора из списка
     /// </summary>
-    public class RepositoryItemLookUpEdit : ISupportInitialize
+    public class RepositoryItemLookUpEdit : RepositoryItem, ISupportInitialize
     {
         private readonly ComboBox _owner;
 
         public RepositoryItemLookUpEdit(ComboBox owner)
+            : base(owner)
         {
             _owner = owner;
         }
+
+        /// <summary>
+        /// Кнопки редактора (кнопку Delete нажимает клавиша Delete)
+        /// </summary>
+        public DevExpress.XtraEditors.Controls.EditorButtonCollection Buttons { get; } = new DevExpress.XtraEditors.Controls.EditorButtonCollection();
+
+        /// <summary>
+        /// Столбцы выпадающего списка
+        /// </summary>
+        public List<DevExpress.XtraEditors.Controls.LookUpColumnInfo> Columns { get; } = new List<DevExpress.XtraEditors.Controls.LookUpColumnInfo>();
+
+        public bool ShowHeader { get; set; }
+
+        public bool PopupSizeable { get; set; }
 
         /// <summary>
         /// Записи списка

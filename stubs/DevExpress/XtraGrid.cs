@@ -77,6 +77,20 @@ namespace DevExpress.XtraGrid
             }
         }
 
+        protected override void OnRowPrePaint(DataGridViewRowPrePaintEventArgs e)
+        {
+            var view = MainView as Views.Grid.GridView;
+            if (view != null && e.RowIndex >= 0)
+            {
+                var style = view.RaiseRowStyle(e.RowIndex);
+                if (style != null && !style.Appearance.BackColor.IsEmpty)
+                {
+                    Rows[e.RowIndex].DefaultCellStyle.BackColor = style.Appearance.BackColor;
+                }
+            }
+            base.OnRowPrePaint(e);
+        }
+
         protected override void OnCellFormatting(DataGridViewCellFormattingEventArgs e)
         {
             var column = e.ColumnIndex >= 0 ? Columns[e.ColumnIndex].Tag as GridColumn : null;
@@ -172,6 +186,27 @@ namespace DevExpress.XtraGrid.Views.Grid
         }
 
         /// <summary>
+        /// Сортировка строк (оформление: порядок задаёт модель представления)
+        /// </summary>
+        public List<Columns.GridColumnSortInfo> SortInfo { get; } = new List<Columns.GridColumnSortInfo>();
+
+        /// <summary>
+        /// Оформление строки
+        /// </summary>
+        public event RowStyleEventHandler RowStyle;
+
+        internal RowStyleEventArgs RaiseRowStyle(int rowHandle)
+        {
+            if (RowStyle == null)
+            {
+                return null;
+            }
+            var e = new RowStyleEventArgs(rowHandle);
+            RowStyle(this, e);
+            return e;
+        }
+
+        /// <summary>
         /// Элемент данных строки с фокусом
         /// </summary>
         public object GetFocusedRow()
@@ -186,16 +221,46 @@ namespace DevExpress.XtraGrid.Views.Grid
     public class GridOptionsView
     {
         public bool ColumnAutoWidth { get; set; }
+
+        public bool ShowFooter { get; set; }
     }
 }
 
 namespace DevExpress.XtraGrid.Columns
 {
     /// <summary>
+    /// Настройки столбца
+    /// </summary>
+    public class OptionsColumn
+    {
+        public bool AllowEdit { get; set; } = true;
+
+        public bool ReadOnly { get; set; }
+    }
+
+    /// <summary>
+    /// Сортировка по столбцу
+    /// </summary>
+    public class GridColumnSortInfo
+    {
+        public GridColumnSortInfo(GridColumn column, DevExpress.Data.ColumnSortOrder sortOrder)
+        {
+            Column = column;
+            SortOrder = sortOrder;
+        }
+
+        public GridColumn Column { get; private set; }
+
+        public DevExpress.Data.ColumnSortOrder SortOrder { get; private set; }
+    }
+
+    /// <summary>
     /// Столбец таблицы
     /// </summary>
     public class GridColumn
     {
+        public OptionsColumn OptionsColumn { get; } = new OptionsColumn();
+
         public string Caption { get; set; }
 
         public string FieldName { get; set; }
@@ -227,5 +292,18 @@ namespace DevExpress.XtraGrid.Images
 {
     internal static class GridImages
     {
+    }
+}
+
+namespace DevExpress.Data
+{
+    /// <summary>
+    /// Направление сортировки
+    /// </summary>
+    public enum ColumnSortOrder
+    {
+        None,
+        Ascending,
+        Descending
     }
 }

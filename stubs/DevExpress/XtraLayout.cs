@@ -11,11 +11,31 @@ using DevExpress.XtraEditors;
 namespace DevExpress.XtraLayout
 {
     /// <summary>
+    /// Выравнивание подписи элемента раскладки
+    /// </summary>
+    public enum TextAlignModeItem
+    {
+        UseParentOptions,
+        AutoSize,
+        CustomSize
+    }
+
+    /// <summary>
+    /// Настройки окна настройки раскладки (оформление)
+    /// </summary>
+    public class OptionsCustomizationForm
+    {
+        public Rectangle DesignTimeCustomizationFormPositionAndSize { get; set; }
+    }
+
+    /// <summary>
     /// Панель раскладки
     /// </summary>
     public class LayoutControl : Panel, ISupportInitialize, IStyleController
     {
         private LayoutControlGroup _root;
+
+        public OptionsCustomizationForm OptionsCustomizationForm { get; } = new OptionsCustomizationForm();
 
         public LayoutControl()
         {
@@ -178,6 +198,10 @@ namespace DevExpress.XtraLayout
     public class LayoutControlItem : BaseLayoutItem
     {
         private Label _label;
+
+        public int TextToControlDistance { get; set; }
+
+        public TextAlignModeItem TextAlignMode { get; set; }
 
         public LayoutControlItem()
         {

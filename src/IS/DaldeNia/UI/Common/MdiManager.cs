@@ -15,6 +15,14 @@ namespace IS.DaldeNia.UI.Common
         /// <summary>
         /// Показывает форму окном главной формы
         /// </summary>
+        /// <summary>
+        /// Отмечает обязательное поле цветом
+        /// </summary>
+        public static void SetMandatory(Control control)
+        {
+            control.BackColor = System.Drawing.Color.LightYellow;
+        }
+
         public static void Show(Form form)
         {
             if (MainForm != null && MainForm.IsMdiContainer)

@@ -5,5 +5,9 @@ namespace IS.DaldeNia.UI.Common.ViewModels
     /// </summary>
     public interface IEditView : IView
     {
+        /// <summary>
+        /// Спрашивает подтверждение удаления записи
+        /// </summary>
+        bool DeleteMessage();
     }
 }

@@ -59,5 +59,13 @@ namespace IS.DaldeNia.UI.Common.WinForms
             DialogResult = item == null ? DialogResult.Cancel : DialogResult.OK;
             Close();
         }
+
+        /// <summary>
+        /// Спрашивает подтверждение удаления записи
+        /// </summary>
+        public bool DeleteMessage()
+        {
+            return System.Windows.Forms.MessageBox.Show("Удалить выбранную запись?", "Удаление", System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes;
+        }
     }
 }

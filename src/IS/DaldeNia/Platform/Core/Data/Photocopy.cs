@@ -1,6 +1,4 @@
-using IS.DaldeNia.Platform.Core.Data;
-
-namespace IS.DaldeNia.Core.Data
+namespace IS.DaldeNia.Platform.Core.Data
 {
     /// <summary>
     /// Изображение (скан, фотография), прикреплённое к записи
@@ -17,7 +15,7 @@ namespace IS.DaldeNia.Core.Data
         /// <summary>
         /// Изображение записи objectType с ключом object_Id
         /// </summary>
-        public Photocopy(byte[] image, string objectType, long object_Id, int number, long inspectorate_Id, string type, string path, string name)
+        public Photocopy(byte[] image, string objectType, long object_Id, int number, long inspectorate_Id, string type, string path = null, string name = null)
         {
             Image = image;
             ObjectType = objectType;

@@ -1,0 +1,92 @@
+namespace IS.DaldeNia.UI.NSI.WinForms
+{
+    partial class AddMarkRequestStatusEditWinForm
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.layoutControl1 = new DevExpress.XtraLayout.LayoutControl();
+            this.layoutControlGroup1 = new DevExpress.XtraLayout.LayoutControlGroup();
+            this.editFormButtonsControl1 = new global::IS.DaldeNia.UI.Common.WinControls.EditFormButtonsControl();
+            this.modelBindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.viewModelBindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.textEdit0 = new global::IS.DaldeNia.UI.Common.WinControls.DataTextEdit();
+            this.layoutControlItem0 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.textEdit1 = new global::IS.DaldeNia.UI.Common.WinControls.DataTextEdit();
+            this.layoutControlItem1 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.lueStatusType = new IS.DaldeNia.UI.Common.WinControls.DataLookUpEdit();
+            this.lciStatusType = new DevExpress.XtraLayout.LayoutControlItem();
+            this.SuspendLayout();
+            this.layoutControl1.Controls.Add(this.lueStatusType);
+            this.lueStatusType.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.modelBindingSource, "AddMarkRequestStatusType_Id", true));
+            this.lueStatusType.Name = "lueStatusType";
+            this.lueStatusType.Properties.DisplayMember = "Name";
+            this.lueStatusType.Properties.ValueMember = "Id";
+            this.lueStatusType.Size = new System.Drawing.Size(374, 20);
+            this.lciStatusType.Control = this.lueStatusType;
+            this.lciStatusType.Name = "lciStatusType";
+            this.lciStatusType.Text = "Статус";
+            this.layoutControl1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.layoutControl1.Name = "layoutControl1";
+            this.layoutControl1.Root = this.layoutControlGroup1;
+            this.layoutControlGroup1.GroupBordersVisible = false;
+            this.layoutControlGroup1.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
+            this.lciStatusType,
+            this.layoutControlItem0,
+            this.layoutControlItem1});
+            this.layoutControlGroup1.Name = "layoutControlGroup1";
+            this.layoutControlGroup1.TextVisible = false;
+            this.layoutControl1.Controls.Add(this.textEdit0);
+            this.textEdit0.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.modelBindingSource, "AddDate", true));
+            this.textEdit0.Name = "textEdit0";
+            this.textEdit0.Size = new System.Drawing.Size(374, 20);
+            this.textEdit0.StyleController = this.layoutControl1;
+            this.layoutControlItem0.Control = this.textEdit0;
+            this.layoutControlItem0.Name = "layoutControlItem0";
+            this.layoutControlItem0.Text = "Дата";
+            this.layoutControl1.Controls.Add(this.textEdit1);
+            this.textEdit1.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.modelBindingSource, "Note", true));
+            this.textEdit1.Name = "textEdit1";
+            this.textEdit1.Size = new System.Drawing.Size(374, 20);
+            this.textEdit1.StyleController = this.layoutControl1;
+            this.layoutControlItem1.Control = this.textEdit1;
+            this.layoutControlItem1.Name = "layoutControlItem1";
+            this.layoutControlItem1.Text = "Примечание";
+            this.editFormButtonsControl1.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.editFormButtonsControl1.Name = "editFormButtonsControl1";
+            this.editFormButtonsControl1.Size = new System.Drawing.Size(469, 36);
+            this.modelBindingSource.DataSource = typeof(IS.DaldeNia.Core.Data.AddMarkRequestStatus);
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(469, 92);
+            this.Controls.Add(this.layoutControl1);
+            this.Controls.Add(this.editFormButtonsControl1);
+            this.Name = "AddMarkRequestStatusEditWinForm";
+            this.Text = "Статус заявки";
+            this.ResumeLayout(false);
+        }
+
+        private DevExpress.XtraLayout.LayoutControl layoutControl1;
+        private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup1;
+        private IS.DaldeNia.UI.Common.WinControls.EditFormButtonsControl editFormButtonsControl1;
+        private System.Windows.Forms.BindingSource modelBindingSource;
+        private System.Windows.Forms.BindingSource viewModelBindingSource;
+        private IS.DaldeNia.UI.Common.WinControls.DataLookUpEdit lueStatusType;
+        private DevExpress.XtraLayout.LayoutControlItem lciStatusType;
+        private IS.DaldeNia.UI.Common.WinControls.DataTextEdit textEdit0;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem0;
+        private IS.DaldeNia.UI.Common.WinControls.DataTextEdit textEdit1;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem1;
+    }
+}
