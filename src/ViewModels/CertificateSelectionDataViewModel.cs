@@ -83,7 +83,7 @@ namespace IS.DaldeNia.UI.NSI.ViewModels
         {
             // The toolbar holds only Refresh, so this list offers no add, edit or delete.
             Bars.Clear();
-            var barDefault = new Common.ViewModels.Controls.BarModel();
+            var barDefault = new UI.Common.ViewModels.Controls.BarModel();
             Bars.Add(barDefault);
             barDefault.Commands.Add(RefreshCommand);
         }
