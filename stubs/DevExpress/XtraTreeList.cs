@@ -1,4 +1,4 @@
-// Заменяет DevExpress.XtraTreeList (дерево DevExpress): дерево на System.Windows.Forms.TreeView, строящее узлы по полям ключа и родителя записей.
+// Заменяет DevExpress.XtraTreeList (дерево DevExpress): дерево на System.Windows.Forms.TreeView, строящее узлы по полям ключа и родителя записей (родителем служит первая запись с таким ключом).
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -82,21 +82,21 @@ namespace DevExpress.XtraTreeList
                 }
             }
             var nodes = new Dictionary<object, TreeListNode>();
+            var recordNodes = new List<TreeListNode>();
             foreach (var record in records)
             {
                 var key = Value(record, KeyFieldName);
                 var node = new TreeListNode(record) { Text = Convert.ToString(Value(record, Columns.Count > 0 ? Columns[0].FieldName : null)) };
+                recordNodes.Add(node);
                 if (key != null && !nodes.ContainsKey(key))
                 {
                     nodes.Add(key, node);
                 }
             }
-            foreach (var record in records)
+            foreach (var node in recordNodes)
             {
-                var key = Value(record, KeyFieldName);
-                var parentKey = Value(record, ParentFieldName);
+                var parentKey = Value(node.Record, ParentFieldName);
                 TreeListNode parent;
-                var node = key != null && nodes.ContainsKey(key) ? nodes[key] : new TreeListNode(record);
                 if (parentKey != null && nodes.TryGetValue(parentKey, out parent) && parent != node)
                 {
                     parent.Nodes.Add(node);
