@@ -53,7 +53,7 @@ namespace IS.DaldeNia.UI.NSI.ViewModels
                     // List.Sort is unstable, so the order of equal dates is not guaranteed.
                     return x.AddDate.GetValueOrDefault(DateTime.MinValue).CompareTo(y.AddDate.GetValueOrDefault(DateTime.MinValue));
                 });
-            DataCollection.AddRange(addMarkRequestStatusList);
+            DataCollection.ReplaceRange(addMarkRequestStatusList);
             }
         protected override void CreateToolBar()
         {

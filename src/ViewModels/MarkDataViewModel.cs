@@ -232,7 +232,7 @@ namespace IS.DaldeNia.UI.NSI.ViewModels
 			{
 				return new MyCommand(RefreshCarName, true)
 				{
-					Caption = ShowCaption,
+					Caption = RefreshCaption,
 					LargeGlyph = BarIconHelper.GetGlyph("/Images/Icons32/refresh_32.png"),
 					SmallGlyph = BarIconHelper.GetGlyph("/Images/Icons16/refresh_16.png"),
 				};

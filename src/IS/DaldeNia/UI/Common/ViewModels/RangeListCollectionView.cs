@@ -29,20 +29,6 @@ namespace IS.DaldeNia.UI.Common.ViewModels
         }
 
         /// <summary>
-        /// Добавляет записи в конец списка и обновляет представление один раз
-        /// </summary>
-        public void AddRange(IEnumerable items)
-        {
-            var list = (IList)SourceCollection;
-            foreach (var item in items)
-            {
-                list.Add(item);
-            }
-            Refresh();
-            ListCollectionChanged?.Invoke();
-        }
-
-        /// <summary>
         /// Состав записей списка заменён или дополнен
         /// </summary>
         public event System.Action ListCollectionChanged;
