@@ -190,5 +190,29 @@ namespace IS.DaldeNia.UI.NSI.Tests
             request.Name = "МТЗ-80Х";
             Assert.False(BaseParamValidateHandler.IsExistsRejectedQuestion(bll.IsValidate(request, check).Questions));
         }
+
+        [Fact]
+        public void RequestRowsCarLastStatusAndRegionsSeeOnlyOwn()
+        {
+            using (var unitOfWork = new UnitOfWork(false))
+            {
+                var approved = new AddMarkRequestStatusType { Name = "Утверждена" };
+                var request = new AddMarkRequest { Name = "Т-40", Inspectorate_Id = 7 };
+                new AddMarkRequestDAO(unitOfWork).Add(request);
+                new AddMarkRequestDAO(unitOfWork).Add(new AddMarkRequest { Name = "Т-16", Inspectorate_Id = 8 });
+                var statuses = new AddMarkRequestStatusDAO(unitOfWork);
+                statuses.Create().AddMarkRequest = request;
+                var last = statuses.Create();
+                last.AddMarkRequest = request;
+                last.AddMarkRequestStatusType = approved;
+                last.AddDate = System.DateTime.Now;
+                unitOfWork.SaveChanges();
+            }
+            var rows = new AddMarkRequestViewDAO(new UnitOfWork()).GetAll();
+
+            Assert.Equal(2, AddMarkRequestBLL.GetAddMarkRequestView(true, rows, 7).Count);
+            var own = AddMarkRequestBLL.GetAddMarkRequestView(false, rows, 7).Single();
+            Assert.Equal(new object[] { "Т-40", "Утверждена" }, new object[] { own.Name, own.StatusName });
+        }
     }
 }
