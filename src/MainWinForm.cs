@@ -47,6 +47,11 @@ namespace IS.DaldeNia.UI.NSI
             AddScreen(persons, "Лица (владельцы)", () => new SelectedPersonDataWinForm().Execute(DataFormExecuteType.Open));
             AddScreen(persons, "Журнал QR-кодов", () => new QRCodeDataWinForm().Execute(DataFormExecuteType.Open));
             menu.Items.Add(persons);
+            var carReferences = new ToolStripMenuItem("Справочники машин");
+            AddScreen(carReferences, "Марки", () => new MarkDataWinForm().Execute(DataFormExecuteType.Open));
+            AddScreen(carReferences, "Модели двигателей", () => new EngineModelDataWinForm().Execute(DataFormExecuteType.EditReferenceBook));
+            AddScreen(carReferences, "Заводы-изготовители", () => new OriginFactoryDataWinForm().Execute(DataFormExecuteType.Open));
+            menu.Items.Add(carReferences);
             MainMenuStrip = menu;
             Controls.Add(menu);
             MdiManager.MainForm = this;

@@ -1,5 +1,6 @@
 // Заглушка библиотеки DevExpress (пространство DevExpress.XtraEditors): редакторы на стандартных элементах WinForms.
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 using DevExpress.XtraEditors.Repository;
@@ -121,6 +122,21 @@ namespace DevExpress.XtraEditors
         public event EventHandler EditValueChanged;
 
         /// <summary>
+        /// Нажата кнопка редактора
+        /// </summary>
+        public event DevExpress.XtraEditors.Controls.ButtonPressedEventHandler ButtonClick;
+
+        protected override void OnKeyDown(KeyEventArgs e)
+        {
+            base.OnKeyDown(e);
+            var button = e.KeyCode == Keys.Delete ? _properties.Buttons.Find(x => x.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Delete && x.Enabled) : null;
+            if (button != null)
+            {
+                ButtonClick?.Invoke(this, new DevExpress.XtraEditors.Controls.ButtonPressedEventArgs(button));
+            }
+        }
+
+        /// <summary>
         /// Настройки списка
         /// </summary>
         public RepositoryItemLookUpEdit Properties
@@ -149,11 +165,12 @@ namespace DevExpress.XtraEditors.Repository
     /// <summary>
     /// Настройки поля ввода текста
     /// </summary>
-    public class RepositoryItemTextEdit : ISupportInitialize
+    public class RepositoryItemTextEdit : RepositoryItem, ISupportInitialize
     {
         private readonly TextBox _owner;
 
         public RepositoryItemTextEdit(TextBox owner)
+            : base(owner)
         {
             _owner = owner;
             Appearance = new DevExpress.Utils.AppearanceObject();
@@ -230,11 +247,12 @@ namespace DevExpress.XtraEditors.Repository
     /// <summary>
     /// Настройки выбора из списка
     /// </summary>
-    public class RepositoryItemLookUpEdit : ISupportInitialize
+    public class RepositoryItemLookUpEdit : RepositoryItem, ISupportInitialize
     {
         private readonly ComboBox _owner;
 
         public RepositoryItemLookUpEdit(ComboBox owner)
+            : base(owner)
         {
             _owner = owner;
             Buttons = new DevExpress.XtraEditors.Controls.EditorButtonCollection();

@@ -70,11 +70,12 @@ namespace DevExpress.XtraEditors
     /// <summary>
     /// Настройки поля даты
     /// </summary>
-    public class RepositoryItemDateEdit : ISupportInitialize
+    public class RepositoryItemDateEdit : DevExpress.XtraEditors.Repository.RepositoryItem, ISupportInitialize
     {
         private readonly DateTimePicker _owner;
 
         public RepositoryItemDateEdit(DateTimePicker owner)
+            : base(owner)
         {
             _owner = owner;
             Buttons = new EditorButtonCollection();

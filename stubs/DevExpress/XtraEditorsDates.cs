@@ -16,55 +16,6 @@ namespace DevExpress.XtraEditors.Controls
 
 namespace DevExpress.XtraEditors.Repository
 {
-    /// <summary>
-    /// Настройки поля с кнопками
-    /// </summary>
-    public class RepositoryItemButtonEdit : RepositoryItemTextEdit
-    {
-        private readonly TextBox _owner;
-        private TextEditStyles _textEditStyle;
-
-        public RepositoryItemButtonEdit(TextBox owner)
-            : base(owner)
-        {
-            _owner = owner;
-        }
-
-        public EditorButtonCollection Buttons { get; } = new EditorButtonCollection();
-
-        /// <summary>
-        /// Можно ли вводить текст вручную
-        /// </summary>
-        public TextEditStyles TextEditStyle
-        {
-            get
-            {
-                return _textEditStyle;
-            }
-            set
-            {
-                _textEditStyle = value;
-                _owner.ReadOnly = value != TextEditStyles.Standard;
-            }
-        }
-    }
-
-    /// <summary>
-    /// Настройки поля даты
-    /// </summary>
-    public class RepositoryItemDateEdit : RepositoryItemButtonEdit
-    {
-        public RepositoryItemDateEdit(TextBox owner)
-            : base(owner)
-        {
-        }
-
-        public DateTime MinValue { get; set; }
-
-        public DateTime MaxValue { get; set; }
-
-        public RepositoryItemButtonEdit VistaTimeProperties { get; } = new RepositoryItemButtonEdit(new TextBox());
-    }
 }
 
 namespace DevExpress.XtraEditors.Mask

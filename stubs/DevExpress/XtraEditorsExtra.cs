@@ -4,6 +4,7 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using DevExpress.XtraEditors.Repository;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Mask;
@@ -194,19 +195,37 @@ namespace DevExpress.XtraEditors
     public class ButtonEdit : TextEdit
     {
         private readonly Button _button;
+        private readonly RepositoryItemButtonEdit _buttonProperties;
 
         public ButtonEdit()
         {
-            Buttons = new EditorButtonCollection();
+            _buttonProperties = CreateButtonProperties();
             _button = new Button { Text = "...", Dock = DockStyle.Right, Width = 24, Cursor = Cursors.Default };
-            _button.Click += (s, e) => ButtonClick?.Invoke(this, new ButtonPressedEventArgs(Buttons.Count > 0 ? Buttons[0] : null));
+            _button.Click += (s, e) => OnButtonClick(new ButtonPressedEventArgs(Buttons.Count > 0 ? Buttons[0] : null));
             Controls.Add(_button);
+        }
+
+        /// <summary>
+        /// Настройки поля
+        /// </summary>
+        public new RepositoryItemButtonEdit Properties
+        {
+            get
+            {
+                return _buttonProperties;
+            }
         }
 
         /// <summary>
         /// Кнопки поля
         /// </summary>
-        public EditorButtonCollection Buttons { get; private set; }
+        public EditorButtonCollection Buttons
+        {
+            get
+            {
+                return _buttonProperties.Buttons;
+            }
+        }
 
         /// <summary>
         /// Возникает при нажатии кнопки поля
@@ -220,12 +239,28 @@ namespace DevExpress.XtraEditors
         {
             get
             {
-                return ReadOnly ? TextEditStyles.DisableTextEditor : TextEditStyles.Standard;
+                return _buttonProperties.TextEditStyle;
             }
             set
             {
-                ReadOnly = value != TextEditStyles.Standard;
+                _buttonProperties.TextEditStyle = value;
             }
+        }
+
+        /// <summary>
+        /// Настройки поля этого вида
+        /// </summary>
+        protected virtual RepositoryItemButtonEdit CreateButtonProperties()
+        {
+            return new RepositoryItemButtonEdit(this);
+        }
+
+        /// <summary>
+        /// Нажатие кнопки поля
+        /// </summary>
+        protected virtual void OnButtonClick(ButtonPressedEventArgs e)
+        {
+            ButtonClick?.Invoke(this, e);
         }
     }
 
@@ -537,34 +572,6 @@ namespace DevExpress.XtraEditors.Controls
         Standard,
         DisableTextEditor,
         HideTextEditor
-    }
-
-    /// <summary>
-    /// Кнопка поля
-    /// </summary>
-    public class EditorButton
-    {
-        public EditorButton()
-        {
-        }
-
-        public EditorButton(ButtonPredefines kind)
-        {
-            Kind = kind;
-        }
-
-        public ButtonPredefines Kind { get; set; }
-    }
-
-    /// <summary>
-    /// Кнопки поля
-    /// </summary>
-    public class EditorButtonCollection : System.Collections.Generic.List<EditorButton>
-    {
-        public void AddRange(EditorButton[] buttons)
-        {
-            base.AddRange(buttons);
-        }
     }
 
     /// <summary>

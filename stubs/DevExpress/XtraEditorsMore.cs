@@ -11,43 +11,40 @@ using DevExpress.XtraEditors.Repository;
 namespace DevExpress.XtraEditors
 {
     /// <summary>
-    /// Поле ввода со списком вариантов
+    /// Поле ввода со списком значений (Properties.Items), открываемым кнопкой поля
     /// </summary>
-    public class ComboBoxEdit : ComboBox
+    public class ComboBoxEdit : ButtonEdit
     {
-        private readonly RepositoryItemComboBox _properties;
-
-        public ComboBoxEdit()
-        {
-            _properties = new RepositoryItemComboBox(this);
-        }
-
-        [Bindable(true)]
-        public object EditValue
+        /// <summary>
+        /// Настройки поля
+        /// </summary>
+        public new RepositoryItemComboBox Properties
         {
             get
             {
-                return Text;
+                return (RepositoryItemComboBox)base.Properties;
             }
-            set
+        }
+
+        protected override RepositoryItemButtonEdit CreateButtonProperties()
+        {
+            return new RepositoryItemComboBox(this);
+        }
+
+        protected override void OnButtonClick(ButtonPressedEventArgs e)
+        {
+            base.OnButtonClick(e);
+            if (Properties.Items.Count == 0 || Properties.ReadOnly)
             {
-                Text = value == null ? string.Empty : Convert.ToString(value);
+                return;
             }
-        }
-
-        public event EventHandler EditValueChanged;
-
-        public RepositoryItemComboBox Properties
-        {
-            get { return _properties; }
-        }
-
-        public IStyleController StyleController { get; set; }
-
-        protected override void OnTextChanged(EventArgs e)
-        {
-            base.OnTextChanged(e);
-            EditValueChanged?.Invoke(this, EventArgs.Empty);
+            var menu = new ContextMenuStrip();
+            foreach (var item in Properties.Items)
+            {
+                var value = item;
+                menu.Items.Add(Convert.ToString(value), null, (sender, args) => EditValue = value);
+            }
+            menu.Show(this, 0, Height);
         }
     }
 
@@ -140,59 +137,35 @@ namespace DevExpress.XtraEditors.Controls
 namespace DevExpress.XtraEditors.Repository
 {
     /// <summary>
-    /// Настройки поля со списком
+    /// Настройки поля со списком значений
     /// </summary>
-    public class RepositoryItemComboBox : ISupportInitialize
+    public class RepositoryItemComboBox : RepositoryItemButtonEdit
     {
-        private readonly ComboBox _owner;
-
-        public RepositoryItemComboBox(ComboBox owner)
+        public RepositoryItemComboBox(TextBox owner)
+            : base(owner)
         {
-            _owner = owner;
+            Items = new ComboBoxItemCollection();
         }
-
-        public EditorButtonCollection Buttons { get; } = new EditorButtonCollection();
-
-        public ComboBox.ObjectCollection Items
-        {
-            get { return _owner.Items; }
-        }
-
-        public bool Sorted
-        {
-            get { return _owner.Sorted; }
-            set { _owner.Sorted = value; }
-        }
-
-        public DevExpress.Utils.DefaultBoolean AllowNullInput { get; set; }
 
         /// <summary>
-        /// Можно ли вводить текст вручную (иначе только выбор из списка)
+        /// Значения списка
         /// </summary>
-        public TextEditStyles TextEditStyle
-        {
-            get
-            {
-                return _owner.DropDownStyle == ComboBoxStyle.DropDownList ? TextEditStyles.DisableTextEditor : TextEditStyles.Standard;
-            }
-            set
-            {
-                _owner.DropDownStyle = value == TextEditStyles.Standard ? ComboBoxStyle.DropDown : ComboBoxStyle.DropDownList;
-            }
-        }
+        public ComboBoxItemCollection Items { get; private set; }
 
-        public bool ReadOnly
-        {
-            get { return !_owner.Enabled; }
-            set { _owner.Enabled = !value; }
-        }
+        /// <summary>
+        /// Сортировать значения
+        /// </summary>
+        public bool Sorted { get; set; }
+    }
 
-        public void BeginInit()
+    /// <summary>
+    /// Значения списка поля
+    /// </summary>
+    public class ComboBoxItemCollection : List<object>
+    {
+        public void AddRange(object[] items)
         {
-        }
-
-        public void EndInit()
-        {
+            base.AddRange(items);
         }
     }
 

@@ -17,6 +17,8 @@ namespace DevExpress.XtraLayout
     {
         private LayoutControlGroup _root;
 
+        public OptionsCustomizationForm OptionsCustomizationForm { get; } = new OptionsCustomizationForm();
+
         public LayoutControl()
         {
             OptionsView = new OptionsView(this);
@@ -48,8 +50,6 @@ namespace DevExpress.XtraLayout
         public OptionsView OptionsView { get; private set; }
 
         public bool AllowCustomizationMenu { get; set; }
-
-        public OptionsCustomizationForm OptionsCustomizationForm { get; } = new OptionsCustomizationForm();
 
         public void BeginInit()
         {
@@ -268,8 +268,6 @@ namespace DevExpress.XtraLayout
         public Control Control { get; set; }
 
         public Locations TextLocation { get; set; }
-
-        public int TextToControlDistance { get; set; }
 
         public bool FillControlToClientArea { get; set; }
 

@@ -21,5 +21,20 @@ namespace IS.DaldeNia.Core.Data
         /// Ключ категории
         /// </summary>
         public long? Category_Id { get; set; }
+
+        /// <summary>
+        /// Ключ родительской группы
+        /// </summary>
+        public long? Parent_Id { get; set; }
+
+        /// <summary>
+        /// Родительская группа
+        /// </summary>
+        public MarkGroup Parent { get; set; }
+
+        /// <summary>
+        /// Ключи дочерних групп через запятую (пусто у крайней группы)
+        /// </summary>
+        public string ChildMarkGroupString { get; set; }
     }
 }

@@ -19,6 +19,14 @@ namespace IS.DaldeNia.UI.Common
         /// <summary>
         /// Показывает форму окном главной формы
         /// </summary>
+        /// <summary>
+        /// Отмечает обязательное поле цветом
+        /// </summary>
+        public static void SetMandatory(Control control)
+        {
+            control.BackColor = System.Drawing.Color.LightYellow;
+        }
+
         public static void Show(Form form)
         {
             if (MainForm != null && MainForm.IsMdiContainer)
@@ -60,14 +68,6 @@ namespace IS.DaldeNia.UI.Common
         {
             // Значения перечислений WPF и WinForms для кнопок, значков и ответов совпадают.
             return (MessageBoxResult)Forms.MessageBox.Show(MainForm, message, caption, (Forms.MessageBoxButtons)button, (Forms.MessageBoxIcon)image);
-        }
-
-        /// <summary>
-        /// Отмечает обязательное для заполнения поле
-        /// </summary>
-        public static void SetMandatory(Control control)
-        {
-            control.BackColor = System.Drawing.Color.LightYellow;
         }
     }
 }

@@ -105,9 +105,9 @@ namespace IS.DaldeNia.UI.Common.ViewModels
         /// <summary>
         /// Сохраняет запись, не закрывая карточку
         /// </summary>
-        protected bool Save()
+        protected void Save()
         {
-            return Save(false);
+            Save(false);
         }
 
         /// <summary>
@@ -132,6 +132,20 @@ namespace IS.DaldeNia.UI.Common.ViewModels
         {
             return item;
         }
+
+
+        /// <summary>
+        /// Сохранить, не закрывая карточку
+        /// </summary>
+        public virtual ICommand SaveCommand
+        {
+            get { return new RelayCommand(Save); }
+        }
+
+        /// <summary>
+        /// Проверка записи включена явно (для сохранения части карточки)
+        /// </summary>
+        protected bool UseExplicitValidation { get; set; }
 
         /// <summary>
         /// Имя свойства записи из выражения x => x.Свойство

@@ -16,14 +16,17 @@ namespace IS.DaldeNia.UI.Common.ViewModels
         /// </summary>
         protected UnitOfWork _context;
 
-        protected AbstractViewModel(UnitOfWork context)
-        {
-            _context = context;
-        }
-
+        /// <summary>
+        /// Модель представления со своей единицей работы только для чтения
+        /// </summary>
         protected AbstractViewModel()
             : this(new UnitOfWork())
         {
+        }
+
+        protected AbstractViewModel(UnitOfWork context)
+        {
+            _context = context;
         }
 
         /// <summary>

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Linq;
 using IS.DaldeNia.DAL.Common;
@@ -27,7 +26,7 @@ namespace IS.DaldeNia.UI.Common.ViewModels
             IsReadOnly = isReadOnly;
             using (var unitOfWork = new UnitOfWork())
             {
-                Images = new ObservableCollection<Photocopy>(new PhotocopyDAO(unitOfWork).GetByObjectTypeAndId(objectType, id, null));
+                Images = new PhotocopyDAO(unitOfWork).GetByObjectTypeAndId(objectType, id, null).ToList();
             }
         }
 
@@ -37,7 +36,7 @@ namespace IS.DaldeNia.UI.Common.ViewModels
         public ImageControlViewModel(bool isReadOnly)
         {
             IsReadOnly = isReadOnly;
-            Images = new ObservableCollection<Photocopy>();
+            Images = new List<Photocopy>();
         }
 
         public event PropertyChangedEventHandler PropertyChanged;
@@ -45,7 +44,7 @@ namespace IS.DaldeNia.UI.Common.ViewModels
         /// <summary>
         /// Копии
         /// </summary>
-        public ObservableCollection<Photocopy> Images { get; private set; }
+        public List<Photocopy> Images { get; private set; }
 
         /// <summary>
         /// Удалённые копии, которые удалятся при сохранении

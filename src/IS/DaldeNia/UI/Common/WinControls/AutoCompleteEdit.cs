@@ -31,7 +31,7 @@ namespace IS.DaldeNia.UI.Common.WinControls
             {
                 foreach (var value in new AutoCompleteDAO(unitOfWork).GetValues(AutoCompleteTypeCode, ClientOptionManager.UseAutoCompleteInspector ? Current.Inspector_Id : (long?)null))
                 {
-                    Items.Add(value);
+                    Properties.Items.Add(value);
                 }
             }
             Text = text;

@@ -36,6 +36,11 @@ namespace IS.DaldeNia.UI.Common.ViewModels.Controls
         public Image SmallGlyph { get; set; }
 
         /// <summary>
+        /// Видна ли команда на панели
+        /// </summary>
+        public bool IsVisible { get; set; } = true;
+
+        /// <summary>
         /// Доступна ли команда
         /// </summary>
         public bool IsEnabled

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Collections.ObjectModel;
 
 namespace IS.DaldeNia.UI.Common.ViewModels.Controls
@@ -17,5 +18,10 @@ namespace IS.DaldeNia.UI.Common.ViewModels.Controls
         /// Команды группы
         /// </summary>
         public ObservableCollection<MyCommand> Commands { get; private set; }
+
+        /// <summary>
+        /// Показывать подпись группы
+        /// </summary>
+        public bool ShowCaption { get; set; }
     }
 }

@@ -8,6 +8,21 @@ namespace IS.DaldeNia.UI.Common.ViewModels.Controls
         /// <summary>
         /// Только в группе
         /// </summary>
-        OnlyParent
+        OnlyParent,
+
+        /// <summary>
+        /// Команда, выполняющая действие
+        /// </summary>
+        Execute,
+
+        /// <summary>
+        /// Команда изменения
+        /// </summary>
+        Change,
+
+        /// <summary>
+        /// Разделитель
+        /// </summary>
+        Separator
     }
 }
