@@ -1,5 +1,6 @@
 // Заглушка библиотеки DevExpress (пространство DevExpress.XtraEditors): редакторы на стандартных элементах WinForms.
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 using DevExpress.XtraEditors.Repository;
@@ -41,15 +42,8 @@ namespace DevExpress.XtraEditors
     /// <summary>
     /// Поле ввода текста; значение - EditValue
     /// </summary>
-    public class TextEdit : TextBox
+    public class TextEdit : BaseEdit
     {
-        private RepositoryItemTextEdit _properties;
-
-        public TextEdit()
-        {
-            _properties = new RepositoryItemTextEdit(this);
-        }
-
         /// <summary>
         /// Значение редактора
         /// </summary>
@@ -74,14 +68,6 @@ namespace DevExpress.XtraEditors
         /// <summary>
         /// Настройки редактора
         /// </summary>
-        public RepositoryItemTextEdit Properties
-        {
-            get
-            {
-                return _properties;
-            }
-        }
-
         /// <summary>
         /// Общее оформление
         /// </summary>
@@ -136,6 +122,21 @@ namespace DevExpress.XtraEditors
         public event EventHandler EditValueChanged;
 
         /// <summary>
+        /// Нажата кнопка редактора
+        /// </summary>
+        public event DevExpress.XtraEditors.Controls.ButtonPressedEventHandler ButtonClick;
+
+        protected override void OnKeyDown(KeyEventArgs e)
+        {
+            base.OnKeyDown(e);
+            var button = e.KeyCode == Keys.Delete ? _properties.Buttons.Find(x => x.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Delete && x.Enabled) : null;
+            if (button != null)
+            {
+                ButtonClick?.Invoke(this, new DevExpress.XtraEditors.Controls.ButtonPressedEventArgs(button));
+            }
+        }
+
+        /// <summary>
         /// Настройки списка
         /// </summary>
         public RepositoryItemLookUpEdit Properties
@@ -164,16 +165,21 @@ namespace DevExpress.XtraEditors.Repository
     /// <summary>
     /// Настройки поля ввода текста
     /// </summary>
-    public class RepositoryItemTextEdit : ISupportInitialize
+    public class RepositoryItemTextEdit : RepositoryItem, ISupportInitialize
     {
         private readonly TextBox _owner;
 
         public RepositoryItemTextEdit(TextBox owner)
+            : base(owner)
         {
             _owner = owner;
             Appearance = new DevExpress.Utils.AppearanceObject();
             Buttons = new DevExpress.XtraEditors.Controls.EditorButtonCollection();
         }
+
+        public DevExpress.XtraEditors.Mask.MaskProperties Mask { get; } = new DevExpress.XtraEditors.Mask.MaskProperties();
+
+        public DevExpress.Utils.DefaultBoolean AllowNullInput { get; set; }
 
         /// <summary>
         /// Оформление
@@ -184,6 +190,21 @@ namespace DevExpress.XtraEditors.Repository
         /// Кнопки поля
         /// </summary>
         public DevExpress.XtraEditors.Controls.EditorButtonCollection Buttons { get; private set; }
+
+        /// <summary>
+        /// Вид ввода: DisableTextEditor запрещает ввод с клавиатуры
+        /// </summary>
+        public DevExpress.XtraEditors.Controls.TextEditStyles TextEditStyle
+        {
+            get
+            {
+                return _owner.ReadOnly ? DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor : DevExpress.XtraEditors.Controls.TextEditStyles.Standard;
+            }
+            set
+            {
+                _owner.ReadOnly = value != DevExpress.XtraEditors.Controls.TextEditStyles.Standard;
+            }
+        }
 
         /// <summary>
         /// Наибольшая длина текста
@@ -226,11 +247,12 @@ namespace DevExpress.XtraEditors.Repository
     /// <summary>
     /// Настройки выбора из списка
     /// </summary>
-    public class RepositoryItemLookUpEdit : ISupportInitialize
+    public class RepositoryItemLookUpEdit : RepositoryItem, ISupportInitialize
     {
         private readonly ComboBox _owner;
 
         public RepositoryItemLookUpEdit(ComboBox owner)
+            : base(owner)
         {
             _owner = owner;
             Buttons = new DevExpress.XtraEditors.Controls.EditorButtonCollection();
@@ -238,6 +260,10 @@ namespace DevExpress.XtraEditors.Repository
         }
 
         public DevExpress.Utils.AppearanceObject Appearance { get; } = new DevExpress.Utils.AppearanceObject();
+
+        public bool PopupSizeable { get; set; }
+
+        public DevExpress.XtraEditors.Controls.TextEditStyles TextEditStyle { get; set; }
 
         /// <summary>
         /// Кнопки поля

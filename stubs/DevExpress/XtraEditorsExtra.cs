@@ -4,6 +4,7 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using DevExpress.XtraEditors.Repository;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Mask;
@@ -52,6 +53,11 @@ namespace DevExpress.XtraEditors
     /// </summary>
     public class CheckEdit : CheckBox
     {
+        /// <summary>
+        /// Разметка HTML в подсказке
+        /// </summary>
+        public DevExpress.Utils.DefaultBoolean AllowHtmlTextInToolTip { get; set; }
+
         private bool _raising;
 
         public CheckEdit()
@@ -126,6 +132,11 @@ namespace DevExpress.XtraEditors
     /// </summary>
     public class RepositoryItemCheckEdit : ISupportInitialize
     {
+        /// <summary>
+        /// Положение флажка
+        /// </summary>
+        public DevExpress.Utils.HorzAlignment GlyphAlignment { get; set; }
+
         public void BeginInit()
         {
         }
@@ -184,19 +195,37 @@ namespace DevExpress.XtraEditors
     public class ButtonEdit : TextEdit
     {
         private readonly Button _button;
+        private readonly RepositoryItemButtonEdit _buttonProperties;
 
         public ButtonEdit()
         {
-            Buttons = new EditorButtonCollection();
+            _buttonProperties = CreateButtonProperties();
             _button = new Button { Text = "...", Dock = DockStyle.Right, Width = 24, Cursor = Cursors.Default };
-            _button.Click += (s, e) => ButtonClick?.Invoke(this, new ButtonPressedEventArgs(Buttons.Count > 0 ? Buttons[0] : null));
+            _button.Click += (s, e) => OnButtonClick(new ButtonPressedEventArgs(Buttons.Count > 0 ? Buttons[0] : null));
             Controls.Add(_button);
+        }
+
+        /// <summary>
+        /// Настройки поля
+        /// </summary>
+        public new RepositoryItemButtonEdit Properties
+        {
+            get
+            {
+                return _buttonProperties;
+            }
         }
 
         /// <summary>
         /// Кнопки поля
         /// </summary>
-        public EditorButtonCollection Buttons { get; private set; }
+        public EditorButtonCollection Buttons
+        {
+            get
+            {
+                return _buttonProperties.Buttons;
+            }
+        }
 
         /// <summary>
         /// Возникает при нажатии кнопки поля
@@ -210,12 +239,28 @@ namespace DevExpress.XtraEditors
         {
             get
             {
-                return ReadOnly ? TextEditStyles.DisableTextEditor : TextEditStyles.Standard;
+                return _buttonProperties.TextEditStyle;
             }
             set
             {
-                ReadOnly = value != TextEditStyles.Standard;
+                _buttonProperties.TextEditStyle = value;
             }
+        }
+
+        /// <summary>
+        /// Настройки поля этого вида
+        /// </summary>
+        protected virtual RepositoryItemButtonEdit CreateButtonProperties()
+        {
+            return new RepositoryItemButtonEdit(this);
+        }
+
+        /// <summary>
+        /// Нажатие кнопки поля
+        /// </summary>
+        protected virtual void OnButtonClick(ButtonPressedEventArgs e)
+        {
+            ButtonClick?.Invoke(this, e);
         }
     }
 
@@ -520,16 +565,6 @@ namespace DevExpress.XtraEditors
 namespace DevExpress.XtraEditors.Controls
 {
     /// <summary>
-    /// Вид кнопки поля
-    /// </summary>
-    public enum ButtonPredefines
-    {
-        Ellipsis,
-        Combo,
-        Glyph
-    }
-
-    /// <summary>
     /// Вид ввода текста
     /// </summary>
     public enum TextEditStyles
@@ -537,34 +572,6 @@ namespace DevExpress.XtraEditors.Controls
         Standard,
         DisableTextEditor,
         HideTextEditor
-    }
-
-    /// <summary>
-    /// Кнопка поля
-    /// </summary>
-    public class EditorButton
-    {
-        public EditorButton()
-        {
-        }
-
-        public EditorButton(ButtonPredefines kind)
-        {
-            Kind = kind;
-        }
-
-        public ButtonPredefines Kind { get; set; }
-    }
-
-    /// <summary>
-    /// Кнопки поля
-    /// </summary>
-    public class EditorButtonCollection : System.Collections.Generic.List<EditorButton>
-    {
-        public void AddRange(EditorButton[] buttons)
-        {
-            base.AddRange(buttons);
-        }
     }
 
     /// <summary>
@@ -651,29 +658,6 @@ namespace DevExpress.XtraEditors.Controls
 
 namespace DevExpress.XtraEditors.Mask
 {
-    /// <summary>
-    /// Вид маски ввода
-    /// </summary>
-    public enum MaskType
-    {
-        None,
-        DateTime,
-        DateTimeAdvancingCaret,
-        Numeric,
-        RegEx
-    }
-
-    /// <summary>
-    /// Маска ввода
-    /// </summary>
-    public class MaskProperties
-    {
-        public MaskType MaskType { get; set; }
-
-        public string EditMask { get; set; }
-
-        public bool UseMaskAsDisplayFormat { get; set; }
-    }
 }
 
 // Пространство имён подключают формы первого коммита; типы из него не используются,

@@ -1,4 +1,4 @@
-// Заглушка DevExpress (XtraEditors, XtraGrid, Utils): многострочное поле, выпадающий список с флажками,
+// Заглушка DevExpress (XtraEditors, XtraGrid, Utils): выпадающий список с флажками,
 // элементы настройки столбцов таблицы и коллекция картинок для реестра и карточки передачи файлов.
 using System;
 using System.Collections;
@@ -10,18 +10,6 @@ using System.Windows.Forms;
 
 namespace DevExpress.XtraEditors
 {
-    /// <summary>
-    /// Многострочное поле ввода
-    /// </summary>
-    public class MemoEdit : TextEdit
-    {
-        public MemoEdit()
-        {
-            Multiline = true;
-            ScrollBars = ScrollBars.Vertical;
-        }
-    }
-
     /// <summary>
     /// Список с флажками; значение - отмеченные значения через ", "
     /// </summary>
@@ -188,41 +176,6 @@ namespace DevExpress.XtraEditors
             }
             return string.Join(", ", values);
         }
-    }
-}
-
-namespace DevExpress.XtraEditors.Repository
-{
-    /// <summary>
-    /// Редактор ячейки столбца таблицы
-    /// </summary>
-    public abstract class RepositoryItem : Component, ISupportInitialize
-    {
-        public void BeginInit()
-        {
-        }
-
-        public void EndInit()
-        {
-        }
-
-        public bool AutoHeight { get; set; }
-
-        public string Name { get; set; }
-    }
-
-    /// <summary>
-    /// Флажок в ячейке таблицы
-    /// </summary>
-    public class RepositoryItemCheckEdit : RepositoryItem
-    {
-        public DevExpress.XtraEditors.Controls.CheckStyles CheckStyle { get; set; }
-
-        public Image PictureChecked { get; set; }
-
-        public Image PictureGrayed { get; set; }
-
-        public Image PictureUnchecked { get; set; }
     }
 }
 

@@ -83,6 +83,20 @@ namespace DevExpress.XtraGrid
             }
         }
 
+        protected override void OnRowPrePaint(DataGridViewRowPrePaintEventArgs e)
+        {
+            var view = MainView as Views.Grid.GridView;
+            if (view != null && e.RowIndex >= 0)
+            {
+                var style = view.RaiseRowStyle(e.RowIndex);
+                if (style != null && !style.Appearance.BackColor.IsEmpty)
+                {
+                    Rows[e.RowIndex].DefaultCellStyle.BackColor = style.Appearance.BackColor;
+                }
+            }
+            base.OnRowPrePaint(e);
+        }
+
         protected override void OnCellFormatting(DataGridViewCellFormattingEventArgs e)
         {
             var column = e.ColumnIndex >= 0 ? Columns[e.ColumnIndex].Tag as GridColumn : null;
@@ -104,9 +118,6 @@ namespace DevExpress.XtraGrid
 namespace DevExpress.XtraGrid.Views.Base
 {
     /// <summary>
-    /// Представление таблицы
-    /// </summary>
-    /// <summary>
     /// Показ панели фильтра
     /// </summary>
     public enum ShowFilterPanelMode
@@ -116,6 +127,9 @@ namespace DevExpress.XtraGrid.Views.Base
         Never
     }
 
+    /// <summary>
+    /// Представление таблицы
+    /// </summary>
     public abstract class BaseView : Component, ISupportInitialize
     {
         public string Name { get; set; }
@@ -192,6 +206,27 @@ namespace DevExpress.XtraGrid.Views.Grid
         }
 
         /// <summary>
+        /// Сортировка строк (оформление: порядок задаёт модель представления)
+        /// </summary>
+        public List<Columns.GridColumnSortInfo> SortInfo { get; } = new List<Columns.GridColumnSortInfo>();
+
+        /// <summary>
+        /// Оформление строки
+        /// </summary>
+        public event RowStyleEventHandler RowStyle;
+
+        internal RowStyleEventArgs RaiseRowStyle(int rowHandle)
+        {
+            if (RowStyle == null)
+            {
+                return null;
+            }
+            var e = new RowStyleEventArgs(rowHandle);
+            RowStyle(this, e);
+            return e;
+        }
+
+        /// <summary>
         /// Элемент данных строки с фокусом
         /// </summary>
         public object GetFocusedRow()
@@ -230,10 +265,42 @@ namespace DevExpress.XtraGrid.Views.Grid
 namespace DevExpress.XtraGrid.Columns
 {
     /// <summary>
+    /// Настройки столбца
+    /// </summary>
+    public class OptionsColumn
+    {
+        public bool ShowCaption { get; set; } = true;
+
+        public bool AllowFocus { get; set; } = true;
+
+        public bool AllowEdit { get; set; } = true;
+
+        public bool ReadOnly { get; set; }
+    }
+
+    /// <summary>
+    /// Сортировка по столбцу
+    /// </summary>
+    public class GridColumnSortInfo
+    {
+        public GridColumnSortInfo(GridColumn column, DevExpress.Data.ColumnSortOrder sortOrder)
+        {
+            Column = column;
+            SortOrder = sortOrder;
+        }
+
+        public GridColumn Column { get; private set; }
+
+        public DevExpress.Data.ColumnSortOrder SortOrder { get; private set; }
+    }
+
+    /// <summary>
     /// Столбец таблицы
     /// </summary>
     public class GridColumn
     {
+        public OptionsColumn OptionsColumn { get; } = new OptionsColumn();
+
         public string Caption { get; set; }
 
         public string FieldName { get; set; }
@@ -254,25 +321,9 @@ namespace DevExpress.XtraGrid.Columns
 
         public int ImageIndex { get; set; }
 
-        public OptionsColumn OptionsColumn { get; } = new OptionsColumn();
-
         public DevExpress.Utils.FormatInfo DisplayFormat { get; } = new DevExpress.Utils.FormatInfo();
 
         public List<DevExpress.XtraGrid.GridSummaryItem> Summary { get; } = new List<DevExpress.XtraGrid.GridSummaryItem>();
-    }
-
-    /// <summary>
-    /// Настройки столбца
-    /// </summary>
-    public class OptionsColumn
-    {
-        public bool ShowCaption { get; set; } = true;
-
-        public bool AllowEdit { get; set; } = true;
-
-        public bool AllowFocus { get; set; } = true;
-
-        public bool ReadOnly { get; set; }
     }
 
     /// <summary>
@@ -293,5 +344,18 @@ namespace DevExpress.XtraGrid.Images
 {
     internal static class GridImages
     {
+    }
+}
+
+namespace DevExpress.Data
+{
+    /// <summary>
+    /// Направление сортировки
+    /// </summary>
+    public enum ColumnSortOrder
+    {
+        None,
+        Ascending,
+        Descending
     }
 }

@@ -1,4 +1,4 @@
-// Заглушка DevExpress (XtraTab, XtraLayout): вкладки с видимостью страниц и надпись в разметке.
+// Заглушка DevExpress (XtraTab): вкладки с видимостью страниц.
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
@@ -69,42 +69,6 @@ namespace DevExpress.XtraTab
                 {
                     _owner.TabPages.Insert(System.Math.Min(_index, _owner.TabPages.Count), this);
                 }
-            }
-        }
-    }
-}
-
-namespace DevExpress.XtraLayout
-{
-    /// <summary>
-    /// Надпись в разметке
-    /// </summary>
-    public class SimpleLabelItem : BaseLayoutItem
-    {
-        private Label _label;
-
-        public Size TextSize { get; set; }
-
-        internal override void ApplyVisible(bool visible)
-        {
-            if (_label != null)
-            {
-                _label.Visible = visible;
-            }
-        }
-
-        internal override void Arrange(Point origin)
-        {
-            if (Owner == null || string.IsNullOrEmpty(Text))
-            {
-                return;
-            }
-            _label = new Label { Text = Text, AutoSize = false, Font = AppearanceItemCaption.Font ?? Owner.Font };
-            _label.SetBounds(origin.X + Location.X + 12, origin.Y + Location.Y + 12, Size.Width, Size.Height);
-            Owner.Controls.Add(_label);
-            if (Visibility == DevExpress.XtraLayout.Utils.LayoutVisibility.Never)
-            {
-                ApplyVisible(false);
             }
         }
     }

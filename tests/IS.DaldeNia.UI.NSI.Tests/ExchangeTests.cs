@@ -34,6 +34,10 @@ namespace IS.DaldeNia.UI.NSI.Tests
     {
         private class View : IEditView
         {
+            public bool DeleteMessage()
+            {
+                return true;
+            }
         }
 
         private class ComposeViewModel : MessageFileExchangeEditViewModel

@@ -1,20 +1,23 @@
-using IS.DaldeNia.Platform.Core.Data;
-
 namespace IS.DaldeNia.Core.Data
 {
     /// <summary>
-    /// Запись автодополнения
+    /// Ранее введённое значение для подсказки
     /// </summary>
-    public class AutoComplete : DomainObject
+    public class AutoComplete : IS.DaldeNia.Platform.Core.Data.DomainObject
     {
         /// <summary>
-        /// Текст
-        /// </summary>
-        public string Text { get; set; }
-
-        /// <summary>
-        /// Ключ инспектора (пусто - общая)
+        /// Ключ инспектора (null - общее для всех)
         /// </summary>
         public long? Inspector_Id { get; set; }
+
+        /// <summary>
+        /// Вид подсказки
+        /// </summary>
+        public string TypeCode { get; set; }
+
+        /// <summary>
+        /// Значение
+        /// </summary>
+        public string Value { get; set; }
     }
 }

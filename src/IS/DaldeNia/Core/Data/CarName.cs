@@ -1,3 +1,4 @@
+using System;
 using IS.DaldeNia.Platform.Core.Data;
 
 namespace IS.DaldeNia.Core.Data
@@ -21,5 +22,20 @@ namespace IS.DaldeNia.Core.Data
         /// Ключ группы марок
         /// </summary>
         public long? MarkGroup_Id { get; set; }
+
+        /// <summary>
+        /// Действует
+        /// </summary>
+        public bool IsActive { get; set; }
+
+        /// <summary>
+        /// Ключ инспекции
+        /// </summary>
+        public long? Inspectorate_Id { get; set; }
+
+        /// <summary>
+        /// Инспекция, внесшая запись
+        /// </summary>
+        public Inspectorate Inspectorate { get; set; }
     }
 }

@@ -1,3 +1,4 @@
+using System.Linq;
 using IS.DaldeNia.Platform.Core.Data;
 using IS.DaldeNia.Platform.DAL.Common;
 

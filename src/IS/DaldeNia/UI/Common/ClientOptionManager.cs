@@ -292,7 +292,7 @@ namespace IS.DaldeNia.UI.Common
         /// <summary>
         /// Настройка рабочего места "MaxLengthPurposeQRCode"
         /// </summary>
-        public static int MaxLengthPurposeQRCode { get; set; }
+        public static int MaxLengthPurposeQRCode { get; set; } = 210;
 
         /// <summary>
         /// Настройка рабочего места "MessageOverdueTO"
@@ -350,6 +350,11 @@ namespace IS.DaldeNia.UI.Common
         public static int PeriodSMEVGetResult { get; set; }
 
         /// <summary>
+        /// Настройка рабочего места "PersonFormInspectorate": инспекция списка лиц (-2 - своя, -1 - все, иначе код)
+        /// </summary>
+        public static long PersonFormInspectorate { get; set; } = -2;
+
+        /// <summary>
         /// Настройка рабочего места "PrintFIOInLastNameQRCode"
         /// </summary>
         public static bool PrintFIOInLastNameQRCode { get; set; }
@@ -388,6 +393,11 @@ namespace IS.DaldeNia.UI.Common
         /// Настройка рабочего места "PsmLimit"
         /// </summary>
         public static string PsmLimit { get; set; }
+
+        /// <summary>
+        /// Настройка рабочего места "RemoveEmptyPositionInQRCODEAddress"
+        /// </summary>
+        public static bool RemoveEmptyPositionInQRCODEAddress { get; set; }
 
         /// <summary>
         /// Настройка рабочего места "QRCodeEncoding"
@@ -460,9 +470,19 @@ namespace IS.DaldeNia.UI.Common
         public static string TempCertificateIssueOperationLimit { get; set; }
 
         /// <summary>
+        /// Настройка рабочего места "UniversalQueryFindOnlyNotArchiveCars"
+        /// </summary>
+        public static bool UniversalQueryFindOnlyNotArchiveCars { get; set; }
+
+        /// <summary>
+        /// Настройка рабочего места "UniversalQueryIsGenerateFileForAllPersons"
+        /// </summary>
+        public static bool UniversalQueryIsGenerateFileForAllPersons { get; set; }
+
+        /// <summary>
         /// Настройка рабочего места "TemplatesType"
         /// </summary>
-        public static string TemplatesType { get; set; }
+        public static string TemplatesType { get; set; } = "1";
 
         /// <summary>
         /// Настройка рабочего места "TimeResolutionLimit"

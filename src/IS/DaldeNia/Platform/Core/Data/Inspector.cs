@@ -52,6 +52,11 @@ namespace IS.DaldeNia.Platform.Core.Data
         }
 
         /// <summary>
+        /// Должность
+        /// </summary>
+        public string Post { get; set; }
+
+        /// <summary>
         /// Администратор
         /// </summary>
         public bool IsAdministrator

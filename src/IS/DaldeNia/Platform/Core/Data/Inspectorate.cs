@@ -49,6 +49,9 @@ namespace IS.DaldeNia.Platform.Core.Data
         /// КБК сбора
         /// </summary>
         public long? KbkFee_Id { get; set; }
+        /// Универсальная инспекция (работает с записями других инспекций)
+        /// </summary>
+        public bool IsUniversal { get; set; }
 
         /// <summary>
         /// Код территориального отделения ФССП (ВКСП) по умолчанию для запросов

@@ -109,6 +109,17 @@ namespace IS.DaldeNia.Platform.DAL.Common
         }
 
         /// <summary>
+        /// Код инспекции
+        /// </summary>
+        public static int InspectorateCode
+        {
+            get
+            {
+                return Inspectorate == null ? 0 : Inspectorate.Code;
+            }
+        }
+
+        /// <summary>
         /// Рабочее место главного управления (инспекция с кодом 0)
         /// </summary>
         public static bool IsMain
@@ -164,6 +175,17 @@ namespace IS.DaldeNia.Platform.DAL.Common
         }
 
         /// <summary>
+        /// Инспекция пользователя - универсальная
+        /// </summary>
+        public static bool IsUniversal
+        {
+            get
+            {
+                return Inspectorate != null && Inspectorate.IsUniversal;
+            }
+        }
+
+        /// <summary>
         /// Клиент работает в сети с центральной базой (настройка IsOnlineClient)
         /// </summary>
         public static bool IsOnlineClient
@@ -206,6 +228,16 @@ namespace IS.DaldeNia.Platform.DAL.Common
                 return new Platform.Common.ApplicationVersions.ApplicationVersion(typeof(Current).Assembly.GetName().Version);
             }
         }
+
+        /// <summary>
+        /// Адрес службы СМЭВ
+        /// </summary>
+        public static string AddressSmevService { get; set; }
+
+        /// <summary>
+        /// Адрес службы заказов
+        /// </summary>
+        public static string AddressTaltatorOrderService { get; set; }
 
         /// <summary>
         /// Есть ли у пользователя право right на таблицу tableName

@@ -24,6 +24,14 @@ namespace IS.DaldeNia.Platform.DAL.Common
         }
 
         /// <summary>
+        /// Инспекция по коду
+        /// </summary>
+        public Inspectorate GetByCode(int code)
+        {
+            return _unitOfWork.DbSet<Inspectorate>().FirstOrDefault(x => x.Code == code);
+        }
+
+        /// <summary>
         /// Загружает инспекции из файла: инспекция с тем же кодом региона и кодом обновляется, новая добавляется; изменения сохраняются
         /// </summary>
         public void LoadList(List<Inspectorate> items)

@@ -1,10 +1,11 @@
 using System;
+using System.Linq;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
-using System.Linq;
 using System.ComponentModel;
 using System.Linq.Expressions;
 using System.Windows;
+using System.Windows.Input;
 using IS.DaldeNia.DAL.Common;
 using IS.DaldeNia.Platform.Core.Data;
 using IS.DaldeNia.Platform.Core.Data.Enum;
@@ -37,43 +38,135 @@ namespace IS.DaldeNia.UI.Common.ViewModels
         /// </summary>
         protected DataFormExecuteType _executeType;
 
+        /// <summary>
+        /// Модель списка, которая сама строит панель и загружает записи после разбора параметров
+        /// </summary>
+        protected AbstractDataViewModel(DataFormExecuteType executeType, TView view, object[] properties)
+            : base(new UnitOfWork())
+        {
+            Initialize(executeType, view);
+        }
+
         protected AbstractDataViewModel(DataFormExecuteType executeType, TView view)
             : base(new UnitOfWork())
+        {
+            Initialize(executeType, view);
+            CreateToolBar();
+            ChangeToolbarVisibility();
+            RefreshCollection();
+        }
+
+        private void Initialize(DataFormExecuteType executeType, TView view)
         {
             _executeType = executeType;
             _view = view;
             Client = GetDAO<TDAO>();
-            DataCollection = new RangeListCollectionView(new List<T>());
-            _bars = new ObservableCollection<BarModel>();
+            CreateDataCollection();
+            Bars = new ObservableCollection<BarModel>();
             AddCommand = CreateAddCommand(Add, true);
-            EditCommand = CreateEditCommand(() => WithSelected(Edit), true);
-            DeleteCommand = CreateDeleteCommand(() => WithSelected(AskAndDelete), true);
+            EditCommand = CreateEditCommand(() => WithSelected(EditWithCheck), true);
+            DeleteCommand = CreateDeleteCommand(() => WithSelected(AskAndDeleteWithCheck), true);
             ShowCommand = new MyCommand(() => WithSelected(Show)) { Caption = ShowCaption };
             RefreshCommand = new MyCommand(Refresh) { Caption = RefreshCaption };
-            RefreshCollection();
         }
 
         /// <summary>
-        /// Список без своей загрузки: записи и панель задаёт наследник
+        /// Список, открытый для правки записей
         /// </summary>
         protected AbstractDataViewModel(TView view)
-            : base(new UnitOfWork())
+            : this(DataFormExecuteType.Open, view)
         {
-            _view = view;
-            Client = GetDAO<TDAO>();
+        }
+
+        /// <summary>
+        /// Создаёт пустой список записей
+        /// </summary>
+        protected virtual void CreateDataCollection()
+        {
             DataCollection = new RangeListCollectionView(new List<T>());
-            _bars = new ObservableCollection<BarModel>();
-            AddCommand = CreateAddCommand(Add, true);
-            EditCommand = CreateEditCommand(() => WithSelected(Edit), true);
-            DeleteCommand = CreateDeleteCommand(() => WithSelected(AskAndDelete), true);
-            ShowCommand = new MyCommand(() => WithSelected(Show)) { Caption = ShowCaption };
-            RefreshCommand = new MyCommand(Refresh) { Caption = RefreshCaption };
+        }
+
+        /// <summary>
+        /// Список изменил запись, которую показывает родительский список
+        /// </summary>
+        public event EventHandler RefreshParent;
+
+        /// <summary>
+        /// Сообщает родительскому списку об изменении записи
+        /// </summary>
+        protected void OnRefreshParent()
+        {
+            RefreshParent?.Invoke(this, EventArgs.Empty);
+        }
+
+        /// <summary>
+        /// Выбрать запись (в режиме выбора)
+        /// </summary>
+        public ICommand SelectCommand
+        {
+            get { return new RelayCommand(Select); }
+        }
+
+        /// <summary>
+        /// Закрыть без выбора
+        /// </summary>
+        public ICommand CancelCommand
+        {
+            get { return new RelayCommand(() => RaiseExecutionFinishedEvent(null)); }
+        }
+
+        /// <summary>
+        /// Сообщает, что выбор закончен (null - без выбора)
+        /// </summary>
+        protected void RaiseExecutionFinishedEvent(T item)
+        {
+            ExecutionFinished?.Invoke(item);
         }
 
         /// <summary>
         /// Выбор записи закончен
         /// </summary>
         public event AfterExecuteAction<T> ExecutionFinished;
+
+        /// <summary>
+        /// Выбор нескольких записей закончен
+        /// </summary>
+        public event Action<List<T>> ExecutionListFinished;
+
+        /// <summary>
+        /// Сообщает о выбранных записях
+        /// </summary>
+        protected void RaiseExecutuionFinishedEventList(List<T> items)
+        {
+            ExecutionListFinished?.Invoke(items);
+        }
+
+        /// <summary>
+        /// Переносит в target значения из параметров вида "имя свойства - значение"
+        /// </summary>
+        protected void LoadProperties(object[] properties, object target)
+        {
+            if (properties == null)
+            {
+                return;
+            }
+            foreach (var pair in properties.OfType<KeyValuePair<string, object>>())
+            {
+                var property = target.GetType().GetProperty(pair.Key);
+                if (property != null && property.CanWrite)
+                {
+                    property.SetValue(target, pair.Value);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Можно ли изменять запись; по умолчанию можно
+        /// </summary>
+        protected virtual bool CheckCanEdit(DomainObject operation)
+        {
+            return true;
+        }
 
         /// <summary>
         /// Объект доступа к данным списка
@@ -96,29 +189,12 @@ namespace IS.DaldeNia.UI.Common.ViewModels
         /// <summary>
         /// Панели инструментов
         /// </summary>
-        private ObservableCollection<BarModel> _bars;
-        private bool _toolBarCreated;
-
-        /// <summary>
-        /// Панели команд (создаются при первом обращении, когда наследник уже готов)
-        /// </summary>
-        public ObservableCollection<BarModel> Bars
-        {
-            get
-            {
-                if (!_toolBarCreated)
-                {
-                    _toolBarCreated = true;
-                    CreateToolBar();
-                }
-                return _bars;
-            }
-        }
+        public ObservableCollection<BarModel> Bars { get; private set; }
 
         /// <summary>
         /// Выбранная запись
         /// </summary>
-        public T SelectedItem
+        public virtual T SelectedItem
         {
             get
             {
@@ -133,7 +209,7 @@ namespace IS.DaldeNia.UI.Common.ViewModels
         /// <summary>
         /// Дополнительные параметры, передаваемые карточке
         /// </summary>
-        public object[] EditFormProperties { get; set; }
+        protected virtual object[] EditFormProperties { get; set; }
 
         public MyCommand AddCommand { get; private set; }
 
@@ -144,6 +220,56 @@ namespace IS.DaldeNia.UI.Common.ViewModels
         public MyCommand ShowCommand { get; private set; }
 
         public MyCommand RefreshCommand { get; private set; }
+
+        /// <summary>
+        /// Список открыт для правки записей (не для просмотра и не для выбора)
+        /// </summary>
+        protected bool IsEditing
+        {
+            get
+            {
+                return _isEditing ?? (_executeType != DataFormExecuteType.View && _executeType != DataFormExecuteType.ViewReferenceBook && _executeType != DataFormExecuteType.Read && !IsSelectMode);
+            }
+            set
+            {
+                _isEditing = value;
+            }
+        }
+
+        private bool? _isEditing;
+
+        /// <summary>
+        /// Панели инструментов построены заново
+        /// </summary>
+        public event EventHandler ToolbarCreated;
+
+        /// <summary>
+        /// Список перечитан
+        /// </summary>
+        public event EventHandler CollectionRefreshed;
+
+        /// <summary>
+        /// Сообщает, что панели инструментов построены заново
+        /// </summary>
+        protected void OnToolbarCreated()
+        {
+            ToolbarCreated?.Invoke(this, EventArgs.Empty);
+        }
+
+        /// <summary>
+        /// Сообщает, что список перечитан
+        /// </summary>
+        protected void OnCollectionRefreshed()
+        {
+            CollectionRefreshed?.Invoke(this, EventArgs.Empty);
+        }
+
+        /// <summary>
+        /// Показывает или скрывает команды по режиму списка
+        /// </summary>
+        protected virtual void ChangeToolbarVisibility()
+        {
+        }
 
         /// <summary>
         /// Список открыт для выбора записи
@@ -220,6 +346,22 @@ namespace IS.DaldeNia.UI.Common.ViewModels
             _view.EditForm.Execute(ExecuteType.Edit, SelectedItem, item => RefreshCollectionById(item as DomainObject), EditFormProperties);
         }
 
+        /// <summary>
+        /// Изменение выбранной записи, если её можно менять
+        /// </summary>
+        protected virtual void EditWithCheck()
+        {
+            Edit();
+        }
+
+        /// <summary>
+        /// Удаление выбранной записи с подтверждением, если её можно удалять
+        /// </summary>
+        protected virtual void AskAndDeleteWithCheck()
+        {
+            AskAndDelete();
+        }
+
         protected virtual void Show()
         {
             _view.EditForm.Execute(ExecuteType.Show, SelectedItem, null, EditFormProperties);
@@ -283,17 +425,6 @@ namespace IS.DaldeNia.UI.Common.ViewModels
         }
 
         /// <summary>
-        /// Список открыт для работы со справочником (не для выбора и не только для просмотра)
-        /// </summary>
-        protected bool IsEditing
-        {
-            get
-            {
-                return _executeType == DataFormExecuteType.Open || _executeType == DataFormExecuteType.Edit || _executeType == DataFormExecuteType.EditReferenceBook;
-            }
-        }
-
-        /// <summary>
         /// Перечитывает записи списка и выбирает item
         /// </summary>
         protected virtual void RefreshCollection(T item = null)
@@ -310,62 +441,6 @@ namespace IS.DaldeNia.UI.Common.ViewModels
             {
                 CollectionHelper.RefreshItem(DataCollection, Client.GetById(item.Id));
             }
-        }
-
-        /// <summary>
-        /// Панель создана
-        /// </summary>
-        public event EventHandler ToolbarCreated;
-
-        /// <summary>
-        /// Скрывает команды, недоступные в режиме списка (в режиме Fake - все, кроме просмотра)
-        /// </summary>
-        protected void ChangeToolbarVisibility()
-        {
-            if (_executeType == DataFormExecuteType.Fake)
-            {
-                foreach (var bar in _bars)
-                {
-                    foreach (var command in bar.Commands.Where(x => x != ShowCommand).ToList())
-                    {
-                        bar.Commands.Remove(command);
-                    }
-                }
-            }
-        }
-
-        /// <summary>
-        /// Сообщает, что панель создана
-        /// </summary>
-        protected void OnToolbarCreated()
-        {
-            ToolbarCreated?.Invoke(this, EventArgs.Empty);
-        }
-
-        /// <summary>
-        /// Родительский список нужно перечитать
-        /// </summary>
-        public event EventHandler RefreshParent;
-
-        /// <summary>
-        /// Список перечитан
-        /// </summary>
-        public event EventHandler CollectionRefreshed;
-
-        /// <summary>
-        /// Сообщает, что родительский список нужно перечитать
-        /// </summary>
-        protected void OnRefreshParent()
-        {
-            RefreshParent?.Invoke(this, EventArgs.Empty);
-        }
-
-        /// <summary>
-        /// Сообщает, что список перечитан
-        /// </summary>
-        protected void OnCollectionRefreshed()
-        {
-            CollectionRefreshed?.Invoke(this, EventArgs.Empty);
         }
 
         private void WithSelected(Action action)

@@ -29,6 +29,17 @@ namespace IS.DaldeNia.UI.Common.ViewModels
         /// </summary>
         protected ExecuteType _executeType;
 
+        /// <summary>
+        /// Модель без записи для изменения: вид создаёт сам наследник
+        /// </summary>
+        protected AbstractEditViewModel()
+            : base(new UnitOfWork(false))
+        {
+            Client = GetDAO<TDAO>();
+            OkCommand = new MyCommand(SaveAndExit);
+            CancelCommand = new MyCommand(Cancel);
+        }
+
         protected AbstractEditViewModel(ExecuteType executeType, T item, TView view)
             : base(new UnitOfWork(false))
         {
@@ -38,6 +49,11 @@ namespace IS.DaldeNia.UI.Common.ViewModels
             if (executeType == ExecuteType.Create)
             {
                 Model = item ?? Activator.CreateInstance<T>();
+                GetDAO<TDAO>().Add(Model);
+            }
+            else if (item != null && (executeType == ExecuteType.NewVersion || executeType == ExecuteType.EditVersion || executeType == ExecuteType.TransferFromKUM || executeType == ExecuteType.DublicateRegistration))
+            {
+                Model = GetNewVersion(item);
                 GetDAO<TDAO>().Add(Model);
             }
             else
@@ -104,20 +120,47 @@ namespace IS.DaldeNia.UI.Common.ViewModels
         /// <summary>
         /// Сохраняет запись, не закрывая карточку
         /// </summary>
-        protected bool Save()
+        protected void Save()
         {
-            return Save(false);
+            Save(false);
         }
 
         /// <summary>
         /// Сохранить и закрыть
         /// </summary>
-        public ICommand OkCommand { get; private set; }
+        public virtual ICommand OkCommand { get; private set; }
 
         /// <summary>
         /// Закрыть без сохранения
         /// </summary>
-        public ICommand CancelCommand { get; private set; }
+        public virtual ICommand CancelCommand { get; private set; }
+
+        /// <summary>
+        /// Показывать кнопки сохранения и отмены
+        /// </summary>
+        public bool IsShowButtons { get; set; }
+
+        /// <summary>
+        /// Новая версия записи item (для новой версии, переноса и повторной регистрации); по умолчанию сама запись
+        /// </summary>
+        protected virtual T GetNewVersion(T item)
+        {
+            return item;
+        }
+
+
+        /// <summary>
+        /// Сохранить, не закрывая карточку
+        /// </summary>
+        public virtual ICommand SaveCommand
+        {
+            get { return new RelayCommand(Save); }
+        }
+
+        /// <summary>
+        /// Проверка записи включена явно (для сохранения части карточки)
+        /// </summary>
+        protected bool UseExplicitValidation { get; set; }
 
         /// <summary>
         /// Имя свойства записи из выражения x => x.Свойство
@@ -155,6 +198,14 @@ namespace IS.DaldeNia.UI.Common.ViewModels
             {
                 System.Windows.Forms.MessageBox.Show("Проверка пройдена.", "Проверка", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Information);
             }
+        }
+
+        /// <summary>
+        /// Проверки записи, общие для учёта машин; по умолчанию запись верна
+        /// </summary>
+        protected virtual bool IsValidateUSMT()
+        {
+            return true;
         }
 
         /// <summary>

@@ -25,6 +25,21 @@ namespace IS.DaldeNia.UI.Common.ViewModels
                 list.Add(item);
             }
             Refresh();
+            ListCollectionChanged?.Invoke();
         }
+
+        /// <summary>
+        /// Удаляет все записи
+        /// </summary>
+        public void Clear()
+        {
+            ((IList)SourceCollection).Clear();
+            Refresh();
+        }
+
+        /// <summary>
+        /// Состав записей списка заменён или дополнен
+        /// </summary>
+        public event System.Action ListCollectionChanged;
     }
 }

@@ -1,4 +1,3 @@
-using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Collections.Specialized;
 using System.ComponentModel;
@@ -85,7 +84,7 @@ namespace IS.DaldeNia.UI.Common.WinControls
             {
                 return;
             }
-            foreach (var command in _barsCollection.SelectMany(x => x.Commands).SelectMany(x => x is MyGroupCommand ? ((MyGroupCommand)x).Commands : (IEnumerable<MyCommand>)new[] { x }))
+            foreach (var command in _barsCollection.SelectMany(x => x.Commands).SelectMany(x => x is MyGroupCommand ? new[] { x }.Concat(((MyGroupCommand)x).Commands) : new[] { x }).Where(x => x.IsVisible))
             {
                 var item = new BarButtonItem { Caption = command.Caption, Enabled = command.CanExecute(null) };
                 var parentCommand = command as MyParentCommand;

@@ -64,7 +64,18 @@ namespace IS.DaldeNia.UI.Common.WinControls
         }
 
         /// <summary>
-        /// Кнопка "ОК" (имя поля дизайнера)
+        /// Кнопка "Отмена"
+        /// </summary>
+        public SimpleButton CancelButton
+        {
+            get
+            {
+                return _cancelButton;
+            }
+        }
+
+        /// <summary>
+        /// Кнопка "ОК" для форм, которые сами назначают ей действие
         /// </summary>
         public SimpleButton btnOk
         {
@@ -75,9 +86,9 @@ namespace IS.DaldeNia.UI.Common.WinControls
         }
 
         /// <summary>
-        /// Кнопка "Отмена"
+        /// Кнопка "Отмена" для форм, которые сами назначают ей действие
         /// </summary>
-        public SimpleButton CancelButton
+        public SimpleButton btnCancel
         {
             get
             {

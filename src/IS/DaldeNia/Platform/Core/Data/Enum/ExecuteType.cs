@@ -31,14 +31,14 @@ namespace IS.DaldeNia.Platform.Core.Data.Enum
         Show,
 
         /// <summary>
-        /// Просмотр
+        /// Просмотр (то же, что Show)
         /// </summary>
-        View,
+        View = Show,
 
         /// <summary>
-        /// Просмотр сведений
+        /// Просмотр из карточки марки (то же, что Show)
         /// </summary>
-        Info,
+        Info = Show,
 
         /// <summary>
         /// Чтение
@@ -59,11 +59,6 @@ namespace IS.DaldeNia.Platform.Core.Data.Enum
         /// Отправка ответа
         /// </summary>
         AnswerSend,
-
-        /// <summary>
-        /// Исполнение (составление новой записи - то же, что Create)
-        /// </summary>
-        Execute = Create,
 
         /// <summary>
         /// Ответ
@@ -118,6 +113,11 @@ namespace IS.DaldeNia.Platform.Core.Data.Enum
         /// <summary>
         /// Перенос из КУМ
         /// </summary>
-        TransferFromKUM
+        TransferFromKUM,
+
+        /// <summary>
+        /// Исполнение (составление новой записи - то же, что Create)
+        /// </summary>
+        Execute = Create
     }
 }

@@ -4,16 +4,22 @@ using System.Drawing;
 namespace IS.DaldeNia.UI.Common.ViewModels.Controls
 {
     /// <summary>
-    /// Команда панели с видом (и цветом для пояснения цвета строк)
+    /// Команда панели заданного вида
     /// </summary>
     public class MyParentCommand : MyCommand
     {
+        /// <summary>
+        /// Команда вида type, выполняющая action
+        /// </summary>
         public MyParentCommand(MyParentCommandType type, Action action, bool isEnabled = true)
-            : base(action, isEnabled && action != null)
+            : base(action ?? (() => { }), isEnabled && action != null)
         {
             Type = type;
         }
 
+        /// <summary>
+        /// Надпись-легенда цвета color
+        /// </summary>
         public MyParentCommand(MyParentCommandType type, Action action, Color color)
             : this(type, action)
         {
@@ -26,7 +32,7 @@ namespace IS.DaldeNia.UI.Common.ViewModels.Controls
         public MyParentCommandType Type { get; private set; }
 
         /// <summary>
-        /// Цвет, который поясняет команда
+        /// Цвет легенды
         /// </summary>
         public Color Color { get; private set; }
     }

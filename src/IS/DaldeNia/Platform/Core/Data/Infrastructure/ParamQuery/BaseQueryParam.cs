@@ -1,17 +1,17 @@
 namespace IS.DaldeNia.Platform.Core.Data.Infrastructure.ParamQuery
 {
     /// <summary>
-    /// Параметры выборки списка: страница и инспекция
+    /// Параметры постраничного запроса
     /// </summary>
     public class BaseQueryParam
     {
         /// <summary>
-        /// Номер первой записи страницы (с 1)
+        /// Номер первой строки (с 1)
         /// </summary>
         public int start { get; set; }
 
         /// <summary>
-        /// Число записей страницы (0 - все)
+        /// Наибольшее число строк
         /// </summary>
         public int limit { get; set; }
 
