@@ -62,12 +62,16 @@ namespace IS.DaldeNia.UI.NSI.CYNODOR {
                 if (changePerson != null) _changePerson = (bool)changePerson;
                 idCYNODORRequest = (long)ReadProperty(properties[0], "RequestId");
                 _isNewReply = (bool)ReadProperty(properties[0], "IsNewReply");
+                IsRequestByUtm = (bool)ReadProperty(properties[0], "IsRequestsByUtm");
             } else {
                 IsDeleteWithoutCars = (bool)properties[2];
                 // The progress form is read only from a six-element array; index 5 is read
                 // regardless, so shorter arrays throw IndexOutOfRangeException.
                 if (properties.Length == 6)
+                {
                     _cynoDorProgressBarForm = (CYNODORProgressBarForm)properties[3];
+                    IsRequestByUtm = (bool)properties[4];
+                }
                 _showOnlyFullMatchCars = (bool)properties[5];
                 idCYNODORRequest = (long)properties[0];
                 _isNewReply = (bool)properties[1];
@@ -303,7 +307,7 @@ namespace IS.DaldeNia.UI.NSI.CYNODOR {
                                 item.CYNODORReplyItem.CYNODORReplyCar = null;
                             }
                             if (item.CYNODORReplyItem.CYNODORReplyUtm != null) {
-                                if (replyClient.IsLocal(item.CYNODORReplyItem.CYNODORReplyUtm.Id)) {
+                                if (utmClient.IsLocal(item.CYNODORReplyItem.CYNODORReplyUtm.Id)) {
                                     utmClient.DeleteFromLocal(item.CYNODORReplyItem.CYNODORReplyUtm);
                                 } else {
                                     utmClient.Delete(item.CYNODORReplyItem.CYNODORReplyUtm);

@@ -740,7 +740,7 @@ namespace IS.DaldeNia.UI.NSI.ViewModels
                             }
                             else
                             {
-                                CYNODORCheckOwnerDataViewModel viewModel = new CYNODORCheckOwnerDataViewModel(DataFormExecuteType.View, _view.CheckOwnerDataForm as IFSSPCheckPerson, request.Id, false, IsDeleteWithoutCars, progressForm, IsRequestsByUtm,ShowOnlyFullMatchCars);
+                                CYNODORCheckOwnerDataViewModel viewModel = new CYNODORCheckOwnerDataViewModel(DataFormExecuteType.View, _view.CheckOwnerDataForm as IFSSPCheckPerson, new object[] { request.Id, false, IsDeleteWithoutCars, progressForm, IsRequestsByUtm,ShowOnlyFullMatchCars });
                                 viewModel.OkCommand.Execute(null);
                             }
                             progressForm.setFirstLabel("Файл " + j.ToString() + " из " + collection.Count.ToString());
@@ -883,7 +883,7 @@ namespace IS.DaldeNia.UI.NSI.ViewModels
                             }
                             else
                             {
-                                CYNODORCheckOwnerDataViewModel viewModel = new CYNODORCheckOwnerDataViewModel(DataFormExecuteType.View, _view.CheckOwnerDataForm as IFSSPCheckPerson, request.Id, false, IsDeleteWithoutCars, progressForm, IsRequestsByUtm,ShowOnlyFullMatchCars);
+                                CYNODORCheckOwnerDataViewModel viewModel = new CYNODORCheckOwnerDataViewModel(DataFormExecuteType.View, _view.CheckOwnerDataForm as IFSSPCheckPerson, new object[] { request.Id, false, IsDeleteWithoutCars, progressForm, IsRequestsByUtm,ShowOnlyFullMatchCars });
                                 viewModel.OkCommand.Execute(null);
                             }
                             progressForm.setFirstLabel("Файл " + j.ToString() + " из " + collection.Count.ToString());
@@ -1165,7 +1165,7 @@ namespace IS.DaldeNia.UI.NSI.ViewModels
                             }
                             else
                             {
-                                CYNODORCheckOwnerDataViewModel viewModel = new CYNODORCheckOwnerDataViewModel(DataFormExecuteType.View, _view.CheckOwnerDataForm as IFSSPCheckPerson, request.Id, false, IsDeleteWithoutCars, progressForm, ShowOnlyFullMatchCars);
+                                CYNODORCheckOwnerDataViewModel viewModel = new CYNODORCheckOwnerDataViewModel(DataFormExecuteType.View, _view.CheckOwnerDataForm as IFSSPCheckPerson, new object[] { request.Id, false, IsDeleteWithoutCars, progressForm, ShowOnlyFullMatchCars });
                                 viewModel.OkCommand.Execute(null);
                             }
                             progressForm.setFirstLabel("Файл " + j.ToString() + " из " + collection.Count.ToString());
@@ -1265,7 +1265,7 @@ namespace IS.DaldeNia.UI.NSI.ViewModels
                             }
                             else
                             {
-                                CYNODORCheckOwnerDataViewModel viewModel = new CYNODORCheckOwnerDataViewModel(DataFormExecuteType.View, _view.CheckOwnerDataForm as IFSSPCheckPerson, requestProperty);
+                                CYNODORCheckOwnerDataViewModel viewModel = new CYNODORCheckOwnerDataViewModel(DataFormExecuteType.View, _view.CheckOwnerDataForm as IFSSPCheckPerson, new object[] { requestProperty });
                                 viewModel.OkCommand.Execute(null);
                             }
                             progressForm.setFirstLabel("Файл " + j.ToString() + " из " + collection.Count.ToString());
@@ -1399,7 +1399,7 @@ namespace IS.DaldeNia.UI.NSI.ViewModels
                                     CYNODORHelper.LoadRequestWithCheck(item, request, ShowOnlyFullMatchCars, stringBuilder, IsDeleteWithoutCars, bothCarsAndUtm, items,
                                                                     IsRequestsByUtm, delegate(int num, long? a)
                                                                                      { progressForm.setSecondProgressBar(num); },
-                                                                    delegate(string message, long? a) { progressForm.setSecondLabel(message); }, fileName, identity, unitOfWork);
+                                                                    delegate(string message, long? a) { progressForm.setSecondLabel(message); }, fileName, identity++, unitOfWork);
 
                                     if (result)
                                     {
@@ -1413,10 +1413,10 @@ namespace IS.DaldeNia.UI.NSI.ViewModels
                                             viewModel =
                                                 new CYNODORCheckOwnerDataViewModel(DataFormExecuteType.View,
                                                                                 _view.CheckOwnerDataForm as
-                                                                                IFSSPCheckPerson, request.Id,
+                                                                                IFSSPCheckPerson, new object[] { request.Id,
                                                                                 false, IsDeleteWithoutCars,
                                                                                 progressForm, IsRequestsByUtm,
-                                                                                ShowOnlyFullMatchCars);
+                                                                                ShowOnlyFullMatchCars });
                                         viewModel.OkCommand.Execute(null);
                                     }
                                     progressForm.setFirstLabel("Файл " + j.ToString() + " из " + collection.Count.ToString());
@@ -1724,7 +1724,7 @@ namespace IS.DaldeNia.UI.NSI.ViewModels
                                                     if (car.StealingDate != null)
                                                     {
                                                         niFile.WriteLine("В УГОНЕ");
-                                                        niFile.WriteLine(string.Format("  Дата угона: {0:dd.MM.yyyy}", car.Leasing));
+                                                        niFile.WriteLine(string.Format("  Дата угона: {0:dd.MM.yyyy}", car.StealingDate));
                                                     }
                                                     niFile.WriteLine("");
                                                     i++;
@@ -1758,7 +1758,7 @@ namespace IS.DaldeNia.UI.NSI.ViewModels
                             }
                             else
                             {
-                                string fileName = new CYNODORFileNameCreater(request.FileName, ClientOptionManager.CYNODORFileNameVariant, request.RequestDate).CreateResponseFilename(); 
+                                string fileName = new CYNODORFileNameCreater(request.FileName, ClientOptionManager.CYNODORFileNameVariant, request.RequestDate).CreateResponseFilename(false); 
                                 if (string.IsNullOrWhiteSpace(fileName))
                                     throw new Exception("Заполните код подразделения ФССП в опциях!");
                                 if (request.FileName.EndsWith(".csv"))
@@ -2177,7 +2177,7 @@ namespace IS.DaldeNia.UI.NSI.ViewModels
                                                 if (car.StealingDate != null)
                                                 {
                                                     niFile.WriteLine("В УГОНЕ");
-                                                    niFile.WriteLine(string.Format("  Дата угона: {0:dd.MM.yyyy}", car.Leasing));
+                                                    niFile.WriteLine(string.Format("  Дата угона: {0:dd.MM.yyyy}", car.StealingDate));
                                                 }
                                                 niFile.WriteLine("");
                                                 i++;
@@ -2207,7 +2207,7 @@ namespace IS.DaldeNia.UI.NSI.ViewModels
                         }
                         else
                         {
-                            string fileName = new CYNODORFileNameCreater(request.FileName, ClientOptionManager.CYNODORFileNameVariant, request.RequestDate).CreateResponseFilename();
+                            string fileName = new CYNODORFileNameCreater(request.FileName, ClientOptionManager.CYNODORFileNameVariant, request.RequestDate).CreateResponseFilename(false);
                             if (string.IsNullOrWhiteSpace(fileName))
                                 throw new Exception("Заполните код подразделения ФССП в опциях!");
 
@@ -2294,7 +2294,7 @@ namespace IS.DaldeNia.UI.NSI.ViewModels
 
                                 if (request.FileName.EndsWith(".xml"))
                                 {
-                                    string fileName = new CYNODORFileNameCreater(request.FileName, ClientOptionManager.CYNODORFileNameVariant, request.RequestDate).CreateResponseFilename();
+                                    string fileName = new CYNODORFileNameCreater(request.FileName, ClientOptionManager.CYNODORFileNameVariant, request.RequestDate).CreateResponseFilename(false);
                                     if (string.IsNullOrWhiteSpace(fileName))
                                         throw new Exception("Заполните код подразделения ФССП в опциях!");
 
@@ -2448,7 +2448,7 @@ namespace IS.DaldeNia.UI.NSI.ViewModels
                                 }
                                 else
                                 {
-                                    string fileName = new CYNODORFileNameCreater(request.FileName, ClientOptionManager.CYNODORFileNameVariant, request.RequestDate).CreateResponseFilename();
+                                    string fileName = new CYNODORFileNameCreater(request.FileName, ClientOptionManager.CYNODORFileNameVariant, request.RequestDate).CreateResponseFilename(false);
                                     if (string.IsNullOrWhiteSpace(fileName))
                                         throw new Exception("Заполните код подразделения ФССП в опциях!");
 

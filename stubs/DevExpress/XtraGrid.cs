@@ -64,6 +64,7 @@ namespace DevExpress.XtraGrid
                 return;
             }
             Columns.Clear();
+            ReadOnly = !view.OptionsBehavior.Editable || view.OptionsBehavior.ReadOnly;
             foreach (var column in view.Columns.Where(x => x.Visible).OrderBy(x => x.VisibleIndex))
             {
                 Columns.Add(new DataGridViewTextBoxColumn
@@ -72,6 +73,7 @@ namespace DevExpress.XtraGrid
                     HeaderText = column.Caption ?? column.FieldName,
                     DataPropertyName = column.FieldName,
                     Tag = column,
+                    ReadOnly = !column.OptionsColumn.AllowEdit || column.OptionsColumn.ReadOnly,
                     AutoSizeMode = view.OptionsView.ColumnAutoWidth ? DataGridViewAutoSizeColumnMode.Fill : DataGridViewAutoSizeColumnMode.NotSet
                 });
             }
@@ -137,7 +139,13 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             Columns = new GridColumnCollection();
             OptionsView = new GridOptionsView();
+            OptionsBehavior = new GridOptionsBehavior();
         }
+
+        /// <summary>
+        /// Настройки правки (по умолчанию таблица только для чтения)
+        /// </summary>
+        public GridOptionsBehavior OptionsBehavior { get; private set; }
 
         public GridColumnCollection Columns { get; private set; }
 
@@ -186,6 +194,10 @@ namespace DevExpress.XtraGrid.Views.Grid
     public class GridOptionsView
     {
         public bool ColumnAutoWidth { get; set; }
+
+        public bool ShowAutoFilterRow { get; set; }
+
+        public bool ShowGroupExpandCollapseButtons { get; set; }
     }
 }
 
@@ -207,6 +219,11 @@ namespace DevExpress.XtraGrid.Columns
         public int VisibleIndex { get; set; }
 
         public int Width { get; set; }
+
+        /// <summary>
+        /// Настройки правки столбца
+        /// </summary>
+        public OptionsColumn OptionsColumn { get; } = new OptionsColumn();
     }
 
     /// <summary>

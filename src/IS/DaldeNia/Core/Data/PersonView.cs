@@ -78,6 +78,14 @@ namespace IS.DaldeNia.Core.Data
         /// </summary>
         public string InspectorateName { get; set; }
 
+        /// <summary>
+        /// Физическое лицо
+        /// </summary>
+        public bool IsPhysical
+        {
+            get { return PersonGroup_Id == 1; }
+        }
+
         private bool _isChecked;
 
         /// <summary>

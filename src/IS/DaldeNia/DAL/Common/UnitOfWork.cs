@@ -20,5 +20,18 @@ namespace IS.DaldeNia.DAL.Common
             : base(readOnly)
         {
         }
+
+        /// <summary>
+        /// Включает или выключает отслеживание изменений при массовой загрузке
+        /// </summary>
+        public void TrackerEnabled(bool enabled)
+        {
+            IsTrackerEnabled = enabled;
+        }
+
+        /// <summary>
+        /// Отслеживание изменений включено
+        /// </summary>
+        public bool IsTrackerEnabled { get; private set; } = true;
     }
 }

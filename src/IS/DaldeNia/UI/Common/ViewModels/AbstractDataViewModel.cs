@@ -124,20 +124,12 @@ namespace IS.DaldeNia.UI.Common.ViewModels
         /// <summary>
         /// Объект доступа к данным списка
         /// </summary>
-        protected TDAO Client { get; private set; }
+        protected virtual TDAO Client { get; private set; }
 
         /// <summary>
         /// Записи списка
         /// </summary>
         public RangeListCollectionView DataCollection { get; private set; }
-
-        ICollectionView IAbstractDataViewModel.DataCollection
-        {
-            get
-            {
-                return DataCollection;
-            }
-        }
 
         /// <summary>
         /// Панели инструментов
@@ -214,14 +206,19 @@ namespace IS.DaldeNia.UI.Common.ViewModels
             return new MyCommand(action, UserHasRights("IN")) { Caption = withCaption ? AddCaption : null };
         }
 
-        protected virtual MyCommand CreateEditCommand(Action action, bool withCaption)
+        protected virtual MyCommand CreateEditCommand(Action action, bool withCaption = true)
         {
             return new MyCommand(action, UserHasRights("UP")) { Caption = withCaption ? EditCaption : null };
         }
 
-        protected virtual MyCommand CreateDeleteCommand(Action action, bool withCaption)
+        protected virtual MyCommand CreateDeleteCommand(Action action, bool withCaption = true)
         {
             return new MyCommand(action, UserHasRights("DL")) { Caption = withCaption ? DeleteCaption : null };
+        }
+
+        protected virtual MyCommand CreateShowCommand(Action action, bool withCaption = true)
+        {
+            return new MyCommand(action) { Caption = withCaption ? ShowCaption : null };
         }
 
         /// <summary>

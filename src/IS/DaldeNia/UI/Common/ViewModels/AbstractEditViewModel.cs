@@ -46,7 +46,10 @@ namespace IS.DaldeNia.UI.Common.ViewModels
             }
             else
             {
-                Model = item == null ? null : GetDAO<TDAO>().GetById(item.Id) ?? item;
+                if (item != null)
+                {
+                    ReloadAndFill(item);
+                }
             }
             OkCommand = new MyCommand(SaveAndExit, !IsReadOnly);
             CancelCommand = new MyCommand(Cancel);
@@ -119,6 +122,14 @@ namespace IS.DaldeNia.UI.Common.ViewModels
         protected string GetPropertyName<TProperty>(Expression<Func<T, TProperty>> expression)
         {
             return GetMemberPath(expression.Body);
+        }
+
+        /// <summary>
+        /// Загружает запись item из базы (или берёт её саму, если в базе её нет) в Model
+        /// </summary>
+        protected virtual void ReloadAndFill(T item)
+        {
+            Model = GetDAO<TDAO>().GetById(item.Id) ?? item;
         }
 
         /// <summary>

@@ -21,6 +21,11 @@ namespace IS.DaldeNia.UI.Common.ViewModels
             _context = context;
         }
 
+        protected AbstractViewModel()
+            : this(new UnitOfWork())
+        {
+        }
+
         /// <summary>
         /// Изменение значения свойства
         /// </summary>

@@ -13,12 +13,7 @@ namespace IS.DaldeNia.UI.Common.ViewModels
         /// <summary>
         /// Записи списка
         /// </summary>
-        ICollectionView DataCollection { get; }
-
-        /// <summary>
-        /// Панели инструментов с командами списка
-        /// </summary>
-        ObservableCollection<BarModel> Bars { get; }
+        RangeListCollectionView DataCollection { get; }
 
         /// <summary>
         /// Двойной щелчок по строке таблицы
@@ -40,5 +35,10 @@ namespace IS.DaldeNia.UI.Common.ViewModels
         /// Выбор записи закончен
         /// </summary>
         event AfterExecuteAction<T> ExecutionFinished;
+
+        /// <summary>
+        /// Выбор нескольких записей закончен
+        /// </summary>
+        event Action<System.Collections.Generic.List<T>> ExecutionListFinished;
     }
 }

@@ -14,5 +14,10 @@ namespace IS.DaldeNia.UI.Common.ViewModels
         /// <param name="afterExecuteAction">Действие после выбора записи</param>
         /// <param name="properties">Дополнительные параметры списка</param>
         void Execute(DataFormExecuteType executeType, AfterExecuteAction<T> afterExecuteAction = null, params object[] properties);
+
+        /// <summary>
+        /// Открывает список для выбора нескольких записей (модально) и передаёт выбранные записи в afterExecuteActionList
+        /// </summary>
+        void Execute(DataFormExecuteType executeType, AfterExecuteActionList<T> afterExecuteActionList, object[] properties, bool isMultiSelect);
     }
 }

@@ -28,6 +28,19 @@ namespace IS.DaldeNia.UI.Common.ViewModels
         }
 
         /// <summary>
+        /// Добавляет записи в конец списка и обновляет представление один раз
+        /// </summary>
+        public void AddRange(IEnumerable items)
+        {
+            var list = (IList)SourceCollection;
+            foreach (var item in items)
+            {
+                list.Add(item);
+            }
+            Refresh();
+        }
+
+        /// <summary>
         /// Удаляет все записи
         /// </summary>
         public void Clear()

@@ -54,7 +54,7 @@ namespace IS.DaldeNia.UI.Common.WinControls
             set
             {
                 _viewModel = value;
-                BarsCollection = value == null ? null : value.Bars;
+                BarsCollection = value == null ? null : value.GetType().GetProperty("Bars").GetValue(value) as ObservableCollection<BarModel>;
             }
         }
 

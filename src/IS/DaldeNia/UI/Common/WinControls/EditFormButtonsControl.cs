@@ -69,6 +69,28 @@ namespace IS.DaldeNia.UI.Common.WinControls
             }
         }
 
+        /// <summary>
+        /// Кнопка "ОК" (имя кнопки в форме)
+        /// </summary>
+        public SimpleButton btnOk
+        {
+            get
+            {
+                return _okButton;
+            }
+        }
+
+        /// <summary>
+        /// Кнопка "Отмена" (имя кнопки в форме)
+        /// </summary>
+        public SimpleButton btnCancel
+        {
+            get
+            {
+                return _cancelButton;
+            }
+        }
+
         protected override void OnLayout(LayoutEventArgs e)
         {
             base.OnLayout(e);

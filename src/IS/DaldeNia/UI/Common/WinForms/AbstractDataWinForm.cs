@@ -31,6 +31,29 @@ namespace IS.DaldeNia.UI.Common.WinForms
             return null;
         }
 
+        public void Execute(DataFormExecuteType executeType, AfterExecuteActionList<T> afterExecuteActionList, object[] properties, bool isMultiSelect)
+        {
+            System.Collections.Generic.List<T> result = null;
+            _viewModel = CreateDataViewModel(executeType, properties);
+            FormClosed += (sender, e) => _viewModel.Dispose();
+            _viewModel.ExecutionFinished += item =>
+            {
+                result = item == null ? null : new System.Collections.Generic.List<T> { item };
+                Close();
+            };
+            _viewModel.ExecutionListFinished += items =>
+            {
+                result = items;
+                Close();
+            };
+            ShowDialog(MdiManager.MainForm);
+            Dispose();
+            if (result != null)
+            {
+                afterExecuteActionList?.Invoke(result);
+            }
+        }
+
         public void Execute(DataFormExecuteType executeType, AfterExecuteAction<T> afterExecuteAction = null, params object[] properties)
         {
             _viewModel = CreateDataViewModel(executeType, properties);

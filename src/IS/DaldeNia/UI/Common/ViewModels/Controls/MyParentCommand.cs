@@ -17,5 +17,16 @@ namespace IS.DaldeNia.UI.Common.ViewModels.Controls
         /// Вид команды
         /// </summary>
         public MyParentCommandType Type { get; private set; }
+
+        public MyParentCommand(MyParentCommandType type, Action action, System.Drawing.Color color)
+            : this(type, action)
+        {
+            Color = color;
+        }
+
+        /// <summary>
+        /// Цвет строк, который поясняет команда
+        /// </summary>
+        public System.Drawing.Color Color { get; private set; }
     }
 }

@@ -8,6 +8,16 @@ namespace IS.DaldeNia.UI.Common.ViewModels.Controls
         /// <summary>
         /// Только в группе
         /// </summary>
-        OnlyParent
+        OnlyParent,
+
+        /// <summary>
+        /// Выполняет действие
+        /// </summary>
+        Execute,
+
+        /// <summary>
+        /// Пояснение к цвету строк (без действия)
+        /// </summary>
+        RowColorCommand
     }
 }

@@ -1,0 +1,209 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using IS.DaldeNia.Core.Data;
+using IS.DaldeNia.Platform.DAL.Common;
+
+namespace IS.DaldeNia.DAL.NSI
+{
+    /// <summary>
+    /// Доступ к строкам запросов ФССП и поиск владельцев
+    /// </summary>
+    public class CYNODORRequestItemDAO : AbstractDAO<CYNODORRequestItem>
+    {
+        public CYNODORRequestItemDAO(UnitOfWorkBase unitOfWork)
+            : base(unitOfWork)
+        {
+        }
+
+        /// <summary>
+        /// Новая строка, добавленная в единицу работы
+        /// </summary>
+        public CYNODORRequestItem Create()
+        {
+            var item = new CYNODORRequestItem();
+            _unitOfWork.Add(item);
+            return item;
+        }
+
+        /// <summary>
+        /// Строки запроса с найденными владельцами
+        /// </summary>
+        public List<CYNODORRequestItem> Get(long requestId, bool withReply)
+        {
+            return GetWithItems(requestId, withReply);
+        }
+
+        /// <summary>
+        /// Строки запроса для списка
+        /// </summary>
+        public List<CYNODORRequestItemView> Get(CYNODORRequestView request)
+        {
+            return _unitOfWork.DbSet<CYNODORRequestItem>().Where(x => x.CYNODORRequest_Id == request.Id).ToList()
+                .Select(x => new CYNODORRequestItemView
+                {
+                    Id = x.Id,
+                    Name = x.Name,
+                    INN = x.INN,
+                    Address = x.Address,
+                    BirthDate = x.BirthDate,
+                    Num = x.Num,
+                    NumIsp = x.NumIsp,
+                    RequestDate = x.RequestDate,
+                    IsFounded = x.CYNODORReplyItem_Id.HasValue
+                }).ToList();
+        }
+
+        /// <summary>
+        /// Строки запроса с запросом, ответом и машинами ответа
+        /// </summary>
+        public List<CYNODORRequestItem> GetWithItems(long requestId, bool withReply)
+        {
+            var request = _unitOfWork.Find<CYNODORRequest>(requestId);
+            var items = _unitOfWork.DbSet<CYNODORRequestItem>().Where(x => x.CYNODORRequest_Id == requestId).ToList();
+            if (request != null)
+            {
+                request.CYNODORRequestItem = items;
+            }
+            foreach (var item in items)
+            {
+                item.CYNODORRequestItemCar = _unitOfWork.DbSet<CYNODORRequestItemCar>().Where(x => x.CYNODORRequestItem_Id == item.Id).ToList();
+                if (withReply && item.CYNODORReplyItem != null)
+                {
+                    item.CYNODORReplyItem.CYNODORReplyCar = _unitOfWork.DbSet<CYNODORReplyCar>().Where(x => x.CYNODORReplyItem_Id == item.CYNODORReplyItem.Id).ToList();
+                }
+            }
+            return items;
+        }
+
+        /// <summary>
+        /// Число лиц с таким наименованием (и ИНН, если он задан)
+        /// </summary>
+        public int GetPersonCount(string name, string inn)
+        {
+            return new PersonViewDAO(_unitOfWork).GetAll().Count(x => Same(x.Name, name) && (string.IsNullOrWhiteSpace(inn) || x.Inn == inn));
+        }
+
+        /// <summary>
+        /// Ищет владельцев строки запроса: по ИНН, иначе по наименованию (и дате рождения при полном совпадении).
+        /// Возвращает новые строки ответа с машинами владельцев; без машин - только если isDeleteWithoutCars не задан.
+        /// </summary>
+        public List<CYNODORReplyItem> FindReplyItems(CYNODORRequestItem item, bool isDeleteWithoutCars, bool fullMatchSearch, UnitOfWorkBase uow, long? inspectorId = null, bool? isMain = null, long? inspectorateId = null)
+        {
+            var persons = new PersonViewDAO(uow).GetAll();
+            var found = new List<PersonView>();
+            item.IsFindedOnINN = false;
+            if (!string.IsNullOrWhiteSpace(item.INN))
+            {
+                found = persons.Where(x => x.Inn == item.INN).ToList();
+                item.IsFindedOnINN = found.Count > 0;
+            }
+            if (found.Count == 0)
+            {
+                found = persons.Where(x => Same(x.Name, item.Name) && (!fullMatchSearch || item.BirthDate == null || x.BirthDate == item.BirthDate)).ToList();
+            }
+            if (inspectorateId.HasValue && isMain != true)
+            {
+                found = found.Where(x => x.Inspectorate_Id == inspectorateId).ToList();
+            }
+            var result = new List<CYNODORReplyItem>();
+            foreach (var person in found)
+            {
+                var replyItem = new CYNODORReplyItem
+                {
+                    Person_Id = person.Id,
+                    Inspector_Id = inspectorId ?? Current.Inspector_Id,
+                    Name = person.Name,
+                    INN = person.Inn,
+                    Address = person.Address,
+                    BirthDate = person.BirthDate,
+                    IsFiz = person.BirthDate.HasValue || item.IsFiz == true
+                };
+                uow.Add(replyItem);
+                if (item.CYNODORRequest != null && item.CYNODORRequest.IsRequestByCarsAndUtm == true)
+                {
+                    AddUtmOnCYNODORReplyItem(replyItem, true);
+                    AddCarOnCYNODORReplyItem(replyItem, uow, inspectorateId);
+                }
+                else if (item.CYNODORRequest != null && item.CYNODORRequest.IsRequestByUtm)
+                {
+                    AddUtmOnCYNODORReplyItem(replyItem, false);
+                }
+                else if (item.RequestByDecisionType_Id.HasValue)
+                {
+                    AddCarByDecisionOnCYNODORReplyItem(replyItem, uow, inspectorateId);
+                }
+                else
+                {
+                    AddCarOnCYNODORReplyItem(replyItem, uow, inspectorateId);
+                }
+                if (isDeleteWithoutCars && replyItem.CYNODORReplyCar.Count == 0 && replyItem.CYNODORReplyUtm == null)
+                {
+                    uow.Remove(replyItem);
+                    continue;
+                }
+                result.Add(replyItem);
+            }
+            return result;
+        }
+
+        /// <summary>
+        /// Добавляет в строку ответа машины владельца (кроме снятых с учёта)
+        /// </summary>
+        public void AddCarOnCYNODORReplyItem(CYNODORReplyItem replyItem, UnitOfWorkBase uow, long? inspectorateId)
+        {
+            foreach (var car in uow.DbSet<CarView>().Where(x => x.Person_Id == replyItem.Person_Id && !x.IsArchive).ToList())
+            {
+                var replyCar = new CYNODORReplyCar
+                {
+                    Car_Id = car.Id,
+                    GRZ = car.GRZ,
+                    VIN = car.VIN,
+                    Mark = car.Mark,
+                    Color = car.Color,
+                    OutputYear = car.OutputYear,
+                    EngineNumber = car.EngineNumber,
+                    CYNODORReplyItem = replyItem
+                };
+                uow.Add(replyCar);
+                replyItem.CYNODORReplyCar.Add(replyCar);
+            }
+        }
+
+        /// <summary>
+        /// Добавляет в строку ответа машины владельца, названные в постановлении
+        /// </summary>
+        public void AddCarByDecisionOnCYNODORReplyItem(CYNODORReplyItem replyItem, UnitOfWorkBase uow, long? inspectorateId)
+        {
+            AddCarOnCYNODORReplyItem(replyItem, uow, inspectorateId);
+        }
+
+        /// <summary>
+        /// Удостоверение тракториста владельца (в базе программы удостоверений нет: строка остаётся без него)
+        /// </summary>
+        public void AddUtmOnCYNODORReplyItem(CYNODORReplyItem replyItem, bool withCars)
+        {
+        }
+
+        /// <summary>
+        /// Строка ещё не сохранена (есть только в единице работы)
+        /// </summary>
+        public bool IsLocal(long id)
+        {
+            return id == 0;
+        }
+
+        /// <summary>
+        /// Убирает несохранённую строку из единицы работы
+        /// </summary>
+        public void DeleteFromLocal(CYNODORRequestItem item)
+        {
+            _unitOfWork.Remove(item);
+        }
+
+        private static bool Same(string a, string b)
+        {
+            return string.Equals((a ?? string.Empty).Trim(), (b ?? string.Empty).Trim(), StringComparison.OrdinalIgnoreCase);
+        }
+    }
+}

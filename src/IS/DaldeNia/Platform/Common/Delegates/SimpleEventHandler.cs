@@ -1,0 +1,7 @@
+namespace IS.DaldeNia.Platform.Common.Delegates
+{
+    /// <summary>
+    /// Обработчик события без аргументов
+    /// </summary>
+    public delegate void SimpleEventHandler();
+}
