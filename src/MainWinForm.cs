@@ -29,6 +29,9 @@ namespace IS.DaldeNia.UI.NSI
             AddScreen(persons, "Лица (владельцы)", () => new SelectedPersonDataWinForm().Execute(DataFormExecuteType.Open));
             AddScreen(persons, "Журнал QR-кодов", () => new QRCodeDataWinForm().Execute(DataFormExecuteType.Open));
             menu.Items.Add(persons);
+            var fssp = new ToolStripMenuItem("ФССП");
+            AddScreen(fssp, "Запросы ФССП", () => new CYNODORRequestDataWinForm().Execute(DataFormExecuteType.Open));
+            menu.Items.Add(fssp);
             MainMenuStrip = menu;
             Controls.Add(menu);
             MdiManager.MainForm = this;
