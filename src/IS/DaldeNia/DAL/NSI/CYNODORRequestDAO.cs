@@ -16,14 +16,14 @@ namespace IS.DaldeNia.DAL.NSI
         }
 
         /// <summary>
-        /// Запрос со строками
+        /// Запрос со строками, их машинами из постановлений и машинами найденных владельцев
         /// </summary>
         public override CYNODORRequest GetById(long id)
         {
             var request = base.GetById(id);
             if (request != null)
             {
-                request.CYNODORRequestItem = _unitOfWork.DbSet<CYNODORRequestItem>().Where(x => x.CYNODORRequest_Id == id).ToList();
+                request.CYNODORRequestItem = new CYNODORRequestItemDAO(_unitOfWork).GetWithItems(id, true);
             }
             return request;
         }

@@ -1,0 +1,147 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Text;
+using System.Xml;
+using IS.DaldeNia.Core.Data;
+using IS.DaldeNia.DAL.Common;
+using IS.DaldeNia.DAL.NSI;
+using IS.DaldeNia.Platform.Core.Data;
+using IS.DaldeNia.Platform.DAL.Common;
+using IS.DaldeNia.UI.Common;
+using IS.DaldeNia.UI.NSI.ViewModels.CYNODOR;
+using Stubs.Database;
+using Xunit;
+
+namespace IS.DaldeNia.UI.NSI.Tests
+{
+    /// <summary>
+    /// Запросы ФССП: загрузка файла запроса, поиск владельцев, файл ответа, имена файлов ответа
+    /// </summary>
+    [Collection("Database")]
+    public class CYNODORTests
+    {
+        private const string Query = "<Query Key=\"{0}\" SPIFIO=\"ПЕТРОВ П.П.\" DocDate=\"2024-03-01\"><IP Key=\"{1}\" IPNum=\"{2}\" DebtorType=\"{3}\" {4} /></Query>";
+
+        private readonly string _folder = Path.Combine(Path.GetTempPath(), "cynodor-" + Guid.NewGuid().ToString("N"));
+
+        public CYNODORTests()
+        {
+            InMemoryDatabase.Clear();
+            Directory.CreateDirectory(_folder);
+            Current.Inspectorate = new Inspectorate { Name = "Тестовая инспекция" };
+            using (var unitOfWork = new UnitOfWork(false))
+            {
+                unitOfWork.Add(Current.Inspectorate);
+                unitOfWork.Add(new Inspector { Login = "admin", Name = "Администратор", Inspectorate_Id = 1 });
+                unitOfWork.Add(new Option { OptionType_Id = 117, Inspectorate = Current.Inspectorate, ValueData = "1" });
+                unitOfWork.Add(new PhysicalPerson { Name = "ИВАНОВ ИВАН ИВАНОВИЧ", Inn = "500100732259", BirthDate = new DateTime(1980, 2, 1), IsActive = true });
+                unitOfWork.SaveChanges();
+                unitOfWork.Add(new CarView { Person_Id = 1, GRZ = "1234МО50", Mark = "БЕЛАРУС-82.1", OutputYear = 2015 });
+                unitOfWork.SaveChanges();
+            }
+            Current.Inspector = new InspectorDAO(new UnitOfWork()).GetById(1);
+        }
+
+        private long Load(string queries, StringBuilder errors)
+        {
+            var file = Path.Combine(_folder, "VLG_Z_1.xml");
+            File.WriteAllText(file, "<?xml version=\"1.0\" encoding=\"utf-8\"?>\n<DataBlock Key=\"7\" FSSPTo=\"50\">\n" + queries + "\n</DataBlock>");
+            using (var unitOfWork = new UnitOfWork(false))
+            {
+                var request = new CYNODORRequestDAO(unitOfWork).Create();
+                CYNODORHelper.LoadRequestWithCheck(new GetFileItem { NameFile = file, ShortNameFile = "VLG_Z_1.xml" }, request, false, errors, false, false,
+                    new List<CYNODORRequestItem>(), false, (n, g) => { }, (s, g) => { }, "", 40, unitOfWork);
+                return request.Id;
+            }
+        }
+
+        [Fact]
+        public void XmlRequestIsStoredAndItsErrorsNameTheLine()
+        {
+            var errors = new StringBuilder();
+            var id = Load(string.Format(Query, 1, 11, "5/24/50001-ИП", 2, "DebtorName=\"ИВАНОВ ИВАН ИВАНОВИЧ\" DebtorINN=\"500100732250\"") + "\n"
+                + string.Format(Query, 2, 12, "6/24/50001-ИП", 1, "DebtorName=\"ООО ВЕКТОР\" DebtorINN=\"7707083893\""), errors);
+
+            var request = new CYNODORRequestDAO(new UnitOfWork()).GetById(id);
+            Assert.Equal(41, request.Identity);
+            Assert.Equal("Key=7~CynodorTo=50~", request.Note);
+            Assert.Equal(new[] { "ИВАНОВ ИВАН ИВАНОВИЧ", "ООО ВЕКТОР" }, request.CYNODORRequestItem.Select(x => x.Name));
+            Assert.Equal(new bool?[] { true, false }, request.CYNODORRequestItem.Select(x => x.IsFiz));
+            Assert.Contains("ИНН 500100732250. Строка: 3", request.FileErrorText);
+
+            var error = Assert.Throws<ApplicationException>(() => Load(string.Format(Query, 3, 13, "7/24", "X", "DebtorName=\"А\""), new StringBuilder()));
+            Assert.Equal("Ошибка в запросе.Неверные данные в поле DebtorType: X Строка: 3", error.Message);
+        }
+
+        [Fact]
+        public void OwnersFoundForStoredItemsAreExportedInTheReplyFile()
+        {
+            var id = Load(string.Format(Query, 1, 11, "5/24/50001-ИП", 2, "DebtorName=\"ИВАНОВ ИВАН ИВАНОВИЧ\" DebtorBirthDate=\"1980-02-01\"") + "\n"
+                + string.Format(Query, 2, 12, "6/24/50001-ИП", 2, "DebtorName=\"СИДОРОВ С.С.\" DebtorBirthDate=\"1970-02-01\""), new StringBuilder());
+            using (var unitOfWork = new UnitOfWork(false))
+            {
+                var request = new CYNODORRequestDAO(unitOfWork).GetById(id);
+                var reply = new CYNODORReplyDAO(unitOfWork).Create();
+                request.CYNODORReply = reply;
+                var itemDAO = new CYNODORRequestItemDAO(unitOfWork);
+                foreach (var item in request.CYNODORRequestItem)
+                {
+                    foreach (var replyItem in itemDAO.FindReplyItems(item, true, true, unitOfWork))
+                    {
+                        item.CYNODORReplyItem = replyItem;
+                        replyItem.CYNODORRequestItem = item;
+                        replyItem.CYNODORReply = reply;
+                    }
+                }
+                Assert.Equal(new[] { 1, 0 }, request.CYNODORRequestItem.Select(x => x.CYNODORReplyItem == null ? 0 : x.CYNODORReplyItem.CYNODORReplyCar.Count));
+                unitOfWork.SaveChanges();
+            }
+
+            string path;
+            var file = Path.Combine(_folder, "reply.xml");
+            CYNODORHelper.ReplyRequestWithCheck(new CYNODORRequestDAO(new UnitOfWork(false)).GetById(id), true, new UnitOfWork(false), out path).Save(file);
+            var document = new XmlDocument();
+            document.Load(file);
+
+            Assert.Equal(new[] { "7", "50" }, new[] { document.DocumentElement.GetAttribute("Key"), document.DocumentElement.GetAttribute("CynodorTo") });
+            var answers = document.DocumentElement.ChildNodes.Cast<XmlElement>().ToList();
+            Assert.Equal(new[] { "1", "2" }, answers.Select(x => x.GetAttribute("AnswerType")));
+            Assert.Equal("5/24/50001-ИП", answers[0].GetAttribute("IPNum"));
+            var car = (XmlElement)answers[0].SelectSingleNode("Data/SvedTS");
+            Assert.Equal(new[] { "2015", "БЕЛАРУС-82.1" }, new[] { car.GetAttribute("MADE_YEAR"), car.GetAttribute("BRAND_NAME") });
+        }
+
+        [Fact]
+        public void DeletedLocalReplyCarLeavesItsOwnersCars()
+        {
+            using (var unitOfWork = new UnitOfWork(false))
+            {
+                var item = new CYNODORRequestItem { Name = "ИВАНОВ ИВАН ИВАНОВИЧ", INN = "500100732259" };
+                var replyItem = new CYNODORRequestItemDAO(unitOfWork).FindReplyItems(item, false, true, unitOfWork).Single();
+                Assert.True(item.IsFindedOnINN);
+                var carDAO = new CYNODORReplyCarDAO(unitOfWork);
+                while (replyItem.CYNODORReplyCar.Count > 0)
+                {
+                    carDAO.DeleteFromLocal(replyItem.CYNODORReplyCar.First());
+                }
+                unitOfWork.SaveChanges();
+                Assert.Empty(unitOfWork.DbSet<CYNODORReplyCar>());
+            }
+        }
+
+        [Fact]
+        public void ReplyFileNamesFollowTheRegionVariant()
+        {
+            ClientOptionManager.CynodorFileName = "OTV";
+            ClientOptionManager.CYNODORDepartmentCode = null;
+            Func<string, bool, string> name = (variant, constraint) => new CYNODORFileNameCreater("VLG_Zp_1.xml", variant, new DateTime(2013, 12, 25)).CreateResponseFilename(constraint);
+            Assert.Equal("VLG_Op_1.xml", name("Volgograd", false));
+            Assert.Equal("VLG_Zu_1.xml", name("Krasnoyarsk", true));
+            Assert.Equal("VLG_Rp_1.xml", name("Krasnoyarsk", false));
+            Assert.Null(name("Rostov", false));
+            Assert.Equal("OTV_Zp_1.xml", name(null, false));
+        }
+    }
+}
