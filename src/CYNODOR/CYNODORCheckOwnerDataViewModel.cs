@@ -48,7 +48,7 @@ namespace IS.DaldeNia.UI.NSI.CYNODOR {
         #region Constructors
         /// <summary>
         /// Accepts two shapes: a named dictionary, or a positional array laid out as RequestId,
-        /// IsNewReply, IsDeleteWithoutCars, ProgressForm, ?, ShowOnlyFullMatchCars. In the
+        /// IsNewReply, IsDeleteWithoutCars, ProgressForm, IsRequestsByUtm, ShowOnlyFullMatchCars. In the
         /// dictionary shape, missing required keys throw KeyNotFoundException and missing optional
         /// keys keep their defaults.
         /// </summary>
@@ -68,10 +68,9 @@ namespace IS.DaldeNia.UI.NSI.CYNODOR {
                 // The progress form is read only from a six-element array; index 5 is read
                 // regardless, so shorter arrays throw IndexOutOfRangeException.
                 if (properties.Length == 6)
-                {
                     _cynoDorProgressBarForm = (CYNODORProgressBarForm)properties[3];
+                if (properties.Length == 6)
                     IsRequestByUtm = (bool)properties[4];
-                }
                 _showOnlyFullMatchCars = (bool)properties[5];
                 idCYNODORRequest = (long)properties[0];
                 _isNewReply = (bool)properties[1];

@@ -7,8 +7,6 @@ using System.Xml;
 using IS.DaldeNia.Core.Data;
 using IS.DaldeNia.DAL.Common;
 using IS.DaldeNia.DAL.NSI;
-using IS.DaldeNia.Platform.Core.Data;
-using IS.DaldeNia.Platform.DAL.Common;
 using IS.DaldeNia.UI.Common;
 using IS.DaldeNia.UI.NSI.ViewModels.CYNODOR;
 using Stubs.Database;
@@ -30,18 +28,8 @@ namespace IS.DaldeNia.UI.NSI.Tests
         {
             InMemoryDatabase.Clear();
             Directory.CreateDirectory(_folder);
-            Current.Inspectorate = new Inspectorate { Name = "Тестовая инспекция" };
-            using (var unitOfWork = new UnitOfWork(false))
-            {
-                unitOfWork.Add(Current.Inspectorate);
-                unitOfWork.Add(new Inspector { Login = "admin", Name = "Администратор", Inspectorate_Id = 1 });
-                unitOfWork.Add(new Option { OptionType_Id = 117, Inspectorate = Current.Inspectorate, ValueData = "1" });
-                unitOfWork.Add(new PhysicalPerson { Name = "ИВАНОВ ИВАН ИВАНОВИЧ", Inn = "500100732259", BirthDate = new DateTime(1980, 2, 1), IsActive = true });
-                unitOfWork.SaveChanges();
-                unitOfWork.Add(new CarView { Person_Id = 1, GRZ = "1234МО50", Mark = "БЕЛАРУС-82.1", OutputYear = 2015 });
-                unitOfWork.SaveChanges();
-            }
-            Current.Inspector = new InspectorDAO(new UnitOfWork()).GetById(1);
+            Program.LoadReferenceData(Path.Combine(Path.GetDirectoryName(typeof(Program).Assembly.Location), "Data", "ReferenceData.xml"));
+            Program.SignIn("admin");
         }
 
         private long Load(string queries, StringBuilder errors)
