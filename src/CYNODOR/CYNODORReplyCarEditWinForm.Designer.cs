@@ -33,7 +33,6 @@ namespace IS.DaldeNia.UI.NSI.CYNODOR
             this.layoutControlGroup1 = new DevExpress.XtraLayout.LayoutControlGroup();
             this.editFormButtonsControl1 = new global::IS.DaldeNia.UI.Common.WinControls.EditFormButtonsControl();
             this.modelBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.viewModelBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.teOwnerName = new global::IS.DaldeNia.UI.Common.WinControls.DataTextEdit();
             this.lciOwnerName = new DevExpress.XtraLayout.LayoutControlItem();
             this.teINN = new global::IS.DaldeNia.UI.Common.WinControls.DataTextEdit();
@@ -64,7 +63,40 @@ namespace IS.DaldeNia.UI.NSI.CYNODOR
             this.lciStealingDate = new DevExpress.XtraLayout.LayoutControlItem();
             this.teLeasing = new global::IS.DaldeNia.UI.Common.WinControls.DataTextEdit();
             this.lciLeasing = new DevExpress.XtraLayout.LayoutControlItem();
-
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControl1)).BeginInit();
+            this.layoutControl1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlGroup1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.modelBindingSource)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.teOwnerName.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lciOwnerName)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.teINN.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lciINN)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.teAddress.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lciAddress)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.teGRZ.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lciGRZ)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.teVIN.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lciVIN)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.teMark.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lciMark)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.teOutputYear.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lciOutputYear)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.teColor.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lciColor)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.teEngineNumber.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lciEngineNumber)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.teSvr.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lciSvr)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.tePsm.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lciPsm)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.teRegistrationDate.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lciRegistrationDate)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.teConstraint.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lciConstraint)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.teStealingDate.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lciStealingDate)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.teLeasing.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lciLeasing)).BeginInit();
             this.SuspendLayout();
             // 
             // layoutControl1
@@ -128,10 +160,6 @@ namespace IS.DaldeNia.UI.NSI.CYNODOR
             // modelBindingSource
             // 
             this.modelBindingSource.DataSource = typeof(IS.DaldeNia.Core.Data.CYNODORReplyCar);
-            // 
-            // viewModelBindingSource
-            // 
-            this.viewModelBindingSource.DataSource = typeof(IS.DaldeNia.UI.NSI.ViewModels.CYNODOR.CYNODORReplyCarEditViewModel);
             // 
             // teOwnerName
             // 
@@ -442,7 +470,40 @@ namespace IS.DaldeNia.UI.NSI.CYNODOR
             this.Controls.Add(this.editFormButtonsControl1);
             this.Name = "CYNODORReplyCarEditWinForm";
             this.Text = "Машина в ответе ФССП";
-
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControl1)).EndInit();
+            this.layoutControl1.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlGroup1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.modelBindingSource)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.teOwnerName.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lciOwnerName)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.teINN.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lciINN)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.teAddress.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lciAddress)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.teGRZ.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lciGRZ)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.teVIN.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lciVIN)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.teMark.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lciMark)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.teOutputYear.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lciOutputYear)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.teColor.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lciColor)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.teEngineNumber.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lciEngineNumber)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.teSvr.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lciSvr)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.tePsm.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lciPsm)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.teRegistrationDate.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lciRegistrationDate)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.teConstraint.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lciConstraint)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.teStealingDate.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lciStealingDate)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.teLeasing.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lciLeasing)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
         }
@@ -453,7 +514,6 @@ namespace IS.DaldeNia.UI.NSI.CYNODOR
         private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup1;
         private global::IS.DaldeNia.UI.Common.WinControls.EditFormButtonsControl editFormButtonsControl1;
         private System.Windows.Forms.BindingSource modelBindingSource;
-        private System.Windows.Forms.BindingSource viewModelBindingSource;
         private global::IS.DaldeNia.UI.Common.WinControls.DataTextEdit teOwnerName;
         private DevExpress.XtraLayout.LayoutControlItem lciOwnerName;
         private global::IS.DaldeNia.UI.Common.WinControls.DataTextEdit teINN;

@@ -20,7 +20,6 @@ namespace IS.DaldeNia.UI.NSI.CYNODOR
             var viewModel = new CYNODORReplyCarEditViewModel(executeType, item, this);
             editFormButtonsControl1.ViewModel = viewModel;
             modelBindingSource.DataSource = viewModel.Model;
-            viewModelBindingSource.DataSource = viewModel;
             return viewModel;
         }
     }

@@ -21,7 +21,17 @@ namespace IS.DaldeNia.UI.NSI.CYNODOR
             var viewModel = new CYNODORRequestItemEditViewModel(executeType, item, this, isRequestByUtm);
             editFormButtonsControl1.ViewModel = viewModel;
             modelBindingSource.DataSource = viewModel.Model;
-            viewModelBindingSource.DataSource = viewModel;
+            if (isRequestByUtm)
+            {
+                viewModelBindingSource.DataSource = viewModel;
+            }
+            else
+            {
+                foreach (var edit in new[] { teUtmSerie, teUtmNumber, teCategory, teIssueDate, teEndDate, teSpecialMarks })
+                {
+                    edit.DataBindings.Clear();
+                }
+            }
             foreach (var layoutItem in new[] { lciUtmSerie, lciUtmNumber, lciCategory, lciIssueDate, lciEndDate, lciSpecialMarks })
             {
                 layoutItem.Visibility = isRequestByUtm ? DevExpress.XtraLayout.Utils.LayoutVisibility.Always : DevExpress.XtraLayout.Utils.LayoutVisibility.Never;

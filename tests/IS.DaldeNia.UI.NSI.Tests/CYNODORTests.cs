@@ -7,7 +7,9 @@ using System.Xml;
 using IS.DaldeNia.Core.Data;
 using IS.DaldeNia.DAL.Common;
 using IS.DaldeNia.DAL.NSI;
+using IS.DaldeNia.Platform.Core.Data.Enum;
 using IS.DaldeNia.UI.Common;
+using IS.DaldeNia.UI.NSI.CYNODOR;
 using IS.DaldeNia.UI.NSI.ViewModels.CYNODOR;
 using Stubs.Database;
 using Xunit;
@@ -117,6 +119,41 @@ namespace IS.DaldeNia.UI.NSI.Tests
                 unitOfWork.SaveChanges();
                 Assert.Empty(unitOfWork.DbSet<CYNODORReplyCar>());
             }
+        }
+
+        [Fact]
+        public void ReplyCarCardShowsTheOwnerOfTheRequestItemAndItemCardShowsTheDebtor()
+        {
+            using (var unitOfWork = new UnitOfWork(false))
+            {
+                var item = new CYNODORRequestItemDAO(unitOfWork).Create();
+                item.Name = "ИВАНОВ ИВАН ИВАНОВИЧ";
+                item.INN = "500100732259";
+                item.Address = "КЛИН";
+                item.NumIsp = "5/24/50001-ИП";
+                var replyItem = new CYNODORReplyItemDAO(unitOfWork).Create();
+                replyItem.CYNODORRequestItem = item;
+                unitOfWork.Add(new CYNODORReplyCar { CYNODORReplyItem = replyItem, GRZ = "1234МО50" });
+                unitOfWork.SaveChanges();
+            }
+            string[] texts = null;
+            var carCard = new CYNODORReplyCarEditWinForm();
+            carCard.Shown += (sender, e) =>
+            {
+                texts = new[] { "teOwnerName", "teINN", "teAddress", "teGRZ" }.Select(x => carCard.Controls.Find(x, true)[0].Text).ToArray();
+                carCard.Close();
+            };
+            carCard.Execute(ExecuteType.Show, new CYNODORReplyCar { Id = 1 });
+            Assert.Equal(new[] { "ИВАНОВ ИВАН ИВАНОВИЧ", "500100732259", "КЛИН", "1234МО50" }, texts);
+
+            var itemCard = new CYNODORRequestItemEditWinForm();
+            itemCard.Shown += (sender, e) =>
+            {
+                texts = new[] { "teName", "teNumIsp" }.Select(x => itemCard.Controls.Find(x, true)[0].Text).Concat(new[] { itemCard.Controls.Find("teUtmSerie", true)[0].Visible.ToString() }).ToArray();
+                itemCard.Close();
+            };
+            itemCard.Execute(ExecuteType.View, new CYNODORRequestItem { Id = 1 }, null, false);
+            Assert.Equal(new[] { "ИВАНОВ ИВАН ИВАНОВИЧ", "5/24/50001-ИП", "False" }, texts);
         }
 
         [Fact]
