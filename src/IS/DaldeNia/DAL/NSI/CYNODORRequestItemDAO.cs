@@ -85,7 +85,7 @@ namespace IS.DaldeNia.DAL.NSI
         }
 
         /// <summary>
-        /// Ищет владельцев строки запроса: по ИНН, иначе по наименованию (и дате рождения при полном совпадении).
+        /// Ищет владельцев строки запроса: по ИНН, иначе по наименованию (при полном совпадении - и по дате рождения).
         /// Возвращает новые строки ответа с машинами владельцев; без машин - только если isDeleteWithoutCars не задан.
         /// </summary>
         public List<CYNODORReplyItem> FindReplyItems(CYNODORRequestItem item, bool isDeleteWithoutCars, bool fullMatchSearch, UnitOfWorkBase uow, long? inspectorId = null, bool? isMain = null, long? inspectorateId = null)
@@ -100,7 +100,7 @@ namespace IS.DaldeNia.DAL.NSI
             }
             if (found.Count == 0)
             {
-                found = persons.Where(x => Same(x.Name, item.Name) && (!fullMatchSearch || item.BirthDate == null || x.BirthDate == item.BirthDate)).ToList();
+                found = persons.Where(x => Same(x.Name, item.Name) && (!fullMatchSearch || item.BirthDate != null && x.BirthDate == item.BirthDate)).ToList();
             }
             if (inspectorateId.HasValue && isMain != true)
             {
@@ -117,7 +117,7 @@ namespace IS.DaldeNia.DAL.NSI
                     INN = person.Inn,
                     Address = person.Address,
                     BirthDate = person.BirthDate,
-                    IsFiz = person.BirthDate.HasValue || item.IsFiz == true
+                    IsFiz = person.IsPhysical
                 };
                 uow.Add(replyItem);
                 if (item.CYNODORRequest != null && item.CYNODORRequest.IsRequestByCarsAndUtm == true)

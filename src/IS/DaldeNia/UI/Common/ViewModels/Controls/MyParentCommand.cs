@@ -19,7 +19,7 @@ namespace IS.DaldeNia.UI.Common.ViewModels.Controls
         public MyParentCommandType Type { get; private set; }
 
         public MyParentCommand(MyParentCommandType type, Action action, System.Drawing.Color color)
-            : this(type, action)
+            : this(type, action ?? delegate { })
         {
             Color = color;
         }
