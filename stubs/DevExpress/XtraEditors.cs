@@ -1,5 +1,6 @@
 // Заглушка библиотеки DevExpress (пространство DevExpress.XtraEditors): редакторы на стандартных элементах WinForms.
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 using DevExpress.XtraEditors.Repository;
@@ -32,8 +33,10 @@ namespace DevExpress.XtraEditors
     /// </summary>
     public class SimpleButton : Button
     {
+        /// <summary>
+        /// Общее оформление
+        /// </summary>
         public IStyleController StyleController { get; set; }
-
     }
 
     /// <summary>
@@ -119,6 +122,21 @@ namespace DevExpress.XtraEditors
         public event EventHandler EditValueChanged;
 
         /// <summary>
+        /// Нажата кнопка редактора
+        /// </summary>
+        public event DevExpress.XtraEditors.Controls.ButtonPressedEventHandler ButtonClick;
+
+        protected override void OnKeyDown(KeyEventArgs e)
+        {
+            base.OnKeyDown(e);
+            var button = e.KeyCode == Keys.Delete ? _properties.Buttons.Find(x => x.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Delete && x.Enabled) : null;
+            if (button != null)
+            {
+                ButtonClick?.Invoke(this, new DevExpress.XtraEditors.Controls.ButtonPressedEventArgs(button));
+            }
+        }
+
+        /// <summary>
         /// Настройки списка
         /// </summary>
         public RepositoryItemLookUpEdit Properties
@@ -147,18 +165,46 @@ namespace DevExpress.XtraEditors.Repository
     /// <summary>
     /// Настройки поля ввода текста
     /// </summary>
-    public class RepositoryItemTextEdit : ISupportInitialize
+    public class RepositoryItemTextEdit : RepositoryItem, ISupportInitialize
     {
         private readonly TextBox _owner;
 
         public RepositoryItemTextEdit(TextBox owner)
+            : base(owner)
         {
             _owner = owner;
+            Appearance = new DevExpress.Utils.AppearanceObject();
+            Buttons = new DevExpress.XtraEditors.Controls.EditorButtonCollection();
         }
 
         public DevExpress.XtraEditors.Mask.MaskProperties Mask { get; } = new DevExpress.XtraEditors.Mask.MaskProperties();
 
         public DevExpress.Utils.DefaultBoolean AllowNullInput { get; set; }
+
+        /// <summary>
+        /// Оформление
+        /// </summary>
+        public DevExpress.Utils.AppearanceObject Appearance { get; private set; }
+
+        /// <summary>
+        /// Кнопки поля
+        /// </summary>
+        public DevExpress.XtraEditors.Controls.EditorButtonCollection Buttons { get; private set; }
+
+        /// <summary>
+        /// Вид ввода: DisableTextEditor запрещает ввод с клавиатуры
+        /// </summary>
+        public DevExpress.XtraEditors.Controls.TextEditStyles TextEditStyle
+        {
+            get
+            {
+                return _owner.ReadOnly ? DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor : DevExpress.XtraEditors.Controls.TextEditStyles.Standard;
+            }
+            set
+            {
+                _owner.ReadOnly = value != DevExpress.XtraEditors.Controls.TextEditStyles.Standard;
+            }
+        }
 
         /// <summary>
         /// Наибольшая длина текста
@@ -201,28 +247,46 @@ namespace DevExpress.XtraEditors.Repository
     /// <summary>
     /// Настройки выбора из списка
     /// </summary>
-    public class RepositoryItemLookUpEdit : ISupportInitialize
+    public class RepositoryItemLookUpEdit : RepositoryItem, ISupportInitialize
     {
         private readonly ComboBox _owner;
 
         public RepositoryItemLookUpEdit(ComboBox owner)
+            : base(owner)
         {
             _owner = owner;
+            Buttons = new DevExpress.XtraEditors.Controls.EditorButtonCollection();
+            Columns = new DevExpress.XtraEditors.Controls.LookUpColumnInfoCollection();
         }
-
-        public DevExpress.XtraEditors.Controls.EditorButtonCollection Buttons { get; } = new DevExpress.XtraEditors.Controls.EditorButtonCollection();
-
-        public DevExpress.XtraEditors.Controls.LookUpColumnInfoCollection Columns { get; } = new DevExpress.XtraEditors.Controls.LookUpColumnInfoCollection();
 
         public bool PopupSizeable { get; set; }
 
-        public bool ShowHeader { get; set; }
+        public DevExpress.XtraEditors.Controls.TextEditStyles TextEditStyle { get; set; }
 
-        public string NullText { get; set; }
+        /// <summary>
+        /// Кнопки поля
+        /// </summary>
+        public DevExpress.XtraEditors.Controls.EditorButtonCollection Buttons { get; private set; }
 
+        /// <summary>
+        /// Столбцы выпадающего списка
+        /// </summary>
+        public DevExpress.XtraEditors.Controls.LookUpColumnInfoCollection Columns { get; private set; }
+
+        /// <summary>
+        /// Пустое значение допустимо
+        /// </summary>
         public DevExpress.Utils.DefaultBoolean AllowNullInput { get; set; }
 
-        public DevExpress.XtraEditors.Controls.TextEditStyles TextEditStyle { get; set; }
+        /// <summary>
+        /// Показывать заголовки столбцов
+        /// </summary>
+        public bool ShowHeader { get; set; }
+
+        /// <summary>
+        /// Текст при пустом значении
+        /// </summary>
+        public string NullText { get; set; }
 
         /// <summary>
         /// Записи списка

@@ -11,86 +11,40 @@ using DevExpress.XtraEditors.Repository;
 namespace DevExpress.XtraEditors
 {
     /// <summary>
-    /// Поле ввода со списком вариантов
+    /// Поле ввода со списком значений (Properties.Items), открываемым кнопкой поля
     /// </summary>
-    public class ComboBoxEdit : ComboBox
+    public class ComboBoxEdit : ButtonEdit
     {
-        private readonly RepositoryItemComboBox _properties;
-
-        public ComboBoxEdit()
-        {
-            _properties = new RepositoryItemComboBox(this);
-        }
-
-        [Bindable(true)]
-        public object EditValue
+        /// <summary>
+        /// Настройки поля
+        /// </summary>
+        public new RepositoryItemComboBox Properties
         {
             get
             {
-                return Text;
+                return (RepositoryItemComboBox)base.Properties;
             }
-            set
+        }
+
+        protected override RepositoryItemButtonEdit CreateButtonProperties()
+        {
+            return new RepositoryItemComboBox(this);
+        }
+
+        protected override void OnButtonClick(ButtonPressedEventArgs e)
+        {
+            base.OnButtonClick(e);
+            if (Properties.Items.Count == 0 || Properties.ReadOnly)
             {
-                Text = value == null ? string.Empty : Convert.ToString(value);
+                return;
             }
-        }
-
-        public event EventHandler EditValueChanged;
-
-        public RepositoryItemComboBox Properties
-        {
-            get { return _properties; }
-        }
-
-        public IStyleController StyleController { get; set; }
-
-        protected override void OnTextChanged(EventArgs e)
-        {
-            base.OnTextChanged(e);
-            EditValueChanged?.Invoke(this, EventArgs.Empty);
-        }
-    }
-
-    /// <summary>
-    /// Флажок
-    /// </summary>
-    public class CheckEdit : CheckBox
-    {
-        public DevExpress.Utils.DefaultBoolean AllowHtmlTextInToolTip { get; set; }
-
-        private readonly RepositoryItemCheckEdit _properties;
-
-        public CheckEdit()
-        {
-            _properties = new RepositoryItemCheckEdit(this);
-        }
-
-        [Bindable(true)]
-        public object EditValue
-        {
-            get
+            var menu = new ContextMenuStrip();
+            foreach (var item in Properties.Items)
             {
-                return Checked;
+                var value = item;
+                menu.Items.Add(Convert.ToString(value), null, (sender, args) => EditValue = value);
             }
-            set
-            {
-                Checked = value is bool && (bool)value;
-            }
-        }
-
-        public event EventHandler EditValueChanged;
-
-        public RepositoryItemCheckEdit Properties
-        {
-            get { return _properties; }
-        }
-
-        public IStyleController StyleController { get; set; }
-
-        protected override void OnCheckedChanged(EventArgs e)
-        {
-            base.OnCheckedChanged(e);
-            EditValueChanged?.Invoke(this, EventArgs.Empty);
+            menu.Show(this, 0, Height);
         }
     }
 
@@ -138,34 +92,6 @@ namespace DevExpress.XtraEditors
 namespace DevExpress.XtraEditors.Controls
 {
     /// <summary>
-    /// Кнопка редактора
-    /// </summary>
-    public class EditorButton
-    {
-        public EditorButton()
-        {
-        }
-
-        public EditorButton(ButtonPredefines kind)
-        {
-            Kind = kind;
-        }
-
-        public ButtonPredefines Kind { get; set; }
-    }
-
-    /// <summary>
-    /// Кнопки редактора
-    /// </summary>
-    public class EditorButtonCollection : List<EditorButton>
-    {
-        public void AddRange(EditorButton[] buttons)
-        {
-            base.AddRange(buttons);
-        }
-    }
-
-    /// <summary>
     /// Вид кнопки редактора
     /// </summary>
     public enum ButtonPredefines
@@ -206,145 +132,40 @@ namespace DevExpress.XtraEditors.Controls
         StretchVertical
     }
 
-    /// <summary>
-    /// Столбец выпадающего списка
-    /// </summary>
-    public class LookUpColumnInfo
-    {
-        public LookUpColumnInfo()
-        {
-        }
-
-        public LookUpColumnInfo(string fieldName, string caption)
-        {
-            FieldName = fieldName;
-            Caption = caption;
-        }
-
-        public LookUpColumnInfo(string fieldName, string caption, int width)
-            : this(fieldName, caption)
-        {
-            Width = width;
-        }
-
-        public LookUpColumnInfo(string fieldName, string caption, int width, DevExpress.Utils.FormatType formatType, string formatString, bool visible, DevExpress.Utils.HorzAlignment alignment)
-            : this(fieldName, caption, width)
-        {
-            Visible = visible;
-        }
-
-        public bool Visible { get; set; } = true;
-
-        public string FieldName { get; set; }
-
-        public string Caption { get; set; }
-
-        public int Width { get; set; }
-    }
-
-    /// <summary>
-    /// Столбцы выпадающего списка
-    /// </summary>
-    public class LookUpColumnInfoCollection : List<LookUpColumnInfo>
-    {
-        public void AddRange(LookUpColumnInfo[] columns)
-        {
-            base.AddRange(columns);
-        }
-    }
 }
 
 namespace DevExpress.XtraEditors.Repository
 {
     /// <summary>
-    /// Настройки поля со списком
+    /// Настройки поля со списком значений
     /// </summary>
-    public class RepositoryItemComboBox : ISupportInitialize
+    public class RepositoryItemComboBox : RepositoryItemButtonEdit
     {
-        private readonly ComboBox _owner;
-
-        public RepositoryItemComboBox(ComboBox owner)
+        public RepositoryItemComboBox(TextBox owner)
+            : base(owner)
         {
-            _owner = owner;
+            Items = new ComboBoxItemCollection();
         }
-
-        public EditorButtonCollection Buttons { get; } = new EditorButtonCollection();
-
-        public ComboBox.ObjectCollection Items
-        {
-            get { return _owner.Items; }
-        }
-
-        public bool Sorted
-        {
-            get { return _owner.Sorted; }
-            set { _owner.Sorted = value; }
-        }
-
-        public DevExpress.Utils.DefaultBoolean AllowNullInput { get; set; }
 
         /// <summary>
-        /// Можно ли вводить текст вручную (иначе только выбор из списка)
+        /// Значения списка
         /// </summary>
-        public TextEditStyles TextEditStyle
-        {
-            get
-            {
-                return _owner.DropDownStyle == ComboBoxStyle.DropDownList ? TextEditStyles.DisableTextEditor : TextEditStyles.Standard;
-            }
-            set
-            {
-                _owner.DropDownStyle = value == TextEditStyles.Standard ? ComboBoxStyle.DropDown : ComboBoxStyle.DropDownList;
-            }
-        }
+        public ComboBoxItemCollection Items { get; private set; }
 
-        public bool ReadOnly
-        {
-            get { return !_owner.Enabled; }
-            set { _owner.Enabled = !value; }
-        }
-
-        public void BeginInit()
-        {
-        }
-
-        public void EndInit()
-        {
-        }
+        /// <summary>
+        /// Сортировать значения
+        /// </summary>
+        public bool Sorted { get; set; }
     }
 
     /// <summary>
-    /// Настройки флажка
+    /// Значения списка поля
     /// </summary>
-    public class RepositoryItemCheckEdit : ISupportInitialize
+    public class ComboBoxItemCollection : List<object>
     {
-        private readonly CheckBox _owner;
-
-        public RepositoryItemCheckEdit(CheckBox owner)
+        public void AddRange(object[] items)
         {
-            _owner = owner;
-        }
-
-        public string Caption
-        {
-            get { return _owner.Text; }
-            set { _owner.Text = value; }
-        }
-
-        public DevExpress.Utils.HorzAlignment GlyphAlignment { get; set; }
-
-        public bool ReadOnly
-        {
-            get { return !_owner.Enabled; }
-            set { _owner.Enabled = !value; }
-        }
-
-        public void BeginInit()
-        {
-        }
-
-        public void EndInit()
-        {
+            base.AddRange(items);
         }
     }
 

@@ -79,6 +79,20 @@ namespace DevExpress.XtraGrid
             }
         }
 
+        protected override void OnRowPrePaint(DataGridViewRowPrePaintEventArgs e)
+        {
+            var view = MainView as Views.Grid.GridView;
+            if (view != null && e.RowIndex >= 0)
+            {
+                var style = view.RaiseRowStyle(e.RowIndex);
+                if (style != null && !style.Appearance.BackColor.IsEmpty)
+                {
+                    Rows[e.RowIndex].DefaultCellStyle.BackColor = style.Appearance.BackColor;
+                }
+            }
+            base.OnRowPrePaint(e);
+        }
+
         protected override void OnCellFormatting(DataGridViewCellFormattingEventArgs e)
         {
             var column = e.ColumnIndex >= 0 ? Columns[e.ColumnIndex].Tag as GridColumn : null;
@@ -143,7 +157,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         }
 
         /// <summary>
-        /// Настройки правки (по умолчанию таблица только для чтения)
+        /// Настройки правки
         /// </summary>
         public GridOptionsBehavior OptionsBehavior { get; private set; }
 
@@ -180,6 +194,27 @@ namespace DevExpress.XtraGrid.Views.Grid
         }
 
         /// <summary>
+        /// Сортировка строк (оформление: порядок задаёт модель представления)
+        /// </summary>
+        public List<Columns.GridColumnSortInfo> SortInfo { get; } = new List<Columns.GridColumnSortInfo>();
+
+        /// <summary>
+        /// Оформление строки
+        /// </summary>
+        public event RowStyleEventHandler RowStyle;
+
+        internal RowStyleEventArgs RaiseRowStyle(int rowHandle)
+        {
+            if (RowStyle == null)
+            {
+                return null;
+            }
+            var e = new RowStyleEventArgs(rowHandle);
+            RowStyle(this, e);
+            return e;
+        }
+
+        /// <summary>
         /// Элемент данных строки с фокусом
         /// </summary>
         public object GetFocusedRow()
@@ -195,6 +230,8 @@ namespace DevExpress.XtraGrid.Views.Grid
     {
         public bool ColumnAutoWidth { get; set; }
 
+        public bool ShowFooter { get; set; }
+
         public bool ShowAutoFilterRow { get; set; }
 
         public bool ShowGroupExpandCollapseButtons { get; set; }
@@ -204,10 +241,38 @@ namespace DevExpress.XtraGrid.Views.Grid
 namespace DevExpress.XtraGrid.Columns
 {
     /// <summary>
+    /// Настройки столбца
+    /// </summary>
+    public class OptionsColumn
+    {
+        public bool AllowEdit { get; set; } = true;
+
+        public bool ReadOnly { get; set; }
+    }
+
+    /// <summary>
+    /// Сортировка по столбцу
+    /// </summary>
+    public class GridColumnSortInfo
+    {
+        public GridColumnSortInfo(GridColumn column, DevExpress.Data.ColumnSortOrder sortOrder)
+        {
+            Column = column;
+            SortOrder = sortOrder;
+        }
+
+        public GridColumn Column { get; private set; }
+
+        public DevExpress.Data.ColumnSortOrder SortOrder { get; private set; }
+    }
+
+    /// <summary>
     /// Столбец таблицы
     /// </summary>
     public class GridColumn
     {
+        public OptionsColumn OptionsColumn { get; } = new OptionsColumn();
+
         public string Caption { get; set; }
 
         public string FieldName { get; set; }
@@ -219,11 +284,6 @@ namespace DevExpress.XtraGrid.Columns
         public int VisibleIndex { get; set; }
 
         public int Width { get; set; }
-
-        /// <summary>
-        /// Настройки правки столбца
-        /// </summary>
-        public OptionsColumn OptionsColumn { get; } = new OptionsColumn();
     }
 
     /// <summary>
@@ -244,5 +304,18 @@ namespace DevExpress.XtraGrid.Images
 {
     internal static class GridImages
     {
+    }
+}
+
+namespace DevExpress.Data
+{
+    /// <summary>
+    /// Направление сортировки
+    /// </summary>
+    public enum ColumnSortOrder
+    {
+        None,
+        Ascending,
+        Descending
     }
 }

@@ -1,4 +1,4 @@
-// Заглушка библиотеки DevExpress (XtraGrid): настройки правки таблицы и столбца.
+// Заглушка библиотеки DevExpress (XtraGrid): настройки правки таблицы.
 namespace DevExpress.XtraGrid.Views.Grid
 {
     /// <summary>
@@ -9,26 +9,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         /// <summary>
         /// Ячейки можно править
         /// </summary>
-        public bool Editable { get; set; }
-
-        /// <summary>
-        /// Только для чтения
-        /// </summary>
-        public bool ReadOnly { get; set; }
-    }
-}
-
-namespace DevExpress.XtraGrid.Columns
-{
-    /// <summary>
-    /// Настройки правки столбца
-    /// </summary>
-    public class OptionsColumn
-    {
-        /// <summary>
-        /// Ячейки столбца можно править
-        /// </summary>
-        public bool AllowEdit { get; set; } = true;
+        public bool Editable { get; set; } = true;
 
         /// <summary>
         /// Только для чтения

@@ -17,6 +17,8 @@ namespace DevExpress.XtraLayout
     {
         private LayoutControlGroup _root;
 
+        public OptionsCustomizationForm OptionsCustomizationForm { get; } = new OptionsCustomizationForm();
+
         public LayoutControl()
         {
             OptionsView = new OptionsView(this);
@@ -48,8 +50,6 @@ namespace DevExpress.XtraLayout
         public OptionsView OptionsView { get; private set; }
 
         public bool AllowCustomizationMenu { get; set; }
-
-        public OptionsCustomizationForm OptionsCustomizationForm { get; } = new OptionsCustomizationForm();
 
         public void BeginInit()
         {
@@ -172,6 +172,8 @@ namespace DevExpress.XtraLayout
 
         internal LayoutControl Owner { get; set; }
 
+        public int TextToControlDistance { get; set; }
+
         internal abstract void Arrange(Point origin);
 
         public void BeginInit()
@@ -231,6 +233,7 @@ namespace DevExpress.XtraLayout
         {
             foreach (var item in Items)
             {
+                item.ApplyVisible(visible && item.Visibility != DevExpress.XtraLayout.Utils.LayoutVisibility.Never);
                 item.ApplyVisible(visible && item.Visibility != Utils.LayoutVisibility.Never);
             }
         }
@@ -265,8 +268,6 @@ namespace DevExpress.XtraLayout
         public Control Control { get; set; }
 
         public Locations TextLocation { get; set; }
-
-        public int TextToControlDistance { get; set; }
 
         public bool FillControlToClientArea { get; set; }
 
@@ -303,6 +304,10 @@ namespace DevExpress.XtraLayout
             else
             {
                 Control.SetBounds(bounds.X + textWidth, bounds.Y, bounds.Width - textWidth - 4, Control.Height);
+            }
+            if (Visibility == DevExpress.XtraLayout.Utils.LayoutVisibility.Never)
+            {
+                ApplyVisible(false);
             }
         }
     }

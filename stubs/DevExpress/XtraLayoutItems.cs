@@ -68,98 +68,14 @@ namespace DevExpress.XtraLayout
     }
 
     /// <summary>
-    /// Пустое место раскладки
-    /// </summary>
-    public class EmptySpaceItem : BaseLayoutItem
-    {
-        internal override void Arrange(Point origin)
-        {
-        }
-    }
-
-    /// <summary>
     /// Оформление подписи пункта
     /// </summary>
-    public class AppearanceItemCaption
+    public class AppearanceItemCaption : DevExpress.Utils.AppearanceObject
     {
-        public Font Font { get; set; }
-
-        public AppearanceOptions Options { get; } = new AppearanceOptions();
     }
 
-    /// <summary>
-    /// Какие настройки оформления применять
-    /// </summary>
-    public class AppearanceOptions
-    {
-        public bool UseFont { get; set; }
-
-        public bool UseTextOptions { get; set; }
-
-        public bool UseForeColor { get; set; }
-    }
-
-    /// <summary>
-    /// Настройки окна настройки раскладки
-    /// </summary>
-    public class OptionsCustomizationForm
-    {
-        public Rectangle DesignTimeCustomizationFormPositionAndSize { get; set; }
-    }
-
-    /// <summary>
-    /// Ограничение размеров пункта
-    /// </summary>
-    public enum SizeConstraintsType
-    {
-        Default,
-        SupportHorzAlignment,
-        Custom
-    }
-
-    /// <summary>
-    /// Выравнивание подписи пункта
-    /// </summary>
-    public enum TextAlignModeItem
-    {
-        UseParentOptions,
-        AutoSize,
-        CustomSize
-    }
 }
 
 namespace DevExpress.XtraLayout.Utils
 {
-    /// <summary>
-    /// Видимость пункта раскладки
-    /// </summary>
-    public enum LayoutVisibility
-    {
-        Always,
-        Never,
-        OnlyInCustomization,
-        OnlyInRuntime
-    }
-
-    /// <summary>
-    /// Отступы пункта раскладки
-    /// </summary>
-    public struct Padding
-    {
-        public Padding(int left, int right, int top, int bottom)
-        {
-            Left = left;
-            Right = right;
-            Top = top;
-            Bottom = bottom;
-        }
-
-        public int Left { get; set; }
-
-        public int Right { get; set; }
-
-        public int Top { get; set; }
-
-        public int Bottom { get; set; }
-    }
 }

@@ -86,6 +86,7 @@ namespace IS.DaldeNia.UI.NSI.Tests
                     }
                 }
                 Assert.Equal(new[] { 1, 0 }, request.CYNODORRequestItem.Select(x => x.CYNODORReplyItem == null ? 0 : x.CYNODORReplyItem.CYNODORReplyCar.Count));
+                new OptionDAO(unitOfWork).Get(1, 117).ValueData = "1";
                 unitOfWork.SaveChanges();
             }
 

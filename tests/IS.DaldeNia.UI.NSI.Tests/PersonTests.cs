@@ -1,10 +1,13 @@
+using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using IS.DaldeNia.Core.Data;
 using IS.DaldeNia.DAL.Common;
 using IS.DaldeNia.DAL.NSI;
 using IS.DaldeNia.Platform.Core.Data;
 using IS.DaldeNia.Platform.DAL.Common;
+using IS.DaldeNia.UI.Common.Helpers;
 using IS.DaldeNia.UI.NSI.PersonImport;
 using IS.DaldeNia.UI.NSI.ViewModels;
 using IS.DaldeNia.UI.NSI.ViewModels.ClaimStateManager;
@@ -51,6 +54,45 @@ namespace IS.DaldeNia.UI.NSI.Tests
         }
 
         [Fact]
+        public void BirthDateAndPassportExpirationChecks()
+        {
+            Assert.True(PhysicalPerson.CheckBirthDate(null));
+            Assert.False(PhysicalPerson.CheckBirthDate(DateTime.Today.AddDays(1)));
+            Assert.False(PhysicalPerson.CheckBirthDate(new DateTime(1899, 12, 31)));
+            var passport = new IdentityDocumentType { Id = 6 };
+            var person = new PhysicalPerson { BirthDate = DateTime.Today.AddYears(-30), IdentityDocumentType = passport, IdentityDocumentIssueDate = DateTime.Today.AddYears(-12) };
+            Assert.Contains("20 лет", PersonHelper.CheckPassportExpiration(person));
+            person.IdentityDocumentIssueDate = DateTime.Today.AddYears(-9);
+            Assert.Null(PersonHelper.CheckPassportExpiration(person));
+        }
+
+        [Fact]
+        public void CaseNumbersVersionsAndDeactivation()
+        {
+            Save(new PhysicalPerson { Name = "А", Number = 5, Version = 1, IsActive = true });
+            using (var unitOfWork = new UnitOfWork(false))
+            {
+                var persons = new PersonDAO(unitOfWork);
+                Assert.Equal(6, persons.GetPersonNumber());
+                Assert.False(persons.ChechPersonNumberAndVersion(5, 1, 0));
+                Assert.True(persons.ChechPersonNumberAndVersion(5, 1, 1));
+                var physical = new PhysicalPersonDAO(unitOfWork);
+                var next = (PhysicalPerson)physical.GetById(1).GetNewVersion();
+                Assert.Equal(new object[] { 0L, 5L, 2 }, new object[] { next.Id, next.Number, next.Version });
+                physical.Add(next);
+                unitOfWork.SaveChanges();
+                Assert.Equal(1, physical.GetBeforeVersion(5, 2).Id);
+                physical.DeactivatePerson(1, true);
+                var created = new JuridicalPerson { Name = "Б", Version = 1 };
+                new JuridicalPersonDAO(unitOfWork).Add(created);
+                persons.SaveWithNumber(created);
+            }
+            var views = new PersonViewDAO(new UnitOfWork()).GetAllForSelectedPerson(false, true, true, true, null);
+            Assert.Equal(new long?[] { 5 }, views.Where(e => e.PersonGroup_Id == 1).Select(e => e.Version == 2 ? e.Number : null));
+            Assert.Equal(6, new PersonDAO(new UnitOfWork()).GetByIdWithoutItems(3).Number);
+        }
+
+        [Fact]
         public void GisGmpIdentifiersOfAJuridicalPersonAndOfNoPerson()
         {
             Save(new JuridicalPerson { Name = "ООО РОМАШКА", Inn = "7707083893", Kpp = "773601001", IsActive = true });
@@ -89,6 +131,32 @@ namespace IS.DaldeNia.UI.NSI.Tests
             Assert.False(finder.IsAlredyExists(physical[0]));
             Assert.True(finder.IsAlredyExists(physical[1]));
             Assert.False(finder.IsAlredyExists(juridical[0]));
+
+            Assert.Equal(2, PayerImporter.Save(proxies));
+            Assert.Equal(new long?[] { 41, 42, 43 }, new PersonDAO(new UnitOfWork()).GetAll().Select(e => e.Number).OrderBy(e => e));
+        }
+
+        [Fact]
+        public void QrJournalShowsCodesOfTheInspectorsOfOneInspectorate()
+        {
+            using (var unitOfWork = new UnitOfWork(false))
+            {
+                unitOfWork.Add(new Inspectorate { Name = "Своя" });
+                unitOfWork.Add(new Inspectorate { Name = "Чужая" });
+                unitOfWork.SaveChanges();
+                unitOfWork.Add(new Inspector { Name = "Свой", Inspectorate_Id = 1 });
+                unitOfWork.Add(new Inspector { Name = "Чужой", Inspectorate_Id = 2 });
+                unitOfWork.SaveChanges();
+                var codes = new QRCodeDAO(unitOfWork);
+                foreach (var inspector in new long[] { 1, 2, 1 })
+                {
+                    var code = codes.Create();
+                    code.Inspector_Id = inspector;
+                    code.Code = "ST00012|Name=" + inspector;
+                }
+                unitOfWork.SaveChanges();
+            }
+            Assert.Equal(2, new QRCodeDAO(new UnitOfWork()).Get(1).Count(e => e.Code == "ST00012|Name=1"));
         }
 
         [Fact]

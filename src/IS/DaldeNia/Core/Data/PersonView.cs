@@ -6,7 +6,7 @@ namespace IS.DaldeNia.Core.Data
     /// <summary>
     /// Лицо в списке (представление над физическими и юридическими лицами)
     /// </summary>
-    public class PersonView : DomainObject
+    public class PersonView : DomainObject, ICloneable
     {
         /// <summary>
         /// Наименование
@@ -74,9 +74,14 @@ namespace IS.DaldeNia.Core.Data
         public string Address { get; set; }
 
         /// <summary>
-        /// Инспекция
+        /// Краткий адрес регистрации: населённый пункт, улица, дом, корпус, квартира
         /// </summary>
-        public string InspectorateName { get; set; }
+        public string ShortAddress { get; set; }
+
+        /// <summary>
+        /// СНИЛС
+        /// </summary>
+        public string Snils { get; set; }
 
         /// <summary>
         /// Физическое лицо
@@ -85,6 +90,10 @@ namespace IS.DaldeNia.Core.Data
         {
             get { return PersonGroup_Id == 1; }
         }
+
+        /// <summary>
+        /// Инспекция
+        public string InspectorateName { get; set; }
 
         private bool _isChecked;
 
@@ -95,6 +104,79 @@ namespace IS.DaldeNia.Core.Data
         {
             get { return _isChecked; }
             set { SetProperty(ref _isChecked, value); }
+        }
+
+        /// <summary>
+        /// Код вида документа, удостоверяющего личность
+        /// </summary>
+        public int? IdentityDocumentTypeCode { get; set; }
+
+        /// <summary>
+        /// Серия и номер документа
+        /// </summary>
+        public string IdentityDocumentNumber { get; set; }
+
+        /// <summary>
+        /// Кем выдан документ
+        /// </summary>
+        public string IdentityDocumentIssued { get; set; }
+
+        /// <summary>
+        /// Дата выдачи документа
+        /// </summary>
+        public DateTime? IdentityDocumentIssueDate { get; set; }
+
+        /// <summary>
+        /// Гражданство
+        /// </summary>
+        public string Citizenship { get; set; }
+
+        /// <summary>
+        /// Группа владельца (ФЛ, ЮЛ, ИП...)
+        /// </summary>
+        public string PersonGroupName { get; set; }
+
+        /// <summary>
+        /// Код инспекции владельца
+        /// </summary>
+        public int? InspectorateCode { get; set; }
+
+        /// <summary>
+        /// Число зарегистрированных машин
+        /// </summary>
+        public int? RegisteredCarCount { get; set; }
+
+        /// <summary>
+        /// Число снятых с учета машин
+        /// </summary>
+        public int? ArchivedCarCount { get; set; }
+
+        /// <summary>
+        /// Число зарегистрированных аттракционов
+        /// </summary>
+        public int? RegisteredAttractionCount { get; set; }
+
+        /// <summary>
+        /// Число снятых с учета аттракционов
+        /// </summary>
+        public int? ArchivedAttractionCount { get; set; }
+
+        /// <summary>
+        /// Число временных регистраций
+        /// </summary>
+        public int? TempRegistrationCount { get; set; }
+
+        /// <summary>
+        /// Номер строки запроса, по которой найден владелец (не хранится)
+        /// </summary>
+        public string QeryNumber { get; set; }
+
+        /// <summary>
+        /// Копия записи
+        /// </summary>
+        public object Clone()
+        {
+            return MemberwiseClone();
         }
     }
 }

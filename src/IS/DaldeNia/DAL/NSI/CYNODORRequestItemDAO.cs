@@ -152,16 +152,16 @@ namespace IS.DaldeNia.DAL.NSI
         /// </summary>
         public void AddCarOnCYNODORReplyItem(CYNODORReplyItem replyItem, UnitOfWorkBase uow, long? inspectorateId)
         {
-            foreach (var car in uow.DbSet<CarView>().Where(x => x.Person_Id == replyItem.Person_Id && !x.IsArchive).ToList())
+            foreach (var car in uow.DbSet<CarView>().Where(x => x.Person_Id == replyItem.Person_Id && x.DeregistrationDate == null).ToList())
             {
                 var replyCar = new CYNODORReplyCar
                 {
                     Car_Id = car.Id,
-                    GRZ = car.GRZ,
+                    GRZ = car.IssuedGrz,
                     VIN = car.VIN,
                     Mark = car.Mark,
                     Color = car.Color,
-                    OutputYear = car.OutputYear,
+                    OutputYear = car.IssueYear,
                     EngineNumber = car.EngineNumber,
                     CYNODORReplyItem = replyItem
                 };

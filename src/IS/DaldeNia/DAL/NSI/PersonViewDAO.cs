@@ -57,6 +57,14 @@ namespace IS.DaldeNia.DAL.NSI
             return persons.OrderBy(e => e.Name).ThenBy(e => e.Number).ThenBy(e => e.Version).Select(e => ToView(e, inspectorates)).ToList();
         }
 
+        /// <summary>
+        /// Лица инспекции
+        /// </summary>
+        public List<PersonView> GetAllByInspectorate(long inspectorateId)
+        {
+            return GetAllLight().Where(x => x.Inspectorate_Id == inspectorateId).ToList();
+        }
+
         private Dictionary<long, string> Inspectorates()
         {
             return _unitOfWork.DbSet<Inspectorate>().ToList().ToDictionary(e => e.Id, e => e.Name);
@@ -81,6 +89,12 @@ namespace IS.DaldeNia.DAL.NSI
                 BirthDate = physical != null ? physical.BirthDate : null,
                 PersonGroup_Id = juridical != null ? 2 : 1,
                 Address = person.Address.ToString(),
+                ShortAddress = string.Join(", ", new[] { person.City ?? person.Village, person.Street, person.HouseNumber, person.Building, person.ApartmentNumber }.Where(e => !string.IsNullOrWhiteSpace(e))),
+                Snils = physical != null ? physical.Snils : null,
+                IdentityDocumentNumber = physical != null ? physical.IdentityDocumentNumber : null,
+                IdentityDocumentTypeCode = physical != null && physical.IdentityDocumentType != null ? physical.IdentityDocumentType.Code : (int?)null,
+                IdentityDocumentIssued = physical != null ? physical.IdentityDocumentIssued : null,
+                IdentityDocumentIssueDate = physical != null ? physical.IdentityDocumentIssueDate : null,
                 Inspectorate_Id = person.Inspectorate_Id,
                 CreatedInspectorate_Id = person.CreatedInspectorate_Id,
                 InspectorateName = person.Inspectorate_Id.HasValue && inspectorates.TryGetValue(person.Inspectorate_Id.Value, out inspectorate) ? inspectorate : null

@@ -1,22 +1,27 @@
 namespace IS.DaldeNia.Platform.Common
 {
     /// <summary>
-    /// Варианты имени файла ответа ФССП (настройка рабочего места CYNODORFileNameVariant)
+    /// Варианты имени файла запроса CYNODOR
     /// </summary>
     public static class CynodorFileNameVariantConsts
     {
         /// <summary>
-        /// Волгоград: имя запроса с заменой 'Z' на 'O'
+        /// По умолчанию
+        /// </summary>
+        public const string Default = "Default";
+
+        /// <summary>
+        /// Волгоград
         /// </summary>
         public const string Volgograd = "Volgograd";
 
         /// <summary>
-        /// Красноярск: имя запроса с заменой 'Z' на 'R' (запрещения - 'p' на 'u')
+        /// Красноярск
         /// </summary>
         public const string Krasnoyarsk = "Krasnoyarsk";
 
         /// <summary>
-        /// Ростов: TALTATOR_дата_22_код подразделения_номер
+        /// Ростов
         /// </summary>
         public const string Rostov = "Rostov";
     }

@@ -14,14 +14,14 @@ namespace IS.DaldeNia.Platform.Common
         public static readonly DateTime TaltatorBeginDate = new DateTime(1899, 1, 1);
 
         /// <summary>
-        /// Разбор даты вида дд.мм.гггг; при неудаче - null
+        /// Разбирает дату (дд.мм.гггг и другие русские записи); null, если текст пуст или не дата
         /// </summary>
-        public static bool TryParse(string value, out DateTime? date)
+        public static bool TryParse(string text, out DateTime? date)
         {
-            DateTime parsed;
-            if (DateTime.TryParse(value, CultureInfo.GetCultureInfo("ru-RU"), DateTimeStyles.None, out parsed))
+            DateTime value;
+            if (!string.IsNullOrWhiteSpace(text) && DateTime.TryParse(text.Trim(), new CultureInfo("ru-RU"), DateTimeStyles.None, out value))
             {
-                date = parsed;
+                date = value;
                 return true;
             }
             date = null;

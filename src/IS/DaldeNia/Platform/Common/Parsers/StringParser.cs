@@ -1,3 +1,4 @@
+using System.IO;
 using System.Linq;
 using System.Text.RegularExpressions;
 
@@ -22,6 +23,15 @@ namespace IS.DaldeNia.Platform.Common.Parsers
         public static string RemoveSpaces(string value)
         {
             return Regex.Replace(value ?? string.Empty, " {2,}", " ").Trim();
+        }
+
+        /// <summary>
+        /// Убирает из текста символы, недопустимые в имени файла
+        /// </summary>
+        public static string DeleteInvalidSymbolsForTheFileName(string text)
+        {
+            var invalid = Path.GetInvalidFileNameChars().Concat(new[] { '\\', '/', ':', '*', '?', '"', '<', '>', '|' }).ToArray();
+            return new string(text.Where(x => !invalid.Contains(x)).ToArray());
         }
     }
 }

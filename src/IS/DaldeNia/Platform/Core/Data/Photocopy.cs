@@ -12,7 +12,7 @@ namespace IS.DaldeNia.Platform.Core.Data
         /// <summary>
         /// Копия с изображением image объекта objectType/objectId под номером number
         /// </summary>
-        public Photocopy(byte[] image, string objectType, long objectId, int number, long? inspectorateId, string type)
+        public Photocopy(byte[] image, string objectType, long objectId, int number, long? inspectorateId, string type, string path = null, string name = null)
         {
             Image = image;
             ObjectType = objectType;
@@ -20,6 +20,8 @@ namespace IS.DaldeNia.Platform.Core.Data
             Number = number;
             Inspectorate_Id = inspectorateId;
             Type = type;
+            Path = path;
+            Name = name;
         }
 
         /// <summary>
@@ -51,5 +53,15 @@ namespace IS.DaldeNia.Platform.Core.Data
         /// Вид копии
         /// </summary>
         public string Type { get; set; }
+
+        /// <summary>
+        /// Путь к исходному файлу
+        /// </summary>
+        public string Path { get; set; }
+
+        /// <summary>
+        /// Наименование
+        /// </summary>
+        public string Name { get; set; }
     }
 }

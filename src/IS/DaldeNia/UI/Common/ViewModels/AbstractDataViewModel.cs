@@ -5,6 +5,7 @@ using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Linq.Expressions;
 using System.Windows;
+using System.Windows.Input;
 using IS.DaldeNia.DAL.Common;
 using IS.DaldeNia.Platform.Core.Data;
 using IS.DaldeNia.Platform.Core.Data.Enum;
@@ -22,7 +23,7 @@ namespace IS.DaldeNia.UI.Common.ViewModels
         where TView : IDataView<T>
     {
         protected const string AddCaption = "Добавить";
-        protected const string EditCaption = "Изменить";
+        protected string EditCaption { get; } = "Изменить";
         protected const string DeleteCaption = "Удалить";
         protected const string ShowCaption = "Просмотр";
         protected const string RefreshCaption = "Обновить";
@@ -51,6 +52,7 @@ namespace IS.DaldeNia.UI.Common.ViewModels
         {
             Initialize(executeType, view);
             CreateToolBar();
+            ChangeToolbarVisibility();
             RefreshCollection();
         }
 
@@ -59,13 +61,66 @@ namespace IS.DaldeNia.UI.Common.ViewModels
             _executeType = executeType;
             _view = view;
             Client = GetDAO<TDAO>();
-            DataCollection = new RangeListCollectionView(new List<T>());
+            CreateDataCollection();
             Bars = new ObservableCollection<BarModel>();
             AddCommand = CreateAddCommand(Add, true);
-            EditCommand = CreateEditCommand(() => WithSelected(Edit), true);
-            DeleteCommand = CreateDeleteCommand(() => WithSelected(AskAndDelete), true);
+            EditCommand = CreateEditCommand(() => WithSelected(EditWithCheck), true);
+            DeleteCommand = CreateDeleteCommand(() => WithSelected(AskAndDeleteWithCheck), true);
             ShowCommand = new MyCommand(() => WithSelected(Show)) { Caption = ShowCaption };
             RefreshCommand = new MyCommand(Refresh) { Caption = RefreshCaption };
+        }
+
+        /// <summary>
+        /// Список, открытый для правки записей
+        /// </summary>
+        protected AbstractDataViewModel(TView view)
+            : this(DataFormExecuteType.Open, view)
+        {
+        }
+
+        /// <summary>
+        /// Создаёт пустой список записей
+        /// </summary>
+        protected virtual void CreateDataCollection()
+        {
+            DataCollection = new RangeListCollectionView(new List<T>());
+        }
+
+        /// <summary>
+        /// Список изменил запись, которую показывает родительский список
+        /// </summary>
+        public event EventHandler RefreshParent;
+
+        /// <summary>
+        /// Сообщает родительскому списку об изменении записи
+        /// </summary>
+        protected void OnRefreshParent()
+        {
+            RefreshParent?.Invoke(this, EventArgs.Empty);
+        }
+
+        /// <summary>
+        /// Выбрать запись (в режиме выбора)
+        /// </summary>
+        public ICommand SelectCommand
+        {
+            get { return new RelayCommand(Select); }
+        }
+
+        /// <summary>
+        /// Закрыть без выбора
+        /// </summary>
+        public ICommand CancelCommand
+        {
+            get { return new RelayCommand(() => RaiseExecutionFinishedEvent(null)); }
+        }
+
+        /// <summary>
+        /// Сообщает, что выбор закончен (null - без выбора)
+        /// </summary>
+        protected void RaiseExecutionFinishedEvent(T item)
+        {
+            ExecutionFinished?.Invoke(item);
         }
 
         /// <summary>
@@ -77,14 +132,6 @@ namespace IS.DaldeNia.UI.Common.ViewModels
         /// Выбор нескольких записей закончен
         /// </summary>
         public event Action<List<T>> ExecutionListFinished;
-
-        /// <summary>
-        /// Сообщает о выбранной записи
-        /// </summary>
-        protected void RaiseExecutionFinishedEvent(T item)
-        {
-            ExecutionFinished?.Invoke(item);
-        }
 
         /// <summary>
         /// Сообщает о выбранных записях
@@ -129,7 +176,15 @@ namespace IS.DaldeNia.UI.Common.ViewModels
         /// <summary>
         /// Записи списка
         /// </summary>
-        public RangeListCollectionView DataCollection { get; private set; }
+        public RangeListCollectionView DataCollection { get; protected set; }
+
+        ICollectionView IAbstractDataViewModel.DataCollection
+        {
+            get
+            {
+                return DataCollection;
+            }
+        }
 
         /// <summary>
         /// Панели инструментов
@@ -139,7 +194,7 @@ namespace IS.DaldeNia.UI.Common.ViewModels
         /// <summary>
         /// Выбранная запись
         /// </summary>
-        public T SelectedItem
+        public virtual T SelectedItem
         {
             get
             {
@@ -154,7 +209,7 @@ namespace IS.DaldeNia.UI.Common.ViewModels
         /// <summary>
         /// Дополнительные параметры, передаваемые карточке
         /// </summary>
-        public object[] EditFormProperties { get; set; }
+        protected virtual object[] EditFormProperties { get; set; }
 
         public MyCommand AddCommand { get; private set; }
 
@@ -165,6 +220,56 @@ namespace IS.DaldeNia.UI.Common.ViewModels
         public MyCommand ShowCommand { get; private set; }
 
         public MyCommand RefreshCommand { get; private set; }
+
+        /// <summary>
+        /// Список открыт для правки записей (не для просмотра и не для выбора)
+        /// </summary>
+        protected bool IsEditing
+        {
+            get
+            {
+                return _isEditing ?? (_executeType != DataFormExecuteType.View && _executeType != DataFormExecuteType.ViewReferenceBook && _executeType != DataFormExecuteType.Read && !IsSelectMode);
+            }
+            set
+            {
+                _isEditing = value;
+            }
+        }
+
+        private bool? _isEditing;
+
+        /// <summary>
+        /// Панели инструментов построены заново
+        /// </summary>
+        public event EventHandler ToolbarCreated;
+
+        /// <summary>
+        /// Список перечитан
+        /// </summary>
+        public event EventHandler CollectionRefreshed;
+
+        /// <summary>
+        /// Сообщает, что панели инструментов построены заново
+        /// </summary>
+        protected void OnToolbarCreated()
+        {
+            ToolbarCreated?.Invoke(this, EventArgs.Empty);
+        }
+
+        /// <summary>
+        /// Сообщает, что список перечитан
+        /// </summary>
+        protected void OnCollectionRefreshed()
+        {
+            CollectionRefreshed?.Invoke(this, EventArgs.Empty);
+        }
+
+        /// <summary>
+        /// Показывает или скрывает команды по режиму списка
+        /// </summary>
+        protected virtual void ChangeToolbarVisibility()
+        {
+        }
 
         /// <summary>
         /// Список открыт для выбора записи
@@ -236,21 +341,6 @@ namespace IS.DaldeNia.UI.Common.ViewModels
             Bars.Add(bar);
         }
 
-        /// <summary>
-        /// Обновляет доступность команд панели инструментов; по умолчанию ничего не меняет
-        /// </summary>
-        protected virtual void ChangeToolbarVisibility()
-        {
-        }
-
-        /// <summary>
-        /// Сообщает представлению, что панели инструментов заполнены заново
-        /// </summary>
-        protected void OnToolbarCreated()
-        {
-            OnPropertyChanged("Bars");
-        }
-
         protected virtual void Add()
         {
             _view.EditForm.Execute(ExecuteType.Create, null, item => RefreshCollectionById(item as DomainObject), EditFormProperties);
@@ -259,6 +349,22 @@ namespace IS.DaldeNia.UI.Common.ViewModels
         protected virtual void Edit()
         {
             _view.EditForm.Execute(ExecuteType.Edit, SelectedItem, item => RefreshCollectionById(item as DomainObject), EditFormProperties);
+        }
+
+        /// <summary>
+        /// Изменение выбранной записи, если её можно менять
+        /// </summary>
+        protected virtual void EditWithCheck()
+        {
+            Edit();
+        }
+
+        /// <summary>
+        /// Удаление выбранной записи с подтверждением, если её можно удалять
+        /// </summary>
+        protected virtual void AskAndDeleteWithCheck()
+        {
+            AskAndDelete();
         }
 
         protected virtual void Show()
@@ -313,6 +419,14 @@ namespace IS.DaldeNia.UI.Common.ViewModels
             {
                 ShowCommand.Execute(null);
             }
+        }
+
+        /// <summary>
+        /// Перечитывает записи списка
+        /// </summary>
+        protected void RefreshCollection()
+        {
+            RefreshCollection(null);
         }
 
         /// <summary>

@@ -2,6 +2,7 @@ using System;
 using System.Linq.Expressions;
 using System.Windows.Input;
 using IS.DaldeNia.DAL.Common;
+using IS.DaldeNia.Platform.BLL.Common;
 using IS.DaldeNia.Platform.Common;
 using IS.DaldeNia.Platform.Core.Data;
 using IS.DaldeNia.Platform.Core.Data.Enum;
@@ -27,6 +28,17 @@ namespace IS.DaldeNia.UI.Common.ViewModels
         /// Режим карточки
         /// </summary>
         protected ExecuteType _executeType;
+
+        /// <summary>
+        /// Модель без записи для изменения: вид создаёт сам наследник
+        /// </summary>
+        protected AbstractEditViewModel()
+            : base(new UnitOfWork(false))
+        {
+            Client = GetDAO<TDAO>();
+            OkCommand = new MyCommand(SaveAndExit);
+            CancelCommand = new MyCommand(Cancel);
+        }
 
         protected AbstractEditViewModel(ExecuteType executeType, T item, TView view)
             : base(new UnitOfWork(false))
@@ -62,6 +74,11 @@ namespace IS.DaldeNia.UI.Common.ViewModels
         public event AfterExecuteAction<T> ExecutionFinished;
 
         /// <summary>
+        /// Объект доступа к записям карточки
+        /// </summary>
+        protected TDAO Client { get; private set; }
+
+        /// <summary>
         /// Редактируемая запись
         /// </summary>
         public T Model { get; protected set; }
@@ -89,19 +106,22 @@ namespace IS.DaldeNia.UI.Common.ViewModels
         }
 
         /// <summary>
+        /// Сохраняет запись, не закрывая карточку
+        /// </summary>
+        protected void Save()
+        {
+            Save(false);
+        }
+
+        /// <summary>
         /// Сохранить и закрыть
         /// </summary>
-        public ICommand OkCommand { get; private set; }
+        public virtual ICommand OkCommand { get; private set; }
 
         /// <summary>
         /// Закрыть без сохранения
         /// </summary>
         public virtual ICommand CancelCommand { get; private set; }
-
-        /// <summary>
-        /// Доступ к данным записи
-        /// </summary>
-        protected TDAO Client { get; private set; }
 
         /// <summary>
         /// Показывать кнопки сохранения и отмены
@@ -115,6 +135,20 @@ namespace IS.DaldeNia.UI.Common.ViewModels
         {
             return item;
         }
+
+
+        /// <summary>
+        /// Сохранить, не закрывая карточку
+        /// </summary>
+        public virtual ICommand SaveCommand
+        {
+            get { return new RelayCommand(Save); }
+        }
+
+        /// <summary>
+        /// Проверка записи включена явно (для сохранения части карточки)
+        /// </summary>
+        protected bool UseExplicitValidation { get; set; }
 
         /// <summary>
         /// Имя свойства записи из выражения x => x.Свойство
@@ -145,6 +179,21 @@ namespace IS.DaldeNia.UI.Common.ViewModels
         protected virtual bool IsValidate()
         {
             return true;
+        }
+
+        /// <summary>
+        /// Сообщает о непройденной проверке; showSuccess - сообщать и об успешной
+        /// </summary>
+        protected void HandleValidateResult(ValidateResult result, bool showSuccess)
+        {
+            if (!result.IsValidate)
+            {
+                System.Windows.Forms.MessageBox.Show(result.Message, "Проверка", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
+            }
+            else if (showSuccess)
+            {
+                System.Windows.Forms.MessageBox.Show("Проверка пройдена.", "Проверка", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Information);
+            }
         }
 
         /// <summary>

@@ -11,9 +11,17 @@ namespace IS.DaldeNia.UI.Common.ViewModels
     public static class CollectionHelper
     {
         /// <summary>
+        /// Заменяет записи списка и выбирает первую
+        /// </summary>
+        public static void Refresh<T>(RangeListCollectionView collection, IEnumerable<T> items) where T : class
+        {
+            Refresh(collection, items, null, true);
+        }
+
+        /// <summary>
         /// Заменяет записи списка и выбирает запись с ключом item (или первую)
         /// </summary>
-        public static void Refresh<T>(RangeListCollectionView collection, IEnumerable<T> items, T item) where T : class
+        public static void Refresh<T>(RangeListCollectionView collection, IEnumerable<T> items, object item = null) where T : class
         {
             Refresh(collection, items, item, true);
         }

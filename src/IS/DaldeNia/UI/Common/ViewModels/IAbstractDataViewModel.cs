@@ -13,7 +13,12 @@ namespace IS.DaldeNia.UI.Common.ViewModels
         /// <summary>
         /// Записи списка
         /// </summary>
-        RangeListCollectionView DataCollection { get; }
+        ICollectionView DataCollection { get; }
+
+        /// <summary>
+        /// Панели инструментов с командами списка
+        /// </summary>
+        ObservableCollection<BarModel> Bars { get; }
 
         /// <summary>
         /// Двойной щелчок по строке таблицы

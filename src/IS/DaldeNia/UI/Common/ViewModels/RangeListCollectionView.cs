@@ -25,6 +25,7 @@ namespace IS.DaldeNia.UI.Common.ViewModels
                 list.Add(item);
             }
             Refresh();
+            ListCollectionChanged?.Invoke();
         }
 
         /// <summary>
@@ -48,5 +49,10 @@ namespace IS.DaldeNia.UI.Common.ViewModels
             ((IList)SourceCollection).Clear();
             Refresh();
         }
+
+        /// <summary>
+        /// Состав записей списка заменён или дополнен
+        /// </summary>
+        public event System.Action ListCollectionChanged;
     }
 }

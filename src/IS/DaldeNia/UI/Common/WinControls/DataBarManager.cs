@@ -54,7 +54,7 @@ namespace IS.DaldeNia.UI.Common.WinControls
             set
             {
                 _viewModel = value;
-                BarsCollection = value == null ? null : value.GetType().GetProperty("Bars").GetValue(value) as ObservableCollection<BarModel>;
+                BarsCollection = value == null ? null : value.Bars;
             }
         }
 
@@ -75,7 +75,7 @@ namespace IS.DaldeNia.UI.Common.WinControls
             {
                 return;
             }
-            foreach (var command in _barsCollection.SelectMany(x => x.Commands).SelectMany(x => x is MyGroupCommand ? ((MyGroupCommand)x).Commands : new ObservableCollection<MyCommand> { x }))
+            foreach (var command in _barsCollection.SelectMany(x => x.Commands).SelectMany(x => x is MyGroupCommand ? new[] { x }.Concat(((MyGroupCommand)x).Commands) : new[] { x }).Where(x => x.IsVisible))
             {
                 var item = new BarButtonItem { Caption = command.Caption, Enabled = command.CanExecute(null) };
                 var itemCommand = command;

@@ -1,3 +1,4 @@
+using System;
 using System.Windows.Forms;
 using IS.DaldeNia.Platform.Core.Data.Enum;
 using IS.DaldeNia.UI.Common.ViewModels;
@@ -58,6 +59,14 @@ namespace IS.DaldeNia.UI.Common.WinForms
             _result = item;
             DialogResult = item == null ? DialogResult.Cancel : DialogResult.OK;
             Close();
+        }
+
+        /// <summary>
+        /// Спрашивает подтверждение удаления записи
+        /// </summary>
+        public bool DeleteMessage()
+        {
+            return System.Windows.Forms.MessageBox.Show("Удалить выбранную запись?", "Удаление", System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes;
         }
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 using System.Windows.Input;
 
 namespace IS.DaldeNia.UI.Common.ViewModels.Controls
@@ -27,12 +28,17 @@ namespace IS.DaldeNia.UI.Common.ViewModels.Controls
         /// <summary>
         /// Большой значок
         /// </summary>
-        public object LargeGlyph { get; set; }
+        public Image LargeGlyph { get; set; }
 
         /// <summary>
         /// Малый значок
         /// </summary>
-        public object SmallGlyph { get; set; }
+        public Image SmallGlyph { get; set; }
+
+        /// <summary>
+        /// Видна ли команда на панели
+        /// </summary>
+        public bool IsVisible { get; set; } = true;
 
         /// <summary>
         /// Доступна ли команда

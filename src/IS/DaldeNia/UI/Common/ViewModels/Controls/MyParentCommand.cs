@@ -1,16 +1,29 @@
 using System;
+using System.Drawing;
 
 namespace IS.DaldeNia.UI.Common.ViewModels.Controls
 {
     /// <summary>
-    /// Команда, входящая в группу команд
+    /// Команда панели заданного вида
     /// </summary>
     public class MyParentCommand : MyCommand
     {
+        /// <summary>
+        /// Команда вида type, выполняющая action
+        /// </summary>
         public MyParentCommand(MyParentCommandType type, Action action, bool isEnabled = true)
-            : base(action, isEnabled)
+            : base(action ?? (() => { }), isEnabled && action != null)
         {
             Type = type;
+        }
+
+        /// <summary>
+        /// Надпись-легенда цвета color
+        /// </summary>
+        public MyParentCommand(MyParentCommandType type, Action action, Color color)
+            : this(type, action)
+        {
+            Color = color;
         }
 
         /// <summary>
@@ -18,15 +31,9 @@ namespace IS.DaldeNia.UI.Common.ViewModels.Controls
         /// </summary>
         public MyParentCommandType Type { get; private set; }
 
-        public MyParentCommand(MyParentCommandType type, Action action, System.Drawing.Color color)
-            : this(type, action ?? delegate { })
-        {
-            Color = color;
-        }
-
         /// <summary>
-        /// Цвет строк, который поясняет команда
+        /// Цвет легенды
         /// </summary>
-        public System.Drawing.Color Color { get; private set; }
+        public Color Color { get; private set; }
     }
 }

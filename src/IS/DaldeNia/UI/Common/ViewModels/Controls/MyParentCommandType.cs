@@ -11,9 +11,19 @@ namespace IS.DaldeNia.UI.Common.ViewModels.Controls
         OnlyParent,
 
         /// <summary>
-        /// Выполняет действие
+        /// Команда, выполняющая действие
         /// </summary>
         Execute,
+
+        /// <summary>
+        /// Команда изменения
+        /// </summary>
+        Change,
+
+        /// <summary>
+        /// Разделитель
+        /// </summary>
+        Separator,
 
         /// <summary>
         /// Пояснение к цвету строк (без действия)
