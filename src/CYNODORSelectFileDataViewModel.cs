@@ -27,6 +27,8 @@ namespace IS.DaldeNia.UI.NSI
         #region Fields and Properties
 
         public RangeListCollectionView DataCollection { get; private set; }
+        System.ComponentModel.ICollectionView IAbstractDataViewModel.DataCollection { get { return DataCollection; } }
+        public System.Collections.ObjectModel.ObservableCollection<UI.Common.ViewModels.Controls.BarModel> Bars { get; } = new System.Collections.ObjectModel.ObservableCollection<UI.Common.ViewModels.Controls.BarModel>();
 
         #endregion
 

@@ -52,6 +52,9 @@ namespace IS.DaldeNia.UI.NSI
             AddScreen(carReferences, "Модели двигателей", () => new EngineModelDataWinForm().Execute(DataFormExecuteType.EditReferenceBook));
             AddScreen(carReferences, "Заводы-изготовители", () => new OriginFactoryDataWinForm().Execute(DataFormExecuteType.Open));
             menu.Items.Add(carReferences);
+            var fssp = new ToolStripMenuItem("ФССП");
+            AddScreen(fssp, "Запросы ФССП", () => new CYNODORRequestDataWinForm().Execute(DataFormExecuteType.Open));
+            menu.Items.Add(fssp);
             MainMenuStrip = menu;
             Controls.Add(menu);
             MdiManager.MainForm = this;

@@ -114,6 +114,11 @@ namespace IS.DaldeNia.Core.Data
         public long? PersonNumber { get; set; }
 
         /// <summary>
+        /// Ключ владельца
+        /// </summary>
+        public long? Person_Id { get; set; }
+
+        /// <summary>
         /// Владелец
         /// </summary>
         public string PersonName { get; set; }

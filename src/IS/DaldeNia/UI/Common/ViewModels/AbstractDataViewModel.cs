@@ -171,7 +171,7 @@ namespace IS.DaldeNia.UI.Common.ViewModels
         /// <summary>
         /// Объект доступа к данным списка
         /// </summary>
-        protected TDAO Client { get; private set; }
+        protected virtual TDAO Client { get; private set; }
 
         /// <summary>
         /// Записи списка
@@ -311,14 +311,19 @@ namespace IS.DaldeNia.UI.Common.ViewModels
             return new MyCommand(action, UserHasRights("IN")) { Caption = withCaption ? AddCaption : null };
         }
 
-        protected virtual MyCommand CreateEditCommand(Action action, bool withCaption)
+        protected virtual MyCommand CreateEditCommand(Action action, bool withCaption = true)
         {
             return new MyCommand(action, UserHasRights("UP")) { Caption = withCaption ? EditCaption : null };
         }
 
-        protected virtual MyCommand CreateDeleteCommand(Action action, bool withCaption)
+        protected virtual MyCommand CreateDeleteCommand(Action action, bool withCaption = true)
         {
             return new MyCommand(action, UserHasRights("DL")) { Caption = withCaption ? DeleteCaption : null };
+        }
+
+        protected virtual MyCommand CreateShowCommand(Action action, bool withCaption = true)
+        {
+            return new MyCommand(action) { Caption = withCaption ? ShowCaption : null };
         }
 
         /// <summary>

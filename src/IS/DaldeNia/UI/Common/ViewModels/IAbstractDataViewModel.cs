@@ -40,5 +40,10 @@ namespace IS.DaldeNia.UI.Common.ViewModels
         /// Выбор записи закончен
         /// </summary>
         event AfterExecuteAction<T> ExecutionFinished;
+
+        /// <summary>
+        /// Выбор нескольких записей закончен
+        /// </summary>
+        event Action<System.Collections.Generic.List<T>> ExecutionListFinished;
     }
 }

@@ -23,6 +23,11 @@ namespace IS.DaldeNia.UI.Common.ViewModels.Controls
         /// <summary>
         /// Разделитель
         /// </summary>
-        Separator
+        Separator,
+
+        /// <summary>
+        /// Пояснение к цвету строк (без действия)
+        /// </summary>
+        RowColorCommand
     }
 }
