@@ -52,6 +52,9 @@ namespace IS.DaldeNia.UI.NSI
             AddScreen(carReferences, "Модели двигателей", () => new EngineModelDataWinForm().Execute(DataFormExecuteType.EditReferenceBook));
             AddScreen(carReferences, "Заводы-изготовители", () => new OriginFactoryDataWinForm().Execute(DataFormExecuteType.Open));
             menu.Items.Add(carReferences);
+            var accidents = new ToolStripMenuItem("Происшествия");
+            AddScreen(accidents, "Реестр ДТП и несчастных случаев", () => new RegisterAccidentDataWinForm().Execute(DataFormExecuteType.Open));
+            menu.Items.Add(accidents);
             MainMenuStrip = menu;
             Controls.Add(menu);
             MdiManager.MainForm = this;

@@ -182,6 +182,15 @@ namespace DevExpress.XtraEditors.Repository
         public DevExpress.Utils.DefaultBoolean AllowNullInput { get; set; }
 
         /// <summary>
+        /// Регистр вводимых букв
+        /// </summary>
+        public CharacterCasing CharacterCasing
+        {
+            get { return _owner.CharacterCasing; }
+            set { _owner.CharacterCasing = value; }
+        }
+
+        /// <summary>
         /// Оформление
         /// </summary>
         public DevExpress.Utils.AppearanceObject Appearance { get; private set; }

@@ -327,6 +327,11 @@ namespace DevExpress.XtraEditors
 
         private readonly NumericUpDown _owner;
 
+        /// <summary>
+        /// Когда сообщать об изменении значения (оформление)
+        /// </summary>
+        public DevExpress.XtraEditors.Controls.EditValueChangedFiringMode EditValueChangedFiringMode { get; set; }
+
         public RepositoryItemSpinEdit(NumericUpDown owner)
         {
             _owner = owner;

@@ -8,6 +8,11 @@ namespace IS.DaldeNia.Core.Data
     public class Car : DomainObject
     {
         /// <summary>
+        /// Маска ввода стандартного государственного регистрационного знака (например, "1234 АВ 77")
+        /// </summary>
+        public const string GrzMask = @"\d{4} [А-Я]{2} \d{2}\d?";
+
+        /// <summary>
         /// Марка
         /// </summary>
         public Mark Mark { get; set; }

@@ -162,5 +162,21 @@ namespace IS.DaldeNia.Core.Data
         /// Полис ОСАГО
         /// </summary>
         public string Osago { get; set; }
+
+
+        /// <summary>
+        /// Ключ владельца
+        /// </summary>
+        public long? Person_Id { get; set; }
+
+        /// <summary>
+        /// Машина в архиве (снята с учёта)
+        /// </summary>
+        public bool? IsArchive { get; set; }
+
+        /// <summary>
+        /// Свидетельство о регистрации, выданное при снятии с учёта
+        /// </summary>
+        public string DiscardSvr { get; set; }
     }
 }

@@ -1,3 +1,4 @@
+using System;
 using IS.DaldeNia.Platform.Core.Data;
 
 namespace IS.DaldeNia.Core.Data
@@ -21,5 +22,26 @@ namespace IS.DaldeNia.Core.Data
         /// Код инспекции, выдавшей удостоверение
         /// </summary>
         public int InspectorateCode { get; set; }
+
+
+        /// <summary>
+        /// Номер дела владельца удостоверения
+        /// </summary>
+        public long? PersonNumber { get; set; }
+
+        /// <summary>
+        /// Серия и номер удостоверения
+        /// </summary>
+        public string SerieNumber { get; set; }
+
+        /// <summary>
+        /// Открытые категории
+        /// </summary>
+        public string Categories { get; set; }
+
+        /// <summary>
+        /// Дата выдачи
+        /// </summary>
+        public DateTime? IssueDate { get; set; }
     }
 }

@@ -23,6 +23,14 @@ namespace IS.DaldeNia.Core.Data
         /// </summary>
         public long? CarName_Id { get; set; }
 
+        /// <summary>
+        /// Наименование машины марки
+        /// </summary>
+        public string CarNameName
+        {
+            get { return CarName != null ? CarName.Name : null; }
+        }
+
         private string _name;
 
         /// <summary>

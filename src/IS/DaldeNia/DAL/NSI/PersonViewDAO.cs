@@ -100,5 +100,13 @@ namespace IS.DaldeNia.DAL.NSI
                 InspectorateName = person.Inspectorate_Id.HasValue && inspectorates.TryGetValue(person.Inspectorate_Id.Value, out inspectorate) ? inspectorate : null
             };
         }
+
+        /// <summary>
+        /// Лицо по ключу; version — версия записи лица (0 — текущая)
+        /// </summary>
+        public PersonView GetById(long id, int version)
+        {
+            return GetById(id);
+        }
     }
 }

@@ -49,5 +49,29 @@ namespace IS.DaldeNia.DAL.Registration
         {
             return _unitOfWork.DbSet<CarView>().Where(e => e.PersonNumber == personNumber && (e.DeregistrationDate != null) == archive).ToList();
         }
+
+        /// <summary>
+        /// Машина по государственному регистрационному знаку (последняя зарегистрированная)
+        /// </summary>
+        public CarView GetByGRZ(string grz)
+        {
+            return _unitOfWork.DbSet<CarView>().Where(x => grz != null && x.IssuedGrz == grz).OrderByDescending(x => x.RegistrationDate).FirstOrDefault();
+        }
+
+        /// <summary>
+        /// Машина по номеру паспорта самоходной машины (последняя зарегистрированная)
+        /// </summary>
+        public CarView GetByPsm(string psm)
+        {
+            return _unitOfWork.DbSet<CarView>().Where(x => psm != null && x.CurrentPsm == psm).OrderByDescending(x => x.RegistrationDate).FirstOrDefault();
+        }
+
+        /// <summary>
+        /// Машина по свидетельству о регистрации, выданному или сданному (последняя зарегистрированная)
+        /// </summary>
+        public CarView GetBySvr(string svr)
+        {
+            return _unitOfWork.DbSet<CarView>().Where(x => svr != null && (x.IssuedSvr == svr || x.DiscardSvr == svr)).OrderByDescending(x => x.RegistrationDate).FirstOrDefault();
+        }
     }
 }

@@ -27,5 +27,13 @@ namespace IS.DaldeNia.Platform.Common
             date = null;
             return false;
         }
+
+        /// <summary>
+        /// Дата в виде дд.мм.гггг; пустая строка, если даты нет
+        /// </summary>
+        public static string GetFormatStringDate(DateTime? date)
+        {
+            return date.HasValue ? date.Value.ToString("dd.MM.yyyy") : string.Empty;
+        }
     }
 }

@@ -53,5 +53,13 @@ namespace IS.DaldeNia.Platform.DAL.Common
             }
             _unitOfWork.SaveChanges();
         }
+
+        /// <summary>
+        /// Все инспекции, кроме нулевой (управления, код 0)
+        /// </summary>
+        public List<Inspectorate> GetAllWithoutZeroInspectorate()
+        {
+            return _unitOfWork.DbSet<Inspectorate>().Where(x => x.Code != 0).ToList();
+        }
     }
 }

@@ -41,5 +41,18 @@ namespace IS.DaldeNia.UI.Common.ViewModels
         /// Состав записей списка заменён или дополнен
         /// </summary>
         public event System.Action ListCollectionChanged;
+
+        /// <summary>
+        /// Копия записей в том порядке и с тем отбором, что видны сейчас (для печати)
+        /// </summary>
+        public RangeListCollectionView GetForPrint()
+        {
+            var items = new System.Collections.Generic.List<object>();
+            foreach (var item in this)
+            {
+                items.Add(item);
+            }
+            return new RangeListCollectionView(items);
+        }
     }
 }

@@ -111,7 +111,7 @@ namespace IS.DaldeNia.UI.Common.WinControls
             }
             foreach (Control control in parent.Controls)
             {
-                foreach (Binding binding in control.DataBindings)
+                foreach (System.Windows.Forms.Binding binding in control.DataBindings)
                 {
                     binding.WriteValue();
                 }

@@ -11,7 +11,7 @@ namespace IS.DaldeNia.UI.Common.WinForms
     public class AbstractEditWinForm<T> : AbstractWinForm, IExecutableForm<T>, IEditView
         where T : class
     {
-        private IAbstractEditViewModel<T> _viewModel;
+        protected IAbstractEditViewModel<T> _viewModel;
         private T _result;
 
         public AbstractEditWinForm()

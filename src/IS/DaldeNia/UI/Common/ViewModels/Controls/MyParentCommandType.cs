@@ -23,6 +23,11 @@ namespace IS.DaldeNia.UI.Common.ViewModels.Controls
         /// <summary>
         /// Разделитель
         /// </summary>
-        Separator
+        Separator,
+
+        /// <summary>
+        /// Команда показа (печати, просмотра)
+        /// </summary>
+        Show
     }
 }
