@@ -27,6 +27,22 @@ namespace IS.DaldeNia.UI.Common
             control.BackColor = System.Drawing.Color.LightYellow;
         }
 
+        /// <summary>
+        /// Курсор ожидания на время долгой операции
+        /// </summary>
+        public static void SetWaitCursor()
+        {
+            Cursor.Current = Cursors.WaitCursor;
+        }
+
+        /// <summary>
+        /// Обычный курсор после долгой операции
+        /// </summary>
+        public static void SetDefaultCursor()
+        {
+            Cursor.Current = Cursors.Default;
+        }
+
         public static void Show(Form form)
         {
             if (MainForm != null && MainForm.IsMdiContainer)

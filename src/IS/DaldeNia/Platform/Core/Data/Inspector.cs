@@ -96,6 +96,27 @@ namespace IS.DaldeNia.Platform.Core.Data
         }
 
         /// <summary>
+        /// Фамилия и инициалы ("Иванов Иван Иванович" - "Иванов И. И.")
+        /// </summary>
+        public string InitialsName
+        {
+            get
+            {
+                if (string.IsNullOrWhiteSpace(FullName))
+                {
+                    return FullName;
+                }
+                var parts = FullName.Split(new[] { ' ' }, System.StringSplitOptions.RemoveEmptyEntries);
+                var result = parts[0];
+                for (int i = 1; i < parts.Length; i++)
+                {
+                    result += " " + parts[i].Substring(0, 1) + ".";
+                }
+                return result;
+            }
+        }
+
+        /// <summary>
         /// Пароль (зашифрован)
         /// </summary>
         public string Password { get; set; }

@@ -57,6 +57,11 @@ namespace IS.DaldeNia.UI.Common.ViewModels
         public long CurrentObjectId { get; set; }
 
         /// <summary>
+        /// Копии принадлежат сведениям для внешней службы (реестра)
+        /// </summary>
+        public bool IsFromService { get; set; }
+
+        /// <summary>
         /// Только просмотр
         /// </summary>
         public bool IsReadOnly { get; private set; }
