@@ -13,6 +13,7 @@ using IS.DaldeNia.UI.Common.Helpers;
 using IS.DaldeNia.UI.Common.ViewModels;
 using IS.DaldeNia.UI.NSI.ViewModels.Create;
 using OwnershipDocument = IS.DaldeNia.Core.Data.OwnershipDocument;
+using IS.DaldeNia.Core.Data.Domain.EPGU;
 using IS.DaldeNia.Core.Data.Domain.EPGU.Arguments;
 using System.IO;
 using Font = Microsoft.Office.Interop.Word.Font;
@@ -133,7 +134,7 @@ namespace IS.DaldeNia.UI.NSI.Print
             // Both person objects share one Region instance. Only one of them is passed on,
             // depending on IsPhysical.
             physicalPerson.Region = juridicalPerson.Region = new Region();
-            if (item.IsPhysical)
+            if (item.IsPhysical ?? true)
             {
                 physicalPerson.Surname = item.PhysicalSurname;
                 physicalPerson.Firstname = item.PhysicalFirstname;
@@ -217,7 +218,7 @@ namespace IS.DaldeNia.UI.NSI.Print
                 }
             };
 
-            if (item.IsPhysical)
+            if (item.IsPhysical ?? true)
             {
                 if (isOneCar)
                 {
@@ -631,8 +632,7 @@ namespace IS.DaldeNia.UI.NSI.Print
                         authorityDocumentIssueDateFl != null
                             ? string.Format(", {0:dd.MM.yyyy}", authorityDocumentIssueDateFl)
                             : ","));
-            // Trim returns a new string, and this call does not assign it.
-            spokesmanTitleFl.Trim();
+            spokesmanTitleFl = spokesmanTitleFl.Trim();
 
             WordHelper.SetTemplateExcel2003Compatibility(oDoc, oWord, "SPOKESMAN", spokesmanTitleFl, 50, wideTable: true);
 
@@ -812,8 +812,7 @@ namespace IS.DaldeNia.UI.NSI.Print
                         !string.IsNullOrEmpty(empoweredIdentityDocumentIssued)
                             ? ", " + empoweredIdentityDocumentIssued
                             : ","));
-            // Trim returns a new string, and this call does not assign it.
-            spokesmanTitleUl.Trim();
+            spokesmanTitleUl = spokesmanTitleUl.Trim();
 
             //автомобиль;
             var titleTsFl =
@@ -861,7 +860,7 @@ namespace IS.DaldeNia.UI.NSI.Print
             WordHelper.SetTemplateExcel2003Compatibility(oDoc, oWord, "PAYMENT_SUM",
                 paymentCount > 0 ? sumPayment.ToString() : " ");
 
-            paymentsTitle.Trim();
+            paymentsTitle = paymentsTitle.Trim();
             // A blank result is replaced by the same fill-in line used on the empty forms.
             if (string.IsNullOrWhiteSpace(paymentsTitle))
             {
@@ -950,8 +949,7 @@ namespace IS.DaldeNia.UI.NSI.Print
                                     ? string.Format(", {0:dd.MM.yyyy}", ownershipDocument.IssueDate)
                                     : ","));
                     }
-                    // String.Replace returns a new string, and this call does not assign it.
-                    ownershipStr.Replace("; ;", ";;");
+                    ownershipStr = ownershipStr.Replace("; ;", ";;");
                 }
             }
 

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using IS.DaldeNia.Platform.Core.Data;
 
 namespace IS.DaldeNia.Core.Data
@@ -21,5 +22,10 @@ namespace IS.DaldeNia.Core.Data
         /// Ключ марки
         /// </summary>
         public long? Mark_Id { get; set; }
+
+        /// <summary>
+        /// Документы, подтверждающие право собственности
+        /// </summary>
+        public ICollection<OwnershipDocument> OwnershipDocument { get; set; }
     }
 }

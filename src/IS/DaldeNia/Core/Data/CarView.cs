@@ -178,5 +178,96 @@ namespace IS.DaldeNia.Core.Data
         /// Свидетельство о регистрации, выданное при снятии с учёта
         /// </summary>
         public string DiscardSvr { get; set; }
+
+        /// <summary>
+        /// Серия действующего ПСМ
+        /// </summary>
+        public string CurrentPsmSerie { get; set; }
+
+        /// <summary>
+        /// Номер действующего ПСМ
+        /// </summary>
+        public int? CurrentPsmNumber { get; set; }
+
+        /// <summary>
+        /// Серия ПСМ
+        /// </summary>
+        public string PsmSerie { get; set; }
+
+        /// <summary>
+        /// Номер ПСМ
+        /// </summary>
+        public int? PsmNumber { get; set; }
+
+        /// <summary>
+        /// Серия сданного ПСМ
+        /// </summary>
+        public string DiscardPsmSerie { get; set; }
+
+        /// <summary>
+        /// Номер сданного ПСМ
+        /// </summary>
+        public int? DiscardPsmNumber { get; set; }
+
+        /// <summary>
+        /// Серия и номер ПСМ для печати
+        /// </summary>
+        public string PSMSerieNumber
+        {
+            get { return (PsmSerie + " " + (PsmNumber.HasValue ? PsmNumber.Value.ToString().PadLeft(6, '0') : string.Empty)).Trim(); }
+        }
+
+        /// <summary>
+        /// Серия свидетельства о регистрации
+        /// </summary>
+        public string SvrSerie { get; set; }
+
+        /// <summary>
+        /// Номер свидетельства о регистрации
+        /// </summary>
+        public int? SvrNumber { get; set; }
+
+        /// <summary>
+        /// Цифры государственного регистрационного знака
+        /// </summary>
+        public int? GrzNumber { get; set; }
+
+        /// <summary>
+        /// Серия (буквы) государственного регистрационного знака
+        /// </summary>
+        public string GrzSerie { get; set; }
+
+        /// <summary>
+        /// Код региона государственного регистрационного знака
+        /// </summary>
+        public int? GrzRegion { get; set; }
+
+        /// <summary>
+        /// Серия и номер свидетельства о прохождении технического осмотра
+        /// </summary>
+        public string CheckupSerieNumber { get; set; }
+
+        /// <summary>
+        /// VIN для печати
+        /// </summary>
+        public string VINText
+        {
+            get { return VIN; }
+        }
+
+        /// <summary>
+        /// Номер договора лизинга
+        /// </summary>
+        public string LeasingContractNumber { get; set; }
+
+        /// <summary>
+        /// Начало договора лизинга
+        /// </summary>
+        public DateTime? LeasingStartDate { get; set; }
+
+        /// <summary>
+        /// Окончание договора лизинга
+        /// </summary>
+        public DateTime? LeasingEndDate { get; set; }
     }
 }

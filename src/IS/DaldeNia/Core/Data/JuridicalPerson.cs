@@ -103,5 +103,25 @@ namespace IS.DaldeNia.Core.Data
         /// Окончание полномочий
         /// </summary>
         public DateTime? EmpoweredAuthorityDocumentEndDate { get; set; }
+
+        /// <summary>
+        /// Должность представителя
+        /// </summary>
+        public string EmpoweredPost { get; set; }
+
+        /// <summary>
+        /// Фамилия руководителя
+        /// </summary>
+        public string SupervisorSurname { get; set; }
+
+        /// <summary>
+        /// Имя руководителя
+        /// </summary>
+        public string SupervisorFirstname { get; set; }
+
+        /// <summary>
+        /// Отчество руководителя
+        /// </summary>
+        public string SupervisorMiddlename { get; set; }
     }
 }

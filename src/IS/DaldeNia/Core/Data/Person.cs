@@ -374,5 +374,18 @@ namespace IS.DaldeNia.Core.Data
             }
             return sum % 11 % 10;
         }
+
+        /// <summary>
+        /// Район
+        /// </summary>
+        public string District { get; set; }
+
+        /// <summary>
+        /// Полный адрес одной строкой
+        /// </summary>
+        public string FullAddress
+        {
+            get { return Address.ToString(); }
+        }
     }
 }

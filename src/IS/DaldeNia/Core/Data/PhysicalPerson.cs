@@ -171,5 +171,20 @@ namespace IS.DaldeNia.Core.Data
         {
             return !birthDate.HasValue || (birthDate.Value.Date <= DateTime.Today && birthDate.Value.Year >= 1900);
         }
+
+        /// <summary>
+        /// Номер доверенности представителя
+        /// </summary>
+        public string EmpoweredAuthorityDocumentNumber { get; set; }
+
+        /// <summary>
+        /// Кем выдана доверенность представителя
+        /// </summary>
+        public string EmpoweredAuthorityDocumentIssued { get; set; }
+
+        /// <summary>
+        /// Дата выдачи доверенности представителя
+        /// </summary>
+        public DateTime? EmpoweredAuthorityDocumentIssueDate { get; set; }
     }
 }

@@ -33,5 +33,18 @@ namespace IS.DaldeNia.Platform.Common.Parsers
             var invalid = Path.GetInvalidFileNameChars().Concat(new[] { '\\', '/', ':', '*', '?', '"', '<', '>', '|' }).ToArray();
             return new string(text.Where(x => !invalid.Contains(x)).ToArray());
         }
+
+        /// <summary>
+        /// Пустая строка, если в тексте нет ничего, кроме разделителей (пробелов, запятых, точек, точек с запятой),
+        /// иначе - текст без начальных и конечных пробелов
+        /// </summary>
+        public static string RemoveSeparatorsIfEmpty(string value)
+        {
+            if (string.IsNullOrEmpty(value) || value.All(x => char.IsWhiteSpace(x) || x == ',' || x == '.' || x == ';'))
+            {
+                return string.Empty;
+            }
+            return value.Trim();
+        }
     }
 }

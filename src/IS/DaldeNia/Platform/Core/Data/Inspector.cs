@@ -155,5 +155,20 @@ namespace IS.DaldeNia.Platform.Core.Data
         /// Роли пользователя
         /// </summary>
         public ICollection<InspectorRole> InspectorRole { get; set; }
+
+        /// <summary>
+        /// Фамилия
+        /// </summary>
+        public string Surname { get; set; }
+
+        /// <summary>
+        /// Имя
+        /// </summary>
+        public string Firstname { get; set; }
+
+        /// <summary>
+        /// Отчество
+        /// </summary>
+        public string Middlename { get; set; }
     }
 }

@@ -52,5 +52,10 @@ namespace IS.DaldeNia.Platform.Core.Data
         /// Универсальная инспекция (работает с записями других инспекций)
         /// </summary>
         public bool IsUniversal { get; set; }
+
+        /// <summary>
+        /// Полное наименование для печати
+        /// </summary>
+        public string LongPrintName { get; set; }
     }
 }

@@ -1,3 +1,5 @@
+using System;
+
 namespace IS.DaldeNia.Platform.Core.Data
 {
     /// <summary>
@@ -5,5 +7,20 @@ namespace IS.DaldeNia.Platform.Core.Data
     /// </summary>
     public class PaymentDocument : DomainObject
     {
+
+        /// <summary>
+        /// Сумма платежа
+        /// </summary>
+        public decimal MoneySum { get; set; }
+
+        /// <summary>
+        /// Номер платёжного документа
+        /// </summary>
+        public string Number { get; set; }
+
+        /// <summary>
+        /// Дата платежа
+        /// </summary>
+        public DateTime? PaymentDate { get; set; }
     }
 }

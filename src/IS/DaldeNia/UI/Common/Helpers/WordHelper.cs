@@ -25,6 +25,11 @@ namespace IS.DaldeNia.UI.Common.Helpers
         public static object GetDoc(string template, ref object app)
         {
             var path = Path.Combine(ExcelHelper.TemplatesFolder, template.Replace('\\', Path.DirectorySeparatorChar));
+            if (!File.Exists(path) && (Path.GetExtension(path) == ".dot" || Path.GetExtension(path) == ".doc"))
+            {
+                // Шаблоны Word 97 (.dot, .doc) поставляются в формате .docx с тем же именем.
+                path = Path.ChangeExtension(path, ".docx");
+            }
             if (!File.Exists(path))
             {
                 return null;
