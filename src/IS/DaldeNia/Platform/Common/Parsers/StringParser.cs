@@ -36,7 +36,7 @@ namespace IS.DaldeNia.Platform.Common.Parsers
 
         /// <summary>
         /// Пустая строка, если в тексте нет ничего, кроме разделителей (пробелов, запятых, точек, точек с запятой),
-        /// иначе - текст без начальных и конечных пробелов
+        /// иначе - текст как есть
         /// </summary>
         public static string RemoveSeparatorsIfEmpty(string value)
         {
@@ -44,7 +44,7 @@ namespace IS.DaldeNia.Platform.Common.Parsers
             {
                 return string.Empty;
             }
-            return value.Trim();
+            return value;
         }
     }
 }
