@@ -109,6 +109,11 @@ namespace DevExpress.XtraEditors
                 {
                     SelectedIndex = -1;
                 }
+                else if (string.IsNullOrEmpty(ValueMember))
+                {
+                    // Без ValueMember значение - сама запись списка.
+                    SelectedItem = value;
+                }
                 else
                 {
                     SelectedValue = value;

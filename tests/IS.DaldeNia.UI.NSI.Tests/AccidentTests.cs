@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using Control = System.Windows.Forms.Control;
 using ClosedXML.Excel;
 using DocumentFormat.OpenXml.Packaging;
 using DocumentFormat.OpenXml.Wordprocessing;
@@ -16,7 +17,7 @@ using IS.DaldeNia.Platform.DAL.Common;
 using IS.DaldeNia.UI.Common.ViewModels;
 using IS.DaldeNia.UI.NSI.Print;
 using IS.DaldeNia.UI.NSI.ViewModels;
-using IS.DaldeNia.UI.NSI.Views;
+using IS.DaldeNia.UI.NSI.WinForms.USMT;
 using Stubs.Database;
 using Xunit;
 
@@ -137,39 +138,32 @@ namespace IS.DaldeNia.UI.NSI.Tests
         }
 
         [Fact]
-        public void ExclusionNoticeIsPrefilledAndTypeTwoShowsBlankNumbers()
+        public void ExclusionCardOfTypeTwoIsPrefilledAndShowsBlankNumbers()
         {
-            var view = new ExcludeView();
-            var viewModel = new USMTExcludeDateFromTheRegistryEditViewModel(ExecuteType.Create, null, view, new object[] { 2 });
+            USMTExcludeDateFromTheRegistry model = null;
+            var shown = new List<string>();
+            var form = new USMTExcludeDateFromTheRegistryEditWinForm();
+            form.Shown += (sender, e) =>
+            {
+                model = ((USMTExcludeDateFromTheRegistryEditViewModel)form.ViewModel).Model;
+                shown = form.Controls[0].Controls.OfType<Control>().Where(x => x.Visible).Select(x => x.Text).ToList();
+                form.Close();
+            };
+            form.Execute(ExecuteType.Create, null, null, 2);
 
-            Assert.Equal(2, viewModel.Model.Type);
-            Assert.True(view.BlankNumberShown);
-            Assert.Equal("07", viewModel.Model.ClaimAgencyRegionCode);
-            Assert.Equal("Инспекция района", viewModel.Model.ClaimAgency);
-            Assert.Equal("Петров Пётр Петрович", viewModel.Model.ClaimAgencyOperator);
+            Assert.Equal(2, model.Type);
+            Assert.Equal("07", model.ClaimAgencyRegionCode);
+            Assert.Equal("Петров Пётр Петрович", model.ClaimAgencyOperator);
+            Assert.Contains("Инспекция района", shown);
+            Assert.Contains("Начальный номер бланка", shown);
 
             using (var unitOfWork = new UnitOfWork(false))
             {
-                new USMTInformationMessageDAO(unitOfWork).CreateExcludeDateFromTheRegistry(viewModel.Model);
+                new USMTInformationMessageDAO(unitOfWork).CreateExcludeDateFromTheRegistry(model);
             }
             using (var unitOfWork = new UnitOfWork())
             {
                 Assert.Equal("USMTExcludeDateFromTheRegistry", unitOfWork.DbSet<USMTInformationMessage>().Single().MessageType);
-            }
-        }
-
-        private class ExcludeView : IUSMTExcludeDateFromTheRegistryEditView
-        {
-            public bool BlankNumberShown { get; private set; }
-
-            public void VisibleBlankNumber()
-            {
-                BlankNumberShown = true;
-            }
-
-            public bool DeleteMessage()
-            {
-                return false;
             }
         }
 

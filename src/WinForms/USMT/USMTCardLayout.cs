@@ -35,6 +35,16 @@ namespace IS.DaldeNia.UI.NSI.WinForms.USMT
         }
 
         /// <summary>
+        /// Показывает или скрывает поле вместе с его подписью
+        /// </summary>
+        public static void SetVisible(Control editor, bool visible)
+        {
+            var panel = editor.Parent;
+            panel.Controls[panel.Controls.GetChildIndex(editor) - 1].Visible = visible;
+            editor.Visible = visible;
+        }
+
+        /// <summary>
         /// Текстовое поле, привязанное к свойству записи
         /// </summary>
         public static DataTextEdit AddText(TableLayoutPanel panel, string caption, BindingSource model, string property)

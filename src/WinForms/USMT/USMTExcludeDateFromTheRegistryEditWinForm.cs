@@ -31,8 +31,8 @@ namespace IS.DaldeNia.UI.NSI.WinForms.USMT
             blankNumberEndEdit = USMTCardLayout.Add(fieldsPanel, "Конечный номер бланка", new DataTextEdit());
             blankNumberStartEdit.DataBindings.Add("EditValue", modelBindingSource, "BlankNumberStart", true, DataSourceUpdateMode.OnPropertyChanged);
             blankNumberEndEdit.DataBindings.Add("EditValue", modelBindingSource, "BlankNumberEnd", true, DataSourceUpdateMode.OnPropertyChanged);
-            blankNumberStartEdit.Visible = false;
-            blankNumberEndEdit.Visible = false;
+            USMTCardLayout.SetVisible(blankNumberStartEdit, false);
+            USMTCardLayout.SetVisible(blankNumberEndEdit, false);
         }
 
         protected override IAbstractEditViewModel<USMTExcludeDateFromTheRegistry> CreateEditViewModel(ExecuteType executeType, USMTExcludeDateFromTheRegistry item, object[] properties)
@@ -55,8 +55,8 @@ namespace IS.DaldeNia.UI.NSI.WinForms.USMT
         /// </summary>
         public void VisibleBlankNumber()
         {
-            blankNumberStartEdit.Visible = true;
-            blankNumberEndEdit.Visible = true;
+            USMTCardLayout.SetVisible(blankNumberStartEdit, true);
+            USMTCardLayout.SetVisible(blankNumberEndEdit, true);
         }
     }
 }
