@@ -31,6 +31,14 @@ namespace IS.DaldeNia.UI.NSI.WinForms
             }
         }
 
+        /// <summary>
+        /// Открывает список (без действия при закрытии: вызов Execute(тип, действие, null) однозначен)
+        /// </summary>
+        public new void Execute(DataFormExecuteType executeType, AfterExecuteAction<CertificateWithPersonInfoView> afterExecuteAction = null, params object[] properties)
+        {
+            base.Execute(executeType, afterExecuteAction, properties);
+        }
+
         protected override IAbstractDataViewModel<CertificateWithPersonInfoView> CreateDataViewModel(DataFormExecuteType executeType, object[] properties)
         {
             _selectionViewModel = new CertificateSelectionDataViewModel(executeType, this);

@@ -90,6 +90,14 @@ namespace IS.DaldeNia.UI.NSI.WinForms
             gcData.Refresh();
         }
 
+        /// <summary>
+        /// Открывает список (без действия при закрытии: вызов Execute(тип, действие, null) однозначен)
+        /// </summary>
+        public new void Execute(DataFormExecuteType executeType, AfterExecuteAction<PersonView> afterExecuteAction = null, params object[] properties)
+        {
+            base.Execute(executeType, afterExecuteAction, properties);
+        }
+
         protected override IAbstractDataViewModel<PersonView> CreateDataViewModel(DataFormExecuteType executeType, object[] properties)
         {
             _viewModel = new SelectedPersonDataViewModel(executeType, this, properties);

@@ -55,5 +55,15 @@ namespace IS.DaldeNia.UI.Common.WinForms
                 MdiManager.Show(this);
             }
         }
+    
+
+        /// <summary>
+        /// Открывает список; afterClosedAction вызывается при закрытии формы
+        /// </summary>
+        public void Execute(DataFormExecuteType executeType, AfterExecuteAction<T> afterExecuteAction, Action afterClosedAction)
+        {
+            FormClosed += (sender, e) => afterClosedAction?.Invoke();
+            Execute(executeType, afterExecuteAction);
+        }
     }
 }
