@@ -55,6 +55,9 @@ namespace IS.DaldeNia.UI.NSI
             var fssp = new ToolStripMenuItem("ФССП");
             AddScreen(fssp, "Запросы ФССП", () => new CYNODORRequestDataWinForm().Execute(DataFormExecuteType.Open));
             menu.Items.Add(fssp);
+            var accidents = new ToolStripMenuItem("Происшествия");
+            AddScreen(accidents, "Реестр ДТП и несчастных случаев", () => new RegisterAccidentDataWinForm().Execute(DataFormExecuteType.Open));
+            menu.Items.Add(accidents);
             MainMenuStrip = menu;
             Controls.Add(menu);
             MdiManager.MainForm = this;

@@ -28,6 +28,11 @@ namespace IS.DaldeNia.UI.Common.ViewModels.Controls
         /// <summary>
         /// Пояснение к цвету строк (без действия)
         /// </summary>
-        RowColorCommand
+        RowColorCommand,
+
+        /// <summary>
+        /// Команда показа (печати, просмотра)
+        /// </summary>
+        Show
     }
 }
