@@ -52,6 +52,12 @@ namespace IS.DaldeNia.UI.NSI
             AddScreen(carReferences, "Модели двигателей", () => new EngineModelDataWinForm().Execute(DataFormExecuteType.EditReferenceBook));
             AddScreen(carReferences, "Заводы-изготовители", () => new OriginFactoryDataWinForm().Execute(DataFormExecuteType.Open));
             menu.Items.Add(carReferences);
+            var fssp = new ToolStripMenuItem("ФССП");
+            AddScreen(fssp, "Запросы ФССП", () => new CYNODORRequestDataWinForm().Execute(DataFormExecuteType.Open));
+            menu.Items.Add(fssp);
+            var accidents = new ToolStripMenuItem("Происшествия");
+            AddScreen(accidents, "Реестр ДТП и несчастных случаев", () => new RegisterAccidentDataWinForm().Execute(DataFormExecuteType.Open));
+            menu.Items.Add(accidents);
             var exchange = new ToolStripMenuItem("Обмен");
             AddScreen(exchange, "Запросы в ФССП", () => new CYNODORService.RegisterCYNODORRequestServiceDataWinForm().Execute(DataFormExecuteType.Open));
             AddScreen(exchange, "Реестр передачи файлов", () => new RegisterMessageFileDataWinForm().Execute(DataFormExecuteType.Open));

@@ -109,6 +109,11 @@ namespace DevExpress.XtraEditors
                 {
                     SelectedIndex = -1;
                 }
+                else if (string.IsNullOrEmpty(ValueMember))
+                {
+                    // Без ValueMember значение - сама запись списка.
+                    SelectedItem = value;
+                }
                 else
                 {
                     SelectedValue = value;
@@ -180,6 +185,15 @@ namespace DevExpress.XtraEditors.Repository
         public DevExpress.XtraEditors.Mask.MaskProperties Mask { get; } = new DevExpress.XtraEditors.Mask.MaskProperties();
 
         public DevExpress.Utils.DefaultBoolean AllowNullInput { get; set; }
+
+        /// <summary>
+        /// Регистр вводимых букв
+        /// </summary>
+        public CharacterCasing CharacterCasing
+        {
+            get { return _owner.CharacterCasing; }
+            set { _owner.CharacterCasing = value; }
+        }
 
         /// <summary>
         /// Оформление

@@ -69,6 +69,7 @@ namespace DevExpress.XtraGrid
                 return;
             }
             Columns.Clear();
+            ReadOnly = !view.OptionsBehavior.Editable || view.OptionsBehavior.ReadOnly;
             foreach (var column in view.Columns.Where(x => x.Visible).OrderBy(x => x.VisibleIndex))
             {
                 Columns.Add(new DataGridViewTextBoxColumn
@@ -77,6 +78,7 @@ namespace DevExpress.XtraGrid
                     HeaderText = column.Caption ?? column.FieldName,
                     DataPropertyName = column.FieldName,
                     Tag = column,
+                    ReadOnly = !column.OptionsColumn.AllowEdit || column.OptionsColumn.ReadOnly,
                     DefaultCellStyle = new DataGridViewCellStyle { Format = column.DisplayFormat.FormatString },
                     AutoSizeMode = view.OptionsView.ColumnAutoWidth ? DataGridViewAutoSizeColumnMode.Fill : DataGridViewAutoSizeColumnMode.NotSet
                 });
@@ -167,7 +169,13 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             Columns = new GridColumnCollection();
             OptionsView = new GridOptionsView();
+            OptionsBehavior = new GridOptionsBehavior();
         }
+
+        /// <summary>
+        /// Настройки правки
+        /// </summary>
+        public GridOptionsBehavior OptionsBehavior { get; private set; }
 
         public GridColumnCollection Columns { get; private set; }
 
@@ -245,6 +253,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool ShowFooter { get; set; }
 
         public bool ShowAutoFilterRow { get; set; }
+
+        public bool ShowGroupExpandCollapseButtons { get; set; }
 
         public bool ShowColumnHeaders { get; set; } = true;
 

@@ -101,7 +101,7 @@ namespace IS.DaldeNia.UI.NSI.Tests
             Assert.Equal("протокол.txt", received.ListFiles);
             Assert.Equal(new[] { "colleague", "recipient" }, received.InspectorRecipient.Select(x => x.InspectorRecipient.Login).OrderBy(x => x));
             var read = new ComposeViewModel(ExecuteType.Show, received);
-            Assert.Equal("Петров П.П. 0 Областная", read.InspectorSender);
+            Assert.Equal("Петров П. П. 0 Областная", read.InspectorSender);
             Assert.Equal(2, read.SelectedRecipients[0].SelectedInspectorates.Count);
             var stream = new SMEVFileTransferHelper().GetFile(read.FileExchangeCollection.Single().Model.FilePath, EnumFileModelType.FileModelSmallFiles, ref error);
             Assert.Equal("протокол", new StreamReader(stream).ReadToEnd());

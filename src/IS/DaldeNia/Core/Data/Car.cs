@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using IS.DaldeNia.Platform.Core.Data;
 
 namespace IS.DaldeNia.Core.Data
@@ -8,6 +9,11 @@ namespace IS.DaldeNia.Core.Data
     public class Car : DomainObject
     {
         /// <summary>
+        /// Маска ввода стандартного государственного регистрационного знака (например, "1234 АВ 77")
+        /// </summary>
+        public const string GrzMask = @"\d{4} [А-Я]{2} \d{2}\d?";
+
+        /// <summary>
         /// Марка
         /// </summary>
         public Mark Mark { get; set; }
@@ -16,5 +22,10 @@ namespace IS.DaldeNia.Core.Data
         /// Ключ марки
         /// </summary>
         public long? Mark_Id { get; set; }
+
+        /// <summary>
+        /// Документы, подтверждающие право собственности
+        /// </summary>
+        public ICollection<OwnershipDocument> OwnershipDocument { get; set; }
     }
 }

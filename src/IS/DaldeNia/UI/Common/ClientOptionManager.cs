@@ -130,6 +130,26 @@ namespace IS.DaldeNia.UI.Common
         public static string CynodorFileName { get; set; }
 
         /// <summary>
+        /// Настройка рабочего места "CYNODORFileNumber": последний номер файла ответа ФССП
+        /// </summary>
+        public static long CYNODORFileNumber { get; set; }
+
+        /// <summary>
+        /// Настройка рабочего места "CynodorReplyFolder"
+        /// </summary>
+        public static string CynodorReplyFolder { get; set; }
+
+        /// <summary>
+        /// Настройка рабочего места "CynodorRequestFolder"
+        /// </summary>
+        public static string CynodorRequestFolder { get; set; }
+
+        /// <summary>
+        /// Настройка рабочего места "CynodorRequestFolderDecisions"
+        /// </summary>
+        public static string CynodorRequestFolderDecisions { get; set; }
+
+        /// <summary>
         /// Настройка рабочего места "DeleteSpaceGRZ"
         /// </summary>
         public static bool DeleteSpaceGRZ { get; set; }
@@ -445,6 +465,11 @@ namespace IS.DaldeNia.UI.Common
         public static bool ShowPhotoInPersonDataForm { get; set; }
 
         /// <summary>
+        /// Настройка рабочего места "ShowOnlyFullMatchCarsCYNODOR"
+        /// </summary>
+        public static bool ShowOnlyFullMatchCarsCYNODOR { get; set; }
+
+        /// <summary>
         /// Настройка рабочего места "SpecialNotesToCategories"
         /// </summary>
         public static bool SpecialNotesToCategories { get; set; }
@@ -513,6 +538,16 @@ namespace IS.DaldeNia.UI.Common
         /// Настройка рабочего места "WaitSmev3Answer"
         /// </summary>
         public static bool WaitSmev3Answer { get; set; }
+
+        /// <summary>
+        /// Следующий номер файла ответа ФССП (номер запоминается в файле настроек)
+        /// </summary>
+        public static long GetNextCYNODORFileNumber()
+        {
+            CYNODORFileNumber++;
+            Save();
+            return CYNODORFileNumber;
+        }
 
         /// <summary>
         /// Записывает настройки в файл

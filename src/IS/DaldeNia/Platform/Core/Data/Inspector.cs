@@ -97,6 +97,27 @@ namespace IS.DaldeNia.Platform.Core.Data
         }
 
         /// <summary>
+        /// Фамилия и инициалы ("Иванов Иван Иванович" - "Иванов И. И.")
+        /// </summary>
+        public string InitialsName
+        {
+            get
+            {
+                if (string.IsNullOrWhiteSpace(FullName))
+                {
+                    return FullName;
+                }
+                var parts = FullName.Split(new[] { ' ' }, System.StringSplitOptions.RemoveEmptyEntries);
+                var result = parts[0];
+                for (int i = 1; i < parts.Length; i++)
+                {
+                    result += " " + parts[i].Substring(0, 1) + ".";
+                }
+                return result;
+            }
+        }
+
+        /// <summary>
         /// Пароль (зашифрован)
         /// </summary>
         public string Password { get; set; }
@@ -137,21 +158,24 @@ namespace IS.DaldeNia.Platform.Core.Data
         public ICollection<InspectorRole> InspectorRole { get; set; }
 
         /// <summary>
+        /// Фамилия
+        /// </summary>
+        public string Surname { get; set; }
+
+        /// <summary>
+        /// Имя
+        /// </summary>
+        public string Firstname { get; set; }
+
+        /// <summary>
+        /// Отчество
+        /// </summary>
+        public string Middlename { get; set; }
+
+        /// <summary>
         /// Пользователь удалён
         /// </summary>
         public bool IsUserDeleted { get; set; }
-
-        /// <summary>
-        /// Фамилия с инициалами
-        /// </summary>
-        public string InitialsName
-        {
-            get
-            {
-                var parts = (FullName ?? Name ?? string.Empty).Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
-                return parts.Length == 0 ? string.Empty : parts[0] + " " + string.Concat(parts.Skip(1).Select(x => x.Substring(0, 1) + "."));
-            }
-        }
 
         /// <summary>
         /// Полное имя с кодом инспекции

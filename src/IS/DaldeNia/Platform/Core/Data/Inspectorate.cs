@@ -54,6 +54,11 @@ namespace IS.DaldeNia.Platform.Core.Data
         public bool IsUniversal { get; set; }
 
         /// <summary>
+        /// Полное наименование для печати
+        /// </summary>
+        public string LongPrintName { get; set; }
+
+        /// <summary>
         /// Код территориального отделения ФССП (ВКСП) по умолчанию для запросов
         /// </summary>
         public string TerritoryCYNODORCode { get; set; }

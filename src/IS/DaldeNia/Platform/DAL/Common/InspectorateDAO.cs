@@ -55,6 +55,14 @@ namespace IS.DaldeNia.Platform.DAL.Common
         }
 
         /// <summary>
+        /// Все инспекции, кроме нулевой (управления, код 0)
+        /// </summary>
+        public List<Inspectorate> GetAllWithoutZeroInspectorate()
+        {
+            return _unitOfWork.DbSet<Inspectorate>().Where(x => x.Code != 0).ToList();
+        }
+
+        /// <summary>
         /// Инспекции, в которых есть неудалённые пользователи
         /// </summary>
         public List<Inspectorate> GetInspectoratesWithInspectors()

@@ -29,6 +29,19 @@ namespace IS.DaldeNia.UI.Common.ViewModels
         }
 
         /// <summary>
+        /// Добавляет записи в конец списка и обновляет представление один раз
+        /// </summary>
+        public void AddRange(IEnumerable items)
+        {
+            var list = (IList)SourceCollection;
+            foreach (var item in items)
+            {
+                list.Add(item);
+            }
+            Refresh();
+        }
+
+        /// <summary>
         /// Удаляет все записи
         /// </summary>
         public void Clear()
@@ -41,5 +54,18 @@ namespace IS.DaldeNia.UI.Common.ViewModels
         /// Состав записей списка заменён или дополнен
         /// </summary>
         public event System.Action ListCollectionChanged;
+
+        /// <summary>
+        /// Копия записей в том порядке и с тем отбором, что видны сейчас (для печати)
+        /// </summary>
+        public RangeListCollectionView GetForPrint()
+        {
+            var items = new System.Collections.Generic.List<object>();
+            foreach (var item in this)
+            {
+                items.Add(item);
+            }
+            return new RangeListCollectionView(items);
+        }
     }
 }

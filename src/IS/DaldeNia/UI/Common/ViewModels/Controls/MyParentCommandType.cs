@@ -26,6 +26,16 @@ namespace IS.DaldeNia.UI.Common.ViewModels.Controls
         Separator,
 
         /// <summary>
+        /// Пояснение к цвету строк (без действия)
+        /// </summary>
+        RowColorCommand,
+
+        /// <summary>
+        /// Команда показа (печати, просмотра)
+        /// </summary>
+        Show,
+
+        /// <summary>
         /// Команда верхнего уровня
         /// </summary>
         root,
