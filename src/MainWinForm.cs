@@ -25,6 +25,9 @@ namespace IS.DaldeNia.UI.NSI
             AddScreen(references, "Аббревиатуры", () => new AbbreviationDataWinForm().Execute(DataFormExecuteType.Open));
             AddScreen(references, "Виды процентных скидок", () => new PercentDiscountTypeDataWinForm().Execute(DataFormExecuteType.Open));
             menu.Items.Add(references);
+            var reports = new ToolStripMenuItem("Отчёты");
+            AddScreen(reports, "Журналы", () => MdiManager.Show(new LogsWinForm()));
+            menu.Items.Add(reports);
             MainMenuStrip = menu;
             Controls.Add(menu);
             MdiManager.MainForm = this;

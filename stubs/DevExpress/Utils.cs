@@ -22,4 +22,51 @@ namespace DevExpress.Utils
         Left,
         Right
     }
+
+    /// <summary>
+    /// Вид форматируемого значения
+    /// </summary>
+    public enum FormatType
+    {
+        None,
+        Numeric,
+        DateTime,
+        Custom
+    }
+
+    /// <summary>
+    /// Формат показа значения
+    /// </summary>
+    public class FormatInfo
+    {
+        private readonly object _owner;
+        private string _formatString;
+
+        public FormatInfo(object owner)
+        {
+            _owner = owner;
+        }
+
+        /// <summary>
+        /// Строка формата
+        /// </summary>
+        public string FormatString
+        {
+            get
+            {
+                return _formatString;
+            }
+            set
+            {
+                _formatString = value;
+                var column = _owner as DevExpress.XtraGrid.Columns.GridColumn;
+                if (column != null)
+                {
+                    column.Apply();
+                }
+            }
+        }
+
+        public FormatType FormatType { get; set; }
+    }
 }

@@ -32,6 +32,10 @@ namespace DevExpress.XtraEditors
     /// </summary>
     public class SimpleButton : Button
     {
+        /// <summary>
+        /// Общее оформление
+        /// </summary>
+        public IStyleController StyleController { get; set; }
     }
 
     /// <summary>

@@ -58,6 +58,24 @@ namespace DevExpress.XtraGrid
 
         void ISupportInitialize.EndInit()
         {
+            ApplyColumns();
+        }
+
+        /// <summary>
+        /// Перечитывает записи источника данных
+        /// </summary>
+        public void RefreshDataSource()
+        {
+            var bindingSource = DataSource as BindingSource;
+            if (bindingSource != null)
+            {
+                bindingSource.ResetBindings(false);
+            }
+            Refresh();
+        }
+
+        internal void ApplyColumns()
+        {
             var view = MainView as GridView;
             if (view == null)
             {
@@ -66,14 +84,16 @@ namespace DevExpress.XtraGrid
             Columns.Clear();
             foreach (var column in view.Columns.Where(x => x.Visible).OrderBy(x => x.VisibleIndex))
             {
-                Columns.Add(new DataGridViewTextBoxColumn
+                var gridColumn = new DataGridViewTextBoxColumn
                 {
                     Name = column.Name,
                     HeaderText = column.Caption ?? column.FieldName,
                     DataPropertyName = column.FieldName,
                     Tag = column,
                     AutoSizeMode = view.OptionsView.ColumnAutoWidth ? DataGridViewAutoSizeColumnMode.Fill : DataGridViewAutoSizeColumnMode.NotSet
-                });
+                };
+                gridColumn.DefaultCellStyle.Format = column.DisplayFormat.FormatString;
+                Columns.Add(gridColumn);
             }
         }
 
@@ -106,6 +126,13 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public GridControl GridControl { get; set; }
 
+        /// <summary>
+        /// Создаёт столбцы по полям источника данных
+        /// </summary>
+        public virtual void PopulateColumns()
+        {
+        }
+
         public void BeginInit()
         {
         }
@@ -137,6 +164,48 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             Columns = new GridColumnCollection();
             OptionsView = new GridOptionsView();
+            OptionsBehavior = new GridOptionsBehavior();
+        }
+
+        public GridOptionsBehavior OptionsBehavior { get; private set; }
+
+        /// <summary>
+        /// Создаёт столбцы по столбцам таблицы или свойствам записей источника данных
+        /// </summary>
+        public override void PopulateColumns()
+        {
+            Columns.Clear();
+            if (GridControl == null)
+            {
+                return;
+            }
+            object source = GridControl.DataSource;
+            var bindingSource = source as BindingSource;
+            if (bindingSource != null)
+            {
+                source = bindingSource.List;
+            }
+            var dataSet = source as System.Data.DataSet;
+            if (dataSet != null)
+            {
+                source = dataSet.Tables.Count > 0 ? dataSet.Tables[0] : null;
+            }
+            var table = source as System.Data.DataTable;
+            IEnumerable<string> names;
+            if (table != null)
+            {
+                names = table.Columns.Cast<System.Data.DataColumn>().Select(x => x.ColumnName);
+            }
+            else
+            {
+                names = source is System.Collections.IList ? ListBindingHelper.GetListItemProperties(source).Cast<PropertyDescriptor>().Select(x => x.Name) : Enumerable.Empty<string>();
+            }
+            var index = 0;
+            foreach (var name in names)
+            {
+                Columns.Add(new GridColumn { Name = "col" + name, FieldName = name, Caption = name, Visible = true, VisibleIndex = index++, View = this });
+            }
+            GridControl.ApplyColumns();
         }
 
         public GridColumnCollection Columns { get; private set; }
@@ -187,6 +256,16 @@ namespace DevExpress.XtraGrid.Views.Grid
     {
         public bool ColumnAutoWidth { get; set; }
     }
+
+    /// <summary>
+    /// Настройки поведения табличного представления
+    /// </summary>
+    public class GridOptionsBehavior
+    {
+        public bool Editable { get; set; }
+
+        public bool ReadOnly { get; set; }
+    }
 }
 
 namespace DevExpress.XtraGrid.Columns
@@ -196,17 +275,74 @@ namespace DevExpress.XtraGrid.Columns
     /// </summary>
     public class GridColumn
     {
-        public string Caption { get; set; }
+        private string _caption;
+        private bool _visible;
+        private int _visibleIndex;
+
+        public GridColumn()
+        {
+            DisplayFormat = new DevExpress.Utils.FormatInfo(this);
+        }
+
+        public string Caption
+        {
+            get
+            {
+                return _caption;
+            }
+            set
+            {
+                _caption = value;
+                Apply();
+            }
+        }
 
         public string FieldName { get; set; }
 
         public string Name { get; set; }
 
-        public bool Visible { get; set; }
+        public bool Visible
+        {
+            get
+            {
+                return _visible;
+            }
+            set
+            {
+                _visible = value;
+                Apply();
+            }
+        }
 
-        public int VisibleIndex { get; set; }
+        public int VisibleIndex
+        {
+            get
+            {
+                return _visibleIndex;
+            }
+            set
+            {
+                _visibleIndex = value;
+                Apply();
+            }
+        }
 
         public int Width { get; set; }
+
+        /// <summary>
+        /// Формат показа значений
+        /// </summary>
+        public DevExpress.Utils.FormatInfo DisplayFormat { get; private set; }
+
+        internal GridView View { get; set; }
+
+        internal void Apply()
+        {
+            if (View != null && View.GridControl != null)
+            {
+                View.GridControl.ApplyColumns();
+            }
+        }
     }
 
     /// <summary>
@@ -214,6 +350,17 @@ namespace DevExpress.XtraGrid.Columns
     /// </summary>
     public class GridColumnCollection : List<GridColumn>
     {
+        /// <summary>
+        /// Столбец по полю (или имени)
+        /// </summary>
+        public GridColumn this[string fieldName]
+        {
+            get
+            {
+                return this.FirstOrDefault(x => x.FieldName == fieldName) ?? this.FirstOrDefault(x => x.Name == fieldName);
+            }
+        }
+
         public void AddRange(GridColumn[] columns)
         {
             base.AddRange(columns);

@@ -122,6 +122,12 @@ namespace DevExpress.XtraLayout
 
         public bool TextVisible { get; set; }
 
+        public bool AllowHotTrack { get; set; }
+
+        public TextAlignModeItem TextAlignMode { get; set; }
+
+        public int TextToControlDistance { get; set; }
+
         internal LayoutControl Owner { get; set; }
 
         internal abstract void Arrange(Point origin);
@@ -215,6 +221,28 @@ namespace DevExpress.XtraLayout
             {
                 Control.SetBounds(bounds.X + textWidth, bounds.Y, bounds.Width - textWidth - 4, Control.Height);
             }
+        }
+    }
+
+    /// <summary>
+    /// Способ выравнивания подписи пункта
+    /// </summary>
+    public enum TextAlignModeItem
+    {
+        UseParentOptions,
+        AutoSize,
+        CustomSize
+    }
+
+    /// <summary>
+    /// Пустое место раскладки
+    /// </summary>
+    public class EmptySpaceItem : BaseLayoutItem
+    {
+        public Size TextSize { get; set; }
+
+        internal override void Arrange(Point origin)
+        {
         }
     }
 }
