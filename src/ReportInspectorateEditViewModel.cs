@@ -149,9 +149,62 @@ namespace IS.DaldeNia.UI.NSI
                 item.Sum = items.Where(x => x.ReportTemplateExcel.CellName == item.ReportTemplateExcel.CellName).Sum(s => s.FieldValue).Value;
         }
 
+        /// <summary>
+        /// Загружает заполненную книгу: значение ячейки CellName каждого поля - в FieldValue (пустая ячейка - 0);
+        /// при нечисловой ячейке сообщает о ней и ничего не меняет
+        /// </summary>
+        public bool DownloadReport(string path, string name)
+        {
+            var cells = ReadFirstSheet(path);
+            var values = new Dictionary<ReportInspectorateExcel, decimal>();
+            foreach (var item in ReportInspectorateExcels)
+            {
+                object cell;
+                decimal value = 0;
+                if (cells.TryGetValue(item.ReportTemplateExcel.CellName.Trim().ToUpperInvariant(), out cell) && cell != null && !string.IsNullOrWhiteSpace(cell.ToString())
+                    && !decimal.TryParse(cell.ToString().Trim().Replace(',', '.'), System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.InvariantCulture, out value))
+                {
+                    ShowWrongCell(item.ReportTemplateExcel.CellName);
+                    return false;
+                }
+                values[item] = value;
+            }
+            foreach (var pair in values)
+                pair.Key.FieldValue = pair.Value;
+            FileName = name;
+            OnPropertyChanged("FileName");
+            return true;
+        }
+
         #endregion
 
         #region Private methods
+
+        private void ShowWrongCell(string cellName)
+        {
+            _view.ShowMessage(string.Format(wrongCellMessage, cellName), "Ошибка", MessageBoxButton.OK, MessageBoxImage.Warning);
+        }
+
+        private static Dictionary<string, object> ReadFirstSheet(string path)
+        {
+            var cells = new Dictionary<string, object>();
+            using (var stream = System.IO.File.Open(path, System.IO.FileMode.Open, System.IO.FileAccess.Read))
+            using (var reader = System.IO.Path.GetExtension(path).ToLowerInvariant() == ".csv" ? ExcelDataReader.ExcelReaderFactory.CreateCsvReader(stream) : ExcelDataReader.ExcelReaderFactory.CreateReader(stream))
+            {
+                for (var row = 1; reader.Read(); row++)
+                    for (var column = 0; column < reader.FieldCount; column++)
+                        cells[GetColumnName(column) + row] = reader.GetValue(column);
+            }
+            return cells;
+        }
+
+        private static string GetColumnName(int column)
+        {
+            var name = string.Empty;
+            for (column++; column > 0; column = (column - 1) / 26)
+                name = (char)('A' + (column - 1) % 26) + name;
+            return name;
+        }
 
         protected override void SaveAndExit()
         {

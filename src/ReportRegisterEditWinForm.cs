@@ -59,7 +59,7 @@ namespace IS.DaldeNia.UI.NSI
 
             // Read mode locks the layout editors, the access menu and the grid. A single lock
             // would still leave the bar buttons and the grid cells editable.
-            if (executeType == ExecuteType.Read)
+            if (executeType == ExecuteType.View)
             {
                 layoutControl.OptionsView.IsReadOnly = DevExpress.Utils.DefaultBoolean.True;
                 btnAccess.Enabled = false;
@@ -120,6 +120,7 @@ namespace IS.DaldeNia.UI.NSI
         {
             // When nothing is selected, or the value is not a long, the view model receives null.
             _viewModel.ChangeListOfMonths(leTemplate.EditValue as long?); 
+            _viewModel.ChangeListOfQuarters(leTemplate.EditValue as long?);
         }
     }
 }

@@ -69,4 +69,59 @@ namespace DevExpress.Utils
 
         public FormatType FormatType { get; set; }
     }
+
+    /// <summary>
+    /// Горизонтальное выравнивание
+    /// </summary>
+    public enum HorzAlignment
+    {
+        Default,
+        Near,
+        Center,
+        Far
+    }
+
+    /// <summary>
+    /// Оформление элемента (простые свойства)
+    /// </summary>
+    public class AppearanceObject
+    {
+        public AppearanceObject()
+        {
+            Options = new AppearanceOptions();
+            TextOptions = new TextOptions();
+        }
+
+        public System.Drawing.Color ForeColor { get; set; }
+
+        public System.Drawing.Color BackColor { get; set; }
+
+        public System.Drawing.Font Font { get; set; }
+
+        public AppearanceOptions Options { get; private set; }
+
+        public TextOptions TextOptions { get; private set; }
+    }
+
+    /// <summary>
+    /// Какие свойства оформления применяются
+    /// </summary>
+    public class AppearanceOptions
+    {
+        public bool UseForeColor { get; set; }
+
+        public bool UseBackColor { get; set; }
+
+        public bool UseFont { get; set; }
+
+        public bool UseTextOptions { get; set; }
+    }
+
+    /// <summary>
+    /// Выравнивание текста
+    /// </summary>
+    public class TextOptions
+    {
+        public HorzAlignment HAlignment { get; set; }
+    }
 }

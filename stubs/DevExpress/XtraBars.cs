@@ -30,7 +30,19 @@ namespace DevExpress.XtraBars
         {
             Bars = new BarCollection();
             DockControls = new List<BarDockControl>();
+            Items = new BarItemCollection();
         }
+
+        public BarManager(IContainer container)
+            : this()
+        {
+            container.Add(this);
+        }
+
+        /// <summary>
+        /// Элементы панелей
+        /// </summary>
+        public BarItemCollection Items { get; private set; }
 
         public BarCollection Bars { get; private set; }
 
@@ -52,7 +64,9 @@ namespace DevExpress.XtraBars
             foreach (var bar in Bars)
             {
                 bar.Manager = this;
-                var dock = DockControls.FirstOrDefault(x => x.Dock == ToDockStyle(bar.DockStyle));
+                var dock = bar.DockStyle == BarDockStyle.Standalone && bar.StandaloneBarDockControl != null
+                    ? bar.StandaloneBarDockControl
+                    : DockControls.FirstOrDefault(x => x.Dock == ToDockStyle(bar.DockStyle));
                 if (dock != null && !dock.Controls.Contains(bar.ToolStrip))
                 {
                     dock.Controls.Add(bar.ToolStrip);
@@ -117,6 +131,24 @@ namespace DevExpress.XtraBars
         /// <summary>
         /// Добавляет кнопку на панель
         /// </summary>
+        /// <summary>
+        /// Отдельная область, в которой стоит панель (DockStyle = Standalone)
+        /// </summary>
+        public StandaloneBarDockControl StandaloneBarDockControl { get; set; }
+
+        public BarOptions OptionsBar { get; } = new BarOptions();
+
+        /// <summary>
+        /// Элементы панели
+        /// </summary>
+        public LinksInfo LinksPersistInfo
+        {
+            get
+            {
+                return new LinksInfo(ToolStrip.Items);
+            }
+        }
+
         public void AddItem(BarButtonItem item)
         {
             ToolStrip.Items.Add(item.ToolStripItem);
@@ -151,31 +183,78 @@ namespace DevExpress.XtraBars
     /// </summary>
     public class ItemClickEventArgs : EventArgs
     {
-        public ItemClickEventArgs(BarButtonItem item)
+        public ItemClickEventArgs(BarItem item)
         {
             Item = item;
         }
 
-        public BarButtonItem Item { get; private set; }
+        public BarItem Item { get; private set; }
     }
 
     public delegate void ItemClickEventHandler(object sender, ItemClickEventArgs e);
 
     /// <summary>
-    /// Кнопка панели инструментов
+    /// Выравнивание подписи элемента
     /// </summary>
-    public class BarButtonItem : Component
+    public enum BarItemCaptionAlignment
     {
-        public BarButtonItem()
+        Bottom,
+        Left,
+        Right,
+        Top
+    }
+
+    /// <summary>
+    /// Способ показа элемента
+    /// </summary>
+    public enum BarItemPaintStyle
+    {
+        Standard,
+        Caption,
+        CaptionInMenu,
+        CaptionGlyph
+    }
+
+    /// <summary>
+    /// Настройки панели (оформление)
+    /// </summary>
+    public class BarOptions
+    {
+        public bool UseWholeRow { get; set; }
+
+        public bool DrawDragBorder { get; set; }
+
+        public bool DisableCustomization { get; set; }
+
+        public bool DisableClose { get; set; }
+
+        public bool AllowQuickCustomization { get; set; }
+    }
+
+    /// <summary>
+    /// Элемент панели на элементе ToolStrip
+    /// </summary>
+    public abstract class BarItem : Component
+    {
+        protected BarItem(ToolStripItem toolStripItem)
         {
-            ToolStripItem = new ToolStripButton();
+            ToolStripItem = toolStripItem;
             ToolStripItem.Click += (s, e) => ItemClick?.Invoke(this, new ItemClickEventArgs(this));
         }
 
-        /// <summary>
-        /// Элемент WinForms кнопки
-        /// </summary>
         public ToolStripItem ToolStripItem { get; private set; }
+
+        public string Name
+        {
+            get
+            {
+                return ToolStripItem.Name;
+            }
+            set
+            {
+                ToolStripItem.Name = value;
+            }
+        }
 
         public string Caption
         {
@@ -213,14 +292,131 @@ namespace DevExpress.XtraBars
             }
         }
 
+        public int Id { get; set; }
+
+        public Image LargeGlyph { get; set; }
+
+        public string Description { get; set; }
+
+        public BarItemCaptionAlignment CaptionAlignment { get; set; }
+
+        public BarItemPaintStyle PaintStyle { get; set; }
+
         public event ItemClickEventHandler ItemClick;
 
-        /// <summary>
-        /// Нажимает кнопку
-        /// </summary>
         public void PerformClick()
         {
             ToolStripItem.PerformClick();
         }
+    }
+
+    /// <summary>
+    /// Кнопка панели
+    /// </summary>
+    public class BarButtonItem : BarItem
+    {
+        public BarButtonItem()
+            : base(new ToolStripButton())
+        {
+        }
+    }
+
+    /// <summary>
+    /// Большая кнопка панели
+    /// </summary>
+    public class BarLargeButtonItem : BarButtonItem
+    {
+    }
+
+    /// <summary>
+    /// Подменю панели
+    /// </summary>
+    public class BarSubItem : BarItem
+    {
+        public BarSubItem()
+            : base(new ToolStripDropDownButton())
+        {
+        }
+
+        /// <summary>
+        /// Элементы подменю
+        /// </summary>
+        public LinksInfo LinksPersistInfo
+        {
+            get
+            {
+                return new LinksInfo(((ToolStripDropDownButton)ToolStripItem).DropDownItems, true);
+            }
+        }
+    }
+
+    /// <summary>
+    /// Ссылка на элемент в панели или подменю
+    /// </summary>
+    public class LinkPersistInfo
+    {
+        public LinkPersistInfo(BarItem item)
+        {
+            Item = item;
+        }
+
+        public LinkPersistInfo(BarItem item, bool beginGroup)
+            : this(item)
+        {
+        }
+
+        public BarItem Item { get; private set; }
+    }
+
+    /// <summary>
+    /// Добавление элементов в панель или подменю
+    /// </summary>
+    public class LinksInfo
+    {
+        private readonly ToolStripItemCollection _items;
+        private readonly bool _menu;
+
+        public LinksInfo(ToolStripItemCollection items, bool menu = false)
+        {
+            _items = items;
+            _menu = menu;
+        }
+
+        public void AddRange(LinkPersistInfo[] links)
+        {
+            foreach (var link in links)
+            {
+                if (link.Item is BarButtonItem && _menu)
+                {
+                    var menuItem = new ToolStripMenuItem(link.Item.Caption);
+                    var item = link.Item;
+                    menuItem.Click += (s, e) => item.PerformClick();
+                    _items.Add(menuItem);
+                }
+                else
+                {
+                    _items.Add(link.Item.ToolStripItem);
+                }
+            }
+        }
+    }
+
+    /// <summary>
+    /// Элементы панелей менеджера
+    /// </summary>
+    public class BarItemCollection : List<BarItem>
+    {
+        public void AddRange(BarItem[] items)
+        {
+            base.AddRange(items);
+        }
+    }
+
+    /// <summary>
+    /// Отдельная область для панели
+    /// </summary>
+    public class StandaloneBarDockControl : BarDockControl
+    {
+        public object Manager { get; set; }
     }
 }

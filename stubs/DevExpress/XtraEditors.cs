@@ -32,6 +32,8 @@ namespace DevExpress.XtraEditors
     /// </summary>
     public class SimpleButton : Button
     {
+        public ImageLocation ImageLocation { get; set; }
+
         /// <summary>
         /// Общее оформление
         /// </summary>
@@ -86,6 +88,8 @@ namespace DevExpress.XtraEditors
         /// Общее оформление
         /// </summary>
         public IStyleController StyleController { get; set; }
+
+        public object MenuManager { get; set; }
 
         protected override void OnTextChanged(EventArgs e)
         {
@@ -151,6 +155,8 @@ namespace DevExpress.XtraEditors
         /// </summary>
         public IStyleController StyleController { get; set; }
 
+        public object MenuManager { get; set; }
+
         protected override void OnSelectedIndexChanged(EventArgs e)
         {
             base.OnSelectedIndexChanged(e);
@@ -164,7 +170,7 @@ namespace DevExpress.XtraEditors.Repository
     /// <summary>
     /// Настройки поля ввода текста
     /// </summary>
-    public class RepositoryItemTextEdit : ISupportInitialize
+    public class RepositoryItemTextEdit : RepositoryItem
     {
         private readonly TextBox _owner;
 
@@ -191,7 +197,7 @@ namespace DevExpress.XtraEditors.Repository
         /// <summary>
         /// Только чтение
         /// </summary>
-        public bool ReadOnly
+        public override bool ReadOnly
         {
             get
             {
@@ -202,20 +208,19 @@ namespace DevExpress.XtraEditors.Repository
                 _owner.ReadOnly = value;
             }
         }
-
-        public void BeginInit()
-        {
-        }
-
-        public void EndInit()
-        {
-        }
     }
     /// <summary>
     /// Настройки выбора из списка
     /// </summary>
-    public class RepositoryItemLookUpEdit : ISupportInitialize
+    public class RepositoryItemLookUpEdit : RepositoryItem
     {
+        /// <summary>
+        /// Столбцы выпадающего списка (показывается DisplayMember)
+        /// </summary>
+        public DevExpress.XtraEditors.Controls.LookUpColumnInfoCollection Columns { get; } = new DevExpress.XtraEditors.Controls.LookUpColumnInfoCollection();
+
+        public bool PopupSizeable { get; set; }
+
         private readonly ComboBox _owner;
 
         public RepositoryItemLookUpEdit(ComboBox owner)
@@ -267,14 +272,6 @@ namespace DevExpress.XtraEditors.Repository
             {
                 _owner.ValueMember = value;
             }
-        }
-
-        public void BeginInit()
-        {
-        }
-
-        public void EndInit()
-        {
         }
     }
 }

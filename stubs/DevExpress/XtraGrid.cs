@@ -100,6 +100,18 @@ namespace DevExpress.XtraGrid
         protected override void OnCellFormatting(DataGridViewCellFormattingEventArgs e)
         {
             var column = e.ColumnIndex >= 0 ? Columns[e.ColumnIndex].Tag as GridColumn : null;
+            if (column != null && !string.IsNullOrEmpty(column.UnboundExpression) && e.RowIndex >= 0)
+            {
+                object row = Rows[e.RowIndex].DataBoundItem;
+                decimal sum = 0;
+                foreach (var name in column.UnboundExpression.Split('+').Select(x => x.Trim().Trim('[', ']')))
+                {
+                    var value = row == null ? null : row.GetType().GetProperty(name)?.GetValue(row);
+                    sum += value == null ? 0 : Convert.ToDecimal(value);
+                }
+                e.Value = sum;
+                e.FormattingApplied = true;
+            }
             if (column != null && column.FieldName != null && column.FieldName.Contains(".") && e.RowIndex >= 0)
             {
                 object value = Rows[e.RowIndex].DataBoundItem;
@@ -112,6 +124,78 @@ namespace DevExpress.XtraGrid
             }
             base.OnCellFormatting(e);
         }
+    }
+}
+
+namespace DevExpress.XtraGrid
+{
+    /// <summary>
+    /// Итог (оформление)
+    /// </summary>
+    public class GridSummaryItem
+    {
+        public GridSummaryItem()
+        {
+        }
+
+        public GridSummaryItem(DevExpress.Data.SummaryItemType summaryType, string fieldName, string displayFormat)
+        {
+            SummaryType = summaryType;
+            FieldName = fieldName;
+            DisplayFormat = displayFormat;
+        }
+
+        public DevExpress.Data.SummaryItemType SummaryType { get; set; }
+
+        public string FieldName { get; set; }
+
+        public string DisplayFormat { get; set; }
+    }
+
+    /// <summary>
+    /// Итог столбца (оформление)
+    /// </summary>
+    public class GridColumnSummaryItem : GridSummaryItem
+    {
+        public GridColumnSummaryItem()
+        {
+        }
+
+        public GridColumnSummaryItem(DevExpress.Data.SummaryItemType summaryType, string fieldName, string displayFormat)
+            : base(summaryType, fieldName, displayFormat)
+        {
+        }
+    }
+}
+
+namespace DevExpress.Data
+{
+    /// <summary>
+    /// Вид итога
+    /// </summary>
+    public enum SummaryItemType
+    {
+        Sum,
+        Min,
+        Max,
+        Count,
+        Average,
+        Custom,
+        None
+    }
+
+    /// <summary>
+    /// Тип значения вычисляемого столбца
+    /// </summary>
+    public enum UnboundColumnType
+    {
+        Bound,
+        Integer,
+        Decimal,
+        DateTime,
+        String,
+        Boolean,
+        Object
     }
 }
 
@@ -168,6 +252,30 @@ namespace DevExpress.XtraGrid.Views.Grid
         }
 
         public GridOptionsBehavior OptionsBehavior { get; private set; }
+
+        /// <summary>
+        /// Номера выбранных строк
+        /// </summary>
+        public int[] GetSelectedRows()
+        {
+            if (GridControl == null)
+            {
+                return new int[0];
+            }
+            var rows = GridControl.SelectedRows.Cast<DataGridViewRow>().Select(x => x.Index).OrderBy(x => x).ToArray();
+            return rows.Length == 0 && FocusedRowHandle >= 0 ? new[] { FocusedRowHandle } : rows;
+        }
+
+        /// <summary>
+        /// Перечитывает значения строк
+        /// </summary>
+        public void RefreshData()
+        {
+            if (GridControl != null)
+            {
+                GridControl.RefreshDataSource();
+            }
+        }
 
         /// <summary>
         /// Создаёт столбцы по столбцам таблицы или свойствам записей источника данных
@@ -255,6 +363,10 @@ namespace DevExpress.XtraGrid.Views.Grid
     public class GridOptionsView
     {
         public bool ColumnAutoWidth { get; set; }
+
+        public bool ShowGroupPanel { get; set; }
+
+        public bool ShowFooter { get; set; }
     }
 
     /// <summary>
@@ -329,6 +441,22 @@ namespace DevExpress.XtraGrid.Columns
 
         public int Width { get; set; }
 
+        public GridColumnOptions OptionsColumn { get; } = new GridColumnOptions();
+
+        /// <summary>
+        /// Тип значения вычисляемого столбца
+        /// </summary>
+        public DevExpress.Data.UnboundColumnType UnboundType { get; set; }
+
+        /// <summary>
+        /// Выражение вычисляемого столбца: сумма полей вида "[A] + [B]"
+        /// </summary>
+        public string UnboundExpression { get; set; }
+
+        public DevExpress.XtraEditors.Repository.RepositoryItem ColumnEdit { get; set; }
+
+        public GridColumnSummaryItemCollection Summary { get; } = new GridColumnSummaryItemCollection();
+
         /// <summary>
         /// Формат показа значений
         /// </summary>
@@ -342,6 +470,29 @@ namespace DevExpress.XtraGrid.Columns
             {
                 View.GridControl.ApplyColumns();
             }
+        }
+    }
+
+    /// <summary>
+    /// Настройки столбца
+    /// </summary>
+    public class GridColumnOptions
+    {
+        public bool AllowEdit { get; set; } = true;
+
+        public bool ReadOnly { get; set; }
+
+        public bool AllowFocus { get; set; } = true;
+    }
+
+    /// <summary>
+    /// Итоги столбца (оформление)
+    /// </summary>
+    public class GridColumnSummaryItemCollection : List<DevExpress.XtraGrid.GridSummaryItem>
+    {
+        public void AddRange(DevExpress.XtraGrid.GridSummaryItem[] items)
+        {
+            base.AddRange(items);
         }
     }
 

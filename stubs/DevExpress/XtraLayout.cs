@@ -47,6 +47,8 @@ namespace DevExpress.XtraLayout
         /// </summary>
         public OptionsView OptionsView { get; private set; }
 
+        public OptionsCustomizationForm OptionsCustomizationForm { get; } = new OptionsCustomizationForm();
+
         public void BeginInit()
         {
         }
@@ -128,6 +130,40 @@ namespace DevExpress.XtraLayout
 
         public int TextToControlDistance { get; set; }
 
+        public SizeConstraintsType SizeConstraintsType { get; set; }
+
+        public Size MinSize { get; set; }
+
+        public Size MaxSize { get; set; }
+
+        public DevExpress.XtraLayout.Utils.Padding Padding { get; set; }
+
+        public DevExpress.XtraLayout.Utils.Padding Spacing { get; set; }
+
+        public bool Enabled { get; set; } = true;
+
+        /// <summary>
+        /// Видимость пункта (Never скрывает его элемент)
+        /// </summary>
+        public DevExpress.XtraLayout.Utils.LayoutVisibility Visibility
+        {
+            get
+            {
+                return _visibility;
+            }
+            set
+            {
+                _visibility = value;
+                ApplyVisibility();
+            }
+        }
+
+        private DevExpress.XtraLayout.Utils.LayoutVisibility _visibility;
+
+        internal virtual void ApplyVisibility()
+        {
+        }
+
         internal LayoutControl Owner { get; set; }
 
         internal abstract void Arrange(Point origin);
@@ -199,6 +235,19 @@ namespace DevExpress.XtraLayout
 
         public Locations TextLocation { get; set; }
 
+        internal override void ApplyVisibility()
+        {
+            var visible = Visibility != DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
+            if (Control != null)
+            {
+                Control.Visible = visible;
+            }
+            if (_label != null)
+            {
+                _label.Visible = visible;
+            }
+        }
+
         internal override void Arrange(Point origin)
         {
             if (Control == null || Owner == null)
@@ -211,6 +260,7 @@ namespace DevExpress.XtraLayout
             {
                 _label = new Label { Text = Text, AutoSize = false, Width = TextLocation == Locations.Top ? bounds.Width : textWidth, Height = 16 };
                 _label.Location = bounds.Location;
+                _label.Visible = Visibility != DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
                 Owner.Controls.Add(_label);
             }
             if (TextLocation == Locations.Top)
@@ -222,6 +272,24 @@ namespace DevExpress.XtraLayout
                 Control.SetBounds(bounds.X + textWidth, bounds.Y, bounds.Width - textWidth - 4, Control.Height);
             }
         }
+    }
+
+    /// <summary>
+    /// Настройки окна настройки раскладки (оформление)
+    /// </summary>
+    public class OptionsCustomizationForm
+    {
+        public Rectangle DesignTimeCustomizationFormPositionAndSize { get; set; }
+    }
+
+    /// <summary>
+    /// Ограничения размера пункта
+    /// </summary>
+    public enum SizeConstraintsType
+    {
+        Default,
+        SupportHorzAlignment,
+        Custom
     }
 
     /// <summary>
@@ -244,5 +312,47 @@ namespace DevExpress.XtraLayout
         internal override void Arrange(Point origin)
         {
         }
+    }
+}
+
+namespace DevExpress.XtraLayout.Utils
+{
+    /// <summary>
+    /// Видимость пункта раскладки
+    /// </summary>
+    public enum LayoutVisibility
+    {
+        Always,
+        Never,
+        OnlyInCustomization,
+        OnlyInRuntime
+    }
+
+    /// <summary>
+    /// Отступы пункта раскладки
+    /// </summary>
+    public struct Padding
+    {
+        public Padding(int all)
+            : this(all, all, all, all)
+        {
+        }
+
+        public Padding(int left, int right, int top, int bottom)
+            : this()
+        {
+            Left = left;
+            Right = right;
+            Top = top;
+            Bottom = bottom;
+        }
+
+        public int Left { get; set; }
+
+        public int Right { get; set; }
+
+        public int Top { get; set; }
+
+        public int Bottom { get; set; }
     }
 }

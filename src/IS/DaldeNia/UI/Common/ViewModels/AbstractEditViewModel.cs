@@ -1,4 +1,6 @@
 using System;
+using System.Data.Entity.Validation;
+using System.Linq;
 using System.Linq.Expressions;
 using System.Windows.Input;
 using IS.DaldeNia.DAL.Common;
@@ -56,6 +58,17 @@ namespace IS.DaldeNia.UI.Common.ViewModels
         /// Редактируемая запись
         /// </summary>
         public T Model { get; protected set; }
+
+        /// <summary>
+        /// Объект доступа к данным записи
+        /// </summary>
+        protected TDAO Client
+        {
+            get
+            {
+                return GetDAO<TDAO>();
+            }
+        }
 
         /// <summary>
         /// Режим карточки
@@ -163,6 +176,15 @@ namespace IS.DaldeNia.UI.Common.ViewModels
         /// <summary>
         /// Сообщает карточке, что работа закончена
         /// </summary>
+        /// <summary>
+        /// Показывает первую ошибку проверки сущности
+        /// </summary>
+        protected void ShowErrors(DbEntityValidationResult result, object entity)
+        {
+            var error = result.ValidationErrors.First();
+            _view.ShowMessage(error.ErrorMessage, System.Windows.MessageBoxButton.OK, System.Windows.MessageBoxImage.Warning);
+        }
+
         protected void RaiseExecutionFinishedEvent(T item)
         {
             ExecutionFinished?.Invoke(item);

@@ -1,0 +1,4 @@
+// Пространство имён DAO экзаменов.
+namespace IS.DaldeNia.DAL.Exam
+{
+}
