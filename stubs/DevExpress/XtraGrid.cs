@@ -50,6 +50,76 @@ namespace DevExpress.XtraGrid
 
         public List<BaseView> ViewCollection { get; private set; }
 
+        private string _dataMember = string.Empty;
+        private object _dataSource;
+
+        /// <summary>
+        /// Список источника данных, который показывает таблица (свойство записи источника; можно задать раньше источника)
+        /// </summary>
+        public new string DataMember
+        {
+            get
+            {
+                return _dataMember;
+            }
+            set
+            {
+                _dataMember = value ?? string.Empty;
+                Rebind();
+            }
+        }
+
+        /// <summary>
+        /// Источник данных
+        /// </summary>
+        public new object DataSource
+        {
+            get
+            {
+                return _dataSource;
+            }
+            set
+            {
+                var bindingSource = _dataSource as BindingSource;
+                if (bindingSource != null)
+                {
+                    bindingSource.DataSourceChanged -= OnSourceChanged;
+                }
+                _dataSource = value;
+                bindingSource = value as BindingSource;
+                if (bindingSource != null)
+                {
+                    bindingSource.DataSourceChanged += OnSourceChanged;
+                }
+                Rebind();
+            }
+        }
+
+        private void OnSourceChanged(object sender, EventArgs e)
+        {
+            Rebind();
+        }
+
+        private void Rebind()
+        {
+            object list = _dataSource;
+            if (_dataMember.Length > 0 && list != null)
+            {
+                var bindingSource = list as BindingSource;
+                var owner = bindingSource == null ? list : bindingSource.DataSource;
+                var property = owner == null || owner is Type ? null : owner.GetType().GetProperty(_dataMember);
+                if (property != null)
+                {
+                    list = property.GetValue(owner);
+                }
+                else if (bindingSource != null || !(list is System.Collections.IList))
+                {
+                    list = null;
+                }
+            }
+            base.DataSource = list;
+        }
+
         public object MenuManager { get; set; }
 
         void ISupportInitialize.BeginInit()

@@ -1,6 +1,12 @@
 using System;
+using System.IO;
+using System.Linq;
+using ClosedXML.Excel;
+using IS.DaldeNia.Core.Data;
 using IS.DaldeNia.DAL.Common;
+using IS.DaldeNia.Platform.Core.Data.Enum;
 using IS.DaldeNia.Platform.Core.Data;
+using IS.DaldeNia.DAL.NSI;
 using IS.DaldeNia.Platform.DAL.Common;
 using Stubs.Database;
 using Xunit;
@@ -37,6 +43,79 @@ namespace IS.DaldeNia.UI.NSI.Tests
 
             Assert.Equal(new[] { "Отчёт 24", "Отчёт 5", "Отчёт 0" }, rows.ConvertAll(x => x.ReportName));
             Assert.All(rows, x => Assert.Equal("Иванов И.И.", x.InspectorName));
+        }
+    
+        [Fact]
+        public void RegisterCardOffersOnlyMonthsAndQuartersNotUsedByOtherRegistersOfTheTemplate()
+        {
+            long templateId;
+            using (var unitOfWork = new UnitOfWork(false))
+            {
+                var template = new ReportTemplate { Name = "1-ГТН" };
+                var other = new ReportTemplate { Name = "2-ГТН" };
+                unitOfWork.Add(new ReportRegister { ReportTemplate = template, PeriodType = 0, BeginDate = new DateTime(2026, 3, 1) });
+                unitOfWork.Add(new ReportRegister { ReportTemplate = template, PeriodType = 1, BeginDate = new DateTime(2026, 4, 1) });
+                unitOfWork.Add(new ReportRegister { ReportTemplate = template, PeriodType = 0, BeginDate = new DateTime(2025, 5, 1) });
+                unitOfWork.Add(new ReportRegister { ReportTemplate = other, PeriodType = 0, BeginDate = new DateTime(2026, 6, 1) });
+                unitOfWork.SaveChanges();
+                templateId = template.Id;
+            }
+            using (var form = new ReportRegisterEditWinForm())
+            {
+                var viewModel = new ReportRegisterEditViewModel(ExecuteType.Create, null, form) { Year = 2026 };
+                viewModel.ChangeListOfMonths(templateId);
+                viewModel.ChangeListOfQuarters(templateId);
+
+                Assert.Equal(new[] { 1, 2, 4, 5, 6, 7, 8, 9, 10, 11, 12 }, viewModel.Months.Select(x => x.Number));
+                Assert.Equal(new[] { "I", "III", "IV" }, viewModel.Quarters.Select(x => x.Name));
+            }
+        }
+
+        [Fact]
+        public void InspectorateReportTakesTheFilledWorkbookAndRefusesABadCell()
+        {
+            long registerId, templateId;
+            using (var unitOfWork = new UnitOfWork(false))
+            {
+                var template = new ReportTemplate { Name = "1-ГТН" };
+                unitOfWork.Add(new ReportTemplateExcel { ReportTemplate = template, FieldName = "Отчет за", CellName = "A1" });
+                unitOfWork.Add(new ReportTemplateExcel { ReportTemplate = template, FieldName = "Зарегистрировано", CellName = "B2" });
+                unitOfWork.Add(new ReportTemplateExcel { ReportTemplate = template, FieldName = "Снято", CellName = "C3" });
+                var register = new ReportRegister { ReportTemplate = template, BeginDate = new DateTime(2026, 3, 1) };
+                unitOfWork.Add(register);
+                unitOfWork.SaveChanges();
+                registerId = register.Id;
+                templateId = template.Id;
+            }
+            var path = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".xlsx");
+            using (var form = new ReportInspectorateEditWinForm())
+            {
+                var viewModel = new ReportInspectorateEditViewModel(ExecuteType.Add, null, form, new object[] { registerId, templateId, "Март", new DateTime(2026, 3, 1) });
+                using (var workbook = new XLWorkbook())
+                {
+                    var sheet = workbook.AddWorksheet("Отчёт");
+                    sheet.Cell("B2").Value = 12;
+                    sheet.Cell("C3").Value = "пять";
+                    workbook.SaveAs(path);
+                }
+
+                Assert.ThrowsAny<Exception>(() => viewModel.DownloadReport(path, "bad.xlsx"));
+                Assert.All(viewModel.ReportInspectorateExcels, x => Assert.Equal(0, x.FieldValue));
+
+                using (var workbook = new XLWorkbook(path))
+                {
+                    workbook.Worksheet(1).Cell("C3").Value = 5.5;
+                    workbook.Save();
+                }
+                Assert.True(viewModel.DownloadReport(path, "march.xlsx"));
+                Assert.Equal("march.xlsx", viewModel.FileName);
+                viewModel.OkCommand.Execute(null);
+            }
+            File.Delete(path);
+
+            var saved = new ReportInspectorateDAO(new UnitOfWork()).GetReportInspectorateExcels(new UnitOfWork().DbSet<ReportInspectorate>().Single().Id);
+            Assert.Equal(new decimal?[] { 12m, 5.5m, 0m }, saved.Select(x => x.FieldValue));
+            Assert.Equal("Отчет за", saved[2].ReportTemplateExcel.FieldName);
         }
     }
 }
