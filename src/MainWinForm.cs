@@ -26,6 +26,7 @@ namespace IS.DaldeNia.UI.NSI
             AddScreen(references, "Виды процентных скидок", () => new PercentDiscountTypeDataWinForm().Execute(DataFormExecuteType.Open));
             menu.Items.Add(references);
             var reports = new ToolStripMenuItem("Отчёты");
+            AddScreen(reports, "Аналитические диаграммы", () => MdiManager.Show(new DiagrammsWinForm()));
             AddScreen(reports, "Журналы", () => MdiManager.Show(new LogsWinForm()));
             menu.Items.Add(reports);
             MainMenuStrip = menu;

@@ -36,30 +36,30 @@ namespace IS.DaldeNia.UI.NSI.WinForms
             ((SeriesBase)chartControl1.Series["Series 6"]).LegendText = "Вина механизатора";
             chartControl1.Legend.Visible = true;
 
-            ceSerie1.Visible = true;
-            ceSerie2.Visible = true;
-            ceSerie3.Visible = true;
-            ceSerie4.Visible = true;
-            ceSerie5.Visible = true;
-            ceSerie6.Visible = true;
+            ceSerie1Period.Visible = true;
+            ceSerie2Period.Visible = true;
+            ceSerie3Period.Visible = true;
+            ceSerie4Period.Visible = true;
+            ceSerie5Period.Visible = true;
+            ceSerie6Period.Visible = true;
 
             // All six series start visible and checked; the check boxes later switch single series
             // on and off.
-            ceSerie1.Checked = true;
-            ceSerie2.Checked = true;
-            ceSerie3.Checked = true;
-            ceSerie4.Checked = true;
-            ceSerie5.Checked = true;
-            ceSerie6.Checked = true;
+            ceSerie1Period.Checked = true;
+            ceSerie2Period.Checked = true;
+            ceSerie3Period.Checked = true;
+            ceSerie4Period.Checked = true;
+            ceSerie5Period.Checked = true;
+            ceSerie6Period.Checked = true;
 
             // The check box captions copy the legend texts, so each box matches its series; set
             // the legend text first if either one changes.
-            ceSerie1.Text = ((SeriesBase)chartControl1.Series["Series 1"]).LegendText;
-            ceSerie2.Text = ((SeriesBase)chartControl1.Series["Series 2"]).LegendText;
-            ceSerie3.Text = ((SeriesBase)chartControl1.Series["Series 3"]).LegendText;
-            ceSerie4.Text = ((SeriesBase)chartControl1.Series["Series 4"]).LegendText;
-            ceSerie5.Text = ((SeriesBase)chartControl1.Series["Series 5"]).LegendText;
-            ceSerie6.Text = ((SeriesBase)chartControl1.Series["Series 6"]).LegendText;
+            ceSerie1Period.Text = ((SeriesBase)chartControl1.Series["Series 1"]).LegendText;
+            ceSerie2Period.Text = ((SeriesBase)chartControl1.Series["Series 2"]).LegendText;
+            ceSerie3Period.Text = ((SeriesBase)chartControl1.Series["Series 3"]).LegendText;
+            ceSerie4Period.Text = ((SeriesBase)chartControl1.Series["Series 4"]).LegendText;
+            ceSerie5Period.Text = ((SeriesBase)chartControl1.Series["Series 5"]).LegendText;
+            ceSerie6Period.Text = ((SeriesBase)chartControl1.Series["Series 6"]).LegendText;
 
             try
             {

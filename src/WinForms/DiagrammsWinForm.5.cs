@@ -97,7 +97,7 @@ namespace IS.DaldeNia.UI.NSI.WinForms
                     // March 2020 reads "с 01.03.2020г. по 31.03.2020г.".
                     chartControl1.Titles[0].Text = string.Format("{0}, руб. с {1:dd.MM.yyyy}г. по {2:dd.MM.yyyy}г.", CommingPayment, dtBeginDate.EditValue, dtEndDate.EditValue);
 
-                    SetMoneyLabel();
+                    SetMoneyLabel(true);
 
                     carRegistartionBindingSource.DataSource = result;
 

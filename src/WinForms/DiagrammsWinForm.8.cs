@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using IS.DaldeNia.UI.Common.WinControls;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraCharts;

@@ -406,7 +406,7 @@ namespace IS.DaldeNia.UI.NSI.WinForms
                 // a folder was picked.
                 if (_type != 0)
                 {
-                    var name = "name";
+                    var name = string.Format(@"\{0}.jpg", chartControl1.Titles[0].Text);
                     switch (_type)
                     {
                         case 1:

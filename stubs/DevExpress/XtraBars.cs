@@ -419,4 +419,20 @@ namespace DevExpress.XtraBars
     {
         public object Manager { get; set; }
     }
+
+    /// <summary>
+    /// Всплывающее меню
+    /// </summary>
+    public class PopupMenu : Component, ISupportInitialize
+    {
+        public BarManager Manager { get; set; }
+
+        public void BeginInit()
+        {
+        }
+
+        public void EndInit()
+        {
+        }
+    }
 }

@@ -112,6 +112,21 @@ namespace DevExpress.XtraEditors
         }
 
         /// <summary>
+        /// Номер выбранной записи
+        /// </summary>
+        public int ItemIndex
+        {
+            get
+            {
+                return SelectedIndex;
+            }
+            set
+            {
+                SelectedIndex = value;
+            }
+        }
+
+        /// <summary>
         /// Выбранное значение (ValueMember выбранной записи)
         /// </summary>
         [Bindable(true)]
@@ -119,13 +134,17 @@ namespace DevExpress.XtraEditors
         {
             get
             {
-                return SelectedIndex < 0 ? null : SelectedValue;
+                return SelectedIndex < 0 ? null : string.IsNullOrEmpty(ValueMember) ? SelectedItem : SelectedValue;
             }
             set
             {
                 if (value == null)
                 {
                     SelectedIndex = -1;
+                }
+                else if (string.IsNullOrEmpty(ValueMember))
+                {
+                    SelectedItem = value;
                 }
                 else
                 {

@@ -8,6 +8,7 @@ using IS.DaldeNia.Platform.Core.Data.Enum;
 using IS.DaldeNia.Platform.Core.Data;
 using IS.DaldeNia.DAL.NSI;
 using IS.DaldeNia.Platform.DAL.Common;
+using IS.DaldeNia.UI.NSI.WinForms;
 using Stubs.Database;
 using Xunit;
 
@@ -116,6 +117,45 @@ namespace IS.DaldeNia.UI.NSI.Tests
             var saved = new ReportInspectorateDAO(new UnitOfWork()).GetReportInspectorateExcels(new UnitOfWork().DbSet<ReportInspectorate>().Single().Id);
             Assert.Equal(new decimal?[] { 12m, 5.5m, 0m }, saved.Select(x => x.FieldValue));
             Assert.Equal("Отчет за", saved[2].ReportTemplateExcel.FieldName);
+        }
+    
+        [Fact]
+        public void RegistrationChartDrawsOneBarPerInspectorateFromItsOperationsAndExportsAJpeg()
+        {
+            using (var unitOfWork = new UnitOfWork(false))
+            {
+                var main = new Inspectorate { Code = 0, Name = "Областная", ShortInspectorateName = "Обл." };
+                var north = new Inspectorate { Code = 1, Name = "Северная", ShortInspectorateName = "Сев." };
+                var south = new Inspectorate { Code = 2, Name = "Южная", ShortInspectorateName = "Юж." };
+                unitOfWork.Add(main);
+                foreach (var day in new[] { 3, 10, 20 })
+                {
+                    unitOfWork.Add(new CarOperation { Inspectorate = north, OperationDate = new DateTime(2026, 2, day) });
+                }
+                unitOfWork.Add(new CarOperation { Inspectorate = south, OperationDate = new DateTime(2026, 2, 5) });
+                unitOfWork.Add(new CarOperation { Inspectorate = south, OperationDate = new DateTime(2026, 2, 6), IsDeregistration = true });
+                unitOfWork.Add(new CarOperation { Inspectorate = south, OperationDate = new DateTime(2026, 4, 1) });
+                unitOfWork.SaveChanges();
+                Current.Inspectorate = main;
+            }
+            var path = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".jpg");
+            using (var form = new DiagrammsWinForm())
+            {
+                var controls = typeof(DiagrammsWinForm);
+                Func<string, object> field = name => controls.GetField(name, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(form);
+                ((DevExpress.XtraEditors.DateEdit)field("dtBeginDate")).EditValue = new DateTime(2026, 2, 1);
+                ((DevExpress.XtraEditors.DateEdit)field("dtEndDate")).EditValue = new DateTime(2026, 2, 28);
+                controls.GetMethod("llCarRegistration_LinkClicked", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(form, new object[] { null, null });
+
+                var chart = (DevExpress.XtraCharts.ChartControl)field("chartControl1");
+                var points = chart.Series["Series 1"].GetPoints();
+                Assert.Equal(new[] { "Сев.:3", "Юж.:1" }, points.Select(x => x.Key + ":" + x.Value).OrderBy(x => x));
+                Assert.StartsWith("Зарегистрировано за период с 01.02.2026", chart.Titles[0].Text);
+                chart.ExportToImage(path, System.Drawing.Imaging.ImageFormat.Jpeg);
+            }
+            Assert.True(new FileInfo(path).Length > 1000);
+            File.Delete(path);
+            Current.Inspectorate = null;
         }
     }
 }

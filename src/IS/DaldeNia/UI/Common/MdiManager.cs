@@ -23,5 +23,21 @@ namespace IS.DaldeNia.UI.Common
             }
             form.Show();
         }
+
+        /// <summary>
+        /// Включает курсор ожидания
+        /// </summary>
+        public static void SetWaitCursor()
+        {
+            Cursor.Current = Cursors.WaitCursor;
+        }
+
+        /// <summary>
+        /// Возвращает обычный курсор
+        /// </summary>
+        public static void SetDefaultCursor()
+        {
+            Cursor.Current = Cursors.Default;
+        }
     }
 }

@@ -24,5 +24,10 @@ namespace IS.DaldeNia.Platform.Core.Data
         /// Ключ региона
         /// </summary>
         public long? Region_Id { get; set; }
+
+        /// <summary>
+        /// Краткое наименование
+        /// </summary>
+        public string ShortInspectorateName { get; set; }
     }
 }

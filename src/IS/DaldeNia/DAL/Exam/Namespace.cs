@@ -1,4 +1,0 @@
-// Пространство имён DAO экзаменов.
-namespace IS.DaldeNia.DAL.Exam
-{
-}
