@@ -383,7 +383,7 @@ namespace IS.DaldeNia.UI.NSI
                 
                 // RefreshReportInspectorate runs after the form executes, so the inspectorate list
                 // picks up the new report. BeginDate.Value throws if the period has no begin date.
-                _view.EditForm.Execute(ExecuteType.Add, null, RefreshReportInspectorate, SelectedItem.Id,
+                ((IDataView<ReportInspectorate>)_view).EditForm.Execute(ExecuteType.Add, null, RefreshReportInspectorate, SelectedItem.Id,
                 SelectedItem.ReportTemplate_Id, SelectedItem.Name, SelectedItem.BeginDate.Value);
             }
 
@@ -571,10 +571,10 @@ namespace IS.DaldeNia.UI.NSI
             {
                 var reportInspectorateClient = Client;
 
-                // SingleOrDefault throws if the template has two files of type 1. If there is
+                // SingleOrDefault throws if the template has two files of that type. If there is
                 // none, the path is null and ReciveFile gets null.
                 var reportTemplateFileName = reportInspectorateClient.GetReportTemplateFiles(
-                    SelectedItem.ReportRegister.ReportTemplate_Id.Value).Where(x => x.TemplateType == 1)
+                    SelectedItem.ReportRegister.ReportTemplate_Id.Value).Where(x => x.TemplateType == templateType)
                     .SingleOrDefault()?.FilePath;
                 string fileName;
                 var stream = new MemoryStream();
@@ -614,6 +614,7 @@ namespace IS.DaldeNia.UI.NSI
                 // are added and the view is refreshed.
                 if (reportRegisterId != null)
                 {
+                    DataCollection.Clear();
                     DataCollection.AddRange(Client.GetReportInspectorateByReportRegisterId(reportRegisterId.Value));
                     DataCollection.Refresh();
                 }

@@ -122,6 +122,11 @@ namespace DevExpress.XtraGrid
 
         public object MenuManager { get; set; }
 
+        /// <summary>
+        /// Редакторы ячеек (оформление)
+        /// </summary>
+        public RepositoryItemCollection RepositoryItems { get; } = new RepositoryItemCollection();
+
         void ISupportInitialize.BeginInit()
         {
         }
@@ -164,6 +169,16 @@ namespace DevExpress.XtraGrid
                 };
                 gridColumn.DefaultCellStyle.Format = column.DisplayFormat.FormatString;
                 Columns.Add(gridColumn);
+            }
+        }
+
+        protected override void OnCurrentCellChanged(EventArgs e)
+        {
+            base.OnCurrentCellChanged(e);
+            var view = MainView as GridView;
+            if (view != null)
+            {
+                view.RaiseFocusedRowChanged();
             }
         }
 
@@ -269,8 +284,40 @@ namespace DevExpress.Data
     }
 }
 
+namespace DevExpress.XtraGrid
+{
+    /// <summary>
+    /// Редакторы ячеек таблицы
+    /// </summary>
+    public class RepositoryItemCollection : List<DevExpress.XtraEditors.Repository.RepositoryItem>
+    {
+        public void AddRange(DevExpress.XtraEditors.Repository.RepositoryItem[] items)
+        {
+            base.AddRange(items);
+        }
+    }
+}
+
 namespace DevExpress.XtraGrid.Views.Base
 {
+    /// <summary>
+    /// Данные события смены строки с фокусом
+    /// </summary>
+    public class FocusedRowChangedEventArgs : EventArgs
+    {
+        public FocusedRowChangedEventArgs(int prevFocusedRowHandle, int focusedRowHandle)
+        {
+            PrevFocusedRowHandle = prevFocusedRowHandle;
+            FocusedRowHandle = focusedRowHandle;
+        }
+
+        public int PrevFocusedRowHandle { get; private set; }
+
+        public int FocusedRowHandle { get; private set; }
+    }
+
+    public delegate void FocusedRowChangedEventHandler(object sender, FocusedRowChangedEventArgs e);
+
     /// <summary>
     /// Представление таблицы
     /// </summary>
@@ -322,6 +369,35 @@ namespace DevExpress.XtraGrid.Views.Grid
         }
 
         public GridOptionsBehavior OptionsBehavior { get; private set; }
+
+        public System.Drawing.Rectangle CustomizationFormBounds { get; set; }
+
+        /// <summary>
+        /// Значение поля записи строки с фокусом
+        /// </summary>
+        public object GetFocusedRowCellValue(string fieldName)
+        {
+            var row = GetFocusedRow();
+            return row == null ? null : TypeDescriptor.GetProperties(row)[fieldName]?.GetValue(row);
+        }
+
+        private int _lastFocusedRowHandle = -1;
+
+        /// <summary>
+        /// Возникает при смене строки с фокусом
+        /// </summary>
+        public event DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler FocusedRowChanged;
+
+        internal void RaiseFocusedRowChanged()
+        {
+            var handle = FocusedRowHandle;
+            if (handle != _lastFocusedRowHandle)
+            {
+                var previous = _lastFocusedRowHandle;
+                _lastFocusedRowHandle = handle;
+                FocusedRowChanged?.Invoke(this, new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs(previous, handle));
+            }
+        }
 
         /// <summary>
         /// Номера выбранных строк

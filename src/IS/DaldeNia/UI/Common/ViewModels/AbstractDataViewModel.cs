@@ -45,8 +45,8 @@ namespace IS.DaldeNia.UI.Common.ViewModels
             DataCollection = new RangeListCollectionView(new List<T>());
             Bars = new ObservableCollection<BarModel>();
             AddCommand = CreateAddCommand(Add, true);
-            EditCommand = CreateEditCommand(() => WithSelected(Edit), true);
-            DeleteCommand = CreateDeleteCommand(() => WithSelected(AskAndDelete), true);
+            EditCommand = CreateEditCommand(EditWithCheck, true);
+            DeleteCommand = CreateDeleteCommand(AskAndDeleteWithCheck, true);
             ShowCommand = new MyCommand(() => WithSelected(Show)) { Caption = ShowCaption };
             RefreshCommand = new MyCommand(Refresh) { Caption = RefreshCaption };
             CreateToolBar();
@@ -257,6 +257,22 @@ namespace IS.DaldeNia.UI.Common.ViewModels
             {
                 CollectionHelper.RefreshItem(DataCollection, Client.GetById(item.Id));
             }
+        }
+
+        /// <summary>
+        /// Изменение выбранной записи (если она есть)
+        /// </summary>
+        protected virtual void EditWithCheck()
+        {
+            WithSelected(Edit);
+        }
+
+        /// <summary>
+        /// Удаление выбранной записи (если она есть) с подтверждением
+        /// </summary>
+        protected virtual void AskAndDeleteWithCheck()
+        {
+            WithSelected(AskAndDelete);
         }
 
         private void WithSelected(Action action)

@@ -26,5 +26,27 @@ namespace IS.DaldeNia.UI.Common.ViewModels
             }
             Refresh();
         }
+
+        /// <summary>
+        /// Добавляет записи в конец
+        /// </summary>
+        public void AddRange(IEnumerable items)
+        {
+            var list = (IList)SourceCollection;
+            foreach (var item in items)
+            {
+                list.Add(item);
+            }
+            Refresh();
+        }
+
+        /// <summary>
+        /// Убирает все записи
+        /// </summary>
+        public void Clear()
+        {
+            ((IList)SourceCollection).Clear();
+            Refresh();
+        }
     }
 }

@@ -16,6 +16,15 @@ namespace IS.DaldeNia.UI.Common.WinControls
         private IAbstractDataViewModel _viewModel;
         private ObservableCollection<BarModel> _barsCollection;
 
+        public DataBarManager()
+        {
+        }
+
+        public DataBarManager(IContainer container)
+            : base(container)
+        {
+        }
+
         /// <summary>
         /// Панели с командами
         /// </summary>
@@ -75,7 +84,7 @@ namespace IS.DaldeNia.UI.Common.WinControls
             {
                 return;
             }
-            foreach (var command in _barsCollection.SelectMany(x => x.Commands))
+            foreach (var command in _barsCollection.SelectMany(x => x.Commands).SelectMany(x => x is MyGroupCommand ? ((MyGroupCommand)x).Commands.AsEnumerable() : new[] { x }))
             {
                 var item = new BarButtonItem { Caption = command.Caption, Enabled = command.CanExecute(null) };
                 var itemCommand = command;

@@ -25,6 +25,16 @@ namespace IS.DaldeNia.UI.Common.ViewModels.Controls
         public string Caption { get; set; }
 
         /// <summary>
+        /// Большая картинка кнопки
+        /// </summary>
+        public System.Drawing.Image LargeGlyph { get; set; }
+
+        /// <summary>
+        /// Малая картинка кнопки
+        /// </summary>
+        public System.Drawing.Image SmallGlyph { get; set; }
+
+        /// <summary>
         /// Доступна ли команда
         /// </summary>
         public bool IsEnabled

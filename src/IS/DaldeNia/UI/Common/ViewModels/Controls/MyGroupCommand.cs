@@ -1,0 +1,21 @@
+using System.Collections.ObjectModel;
+
+namespace IS.DaldeNia.UI.Common.ViewModels.Controls
+{
+    /// <summary>
+    /// Группа команд (выпадающая кнопка панели)
+    /// </summary>
+    public class MyGroupCommand : MyCommand
+    {
+        public MyGroupCommand()
+            : base(() => { })
+        {
+            Commands = new ObservableCollection<MyCommand>();
+        }
+
+        /// <summary>
+        /// Команды группы
+        /// </summary>
+        public ObservableCollection<MyCommand> Commands { get; private set; }
+    }
+}
