@@ -157,5 +157,22 @@ namespace IS.DaldeNia.UI.NSI.Tests
             File.Delete(path);
             Current.Inspectorate = null;
         }
+    
+        [Fact]
+        public void ReportsMenuOfTheStartOpensTheDiagrams()
+        {
+            Program.LoadReferenceData(Path.Combine(Path.GetDirectoryName(typeof(Program).Assembly.Location), "Data", "ReferenceData.xml"));
+            Assert.True(Program.SignIn("admin"));
+            using (var main = new MainWinForm())
+            {
+                var reports = main.MainMenuStrip.Items.Cast<System.Windows.Forms.ToolStripMenuItem>().Single(x => x.Text == "Отчёты");
+                reports.DropDownItems.Cast<System.Windows.Forms.ToolStripItem>().Single(x => x.Text == "Аналитические диаграммы").PerformClick();
+
+                var diagrams = main.MdiChildren.OfType<DiagrammsWinForm>().Single();
+                var inspectorates = (System.Windows.Forms.BindingSource)typeof(DiagrammsWinForm).GetField("inspectorateBindingSource", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(diagrams);
+                Assert.Equal(new[] { 0, 1, 2 }, inspectorates.Cast<Inspectorate>().Select(x => x.Code));
+            }
+            Current.Inspectorate = null;
+        }
     }
 }
