@@ -174,5 +174,40 @@ namespace IS.DaldeNia.UI.NSI.Tests
             }
             Current.Inspectorate = null;
         }
+    
+        [Fact]
+        public void TemplateCardKeepsThePeriodCellOutOfTheFieldsAndTheStoreGivesBackTheSentWorkbook()
+        {
+            long templateId;
+            var path = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".xlsx");
+            File.WriteAllBytes(path, new byte[] { 1, 2, 3 });
+            using (var unitOfWork = new UnitOfWork(false))
+            {
+                var template = new ReportTemplate { Name = "1-ГТН" };
+                unitOfWork.Add(new ReportTemplateExcel { ReportTemplate = template, FieldName = "Зарегистрировано", CellName = "B2" });
+                unitOfWork.Add(new ReportTemplateExcel { ReportTemplate = template, FieldName = "Отчет за", CellName = "A1" });
+                var stored = path;
+                string error = null;
+                Assert.True(new ReportTemplateDAO(unitOfWork).SendFile(ref stored, ref error));
+                unitOfWork.Add(new ReportTemplateFile { ReportTemplate = template, FilePath = stored, FileName = "1-ГТН.xlsx", TemplateType = 1 });
+                unitOfWork.SaveChanges();
+                templateId = template.Id;
+            }
+            File.Delete(path);
+
+            using (var form = new ReportEditorEditWinForm())
+            {
+                var viewModel = new ReportEditorEditViewModel(ExecuteType.Edit, new ReportTemplate { Id = templateId }, form);
+                Assert.Equal("Зарегистрировано", viewModel.ReportTemplateExcels.Single().FieldName);
+                Assert.Equal("A1", viewModel.PeriodExcel.CellName);
+                Assert.Equal("1-ГТН.xlsx", viewModel.TemplateExcelFileName);
+            }
+            var stream = new MemoryStream();
+            string fileName, extension;
+            Assert.True(new ReportRegisterDAO(new UnitOfWork()).GetReportTemplatePath(templateId, 1, stream, out fileName, out extension));
+            Assert.Equal(new byte[] { 1, 2, 3 }, stream.ToArray());
+            Assert.Equal(".xlsx", extension);
+            Assert.False(new ReportRegisterDAO(new UnitOfWork()).GetReportTemplatePath(templateId, 2, new MemoryStream(), out fileName, out extension));
+        }
     }
 }
