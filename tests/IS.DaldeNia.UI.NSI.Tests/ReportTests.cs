@@ -209,5 +209,39 @@ namespace IS.DaldeNia.UI.NSI.Tests
             Assert.Equal(".xlsx", extension);
             Assert.False(new ReportRegisterDAO(new UnitOfWork()).GetReportTemplatePath(templateId, 2, new MemoryStream(), out fileName, out extension));
         }
+    
+        [Fact]
+        public void InspectorateReportSumsTheEarlierMonthsOfTheYearFromTheChosenMonth()
+        {
+            long registerId, templateId;
+            using (var unitOfWork = new UnitOfWork(false))
+            {
+                var inspectorate = new Inspectorate { Code = 1, Name = "Северная" };
+                var template = new ReportTemplate { Name = "1-ГТН" };
+                var field = new ReportTemplateExcel { ReportTemplate = template, FieldName = "Зарегистрировано", CellName = "B2" };
+                unitOfWork.Add(field);
+                foreach (var month in new[] { 1, 2, 3, 4 })
+                {
+                    var register = new ReportRegister { ReportTemplate = template, BeginDate = new DateTime(2026, month, 1) };
+                    var report = new ReportInspectorate { Inspectorate = inspectorate, ReportRegister = register };
+                    unitOfWork.Add(new ReportInspectorateExcel { ReportInspectorate = report, ReportTemplateExcel = field, FieldValue = month * 10 });
+                }
+                unitOfWork.Add(new ReportInspectorateExcel { ReportInspectorate = new ReportInspectorate { Inspectorate = new Inspectorate { Code = 2 }, ReportRegister = new ReportRegister { ReportTemplate = template, BeginDate = new DateTime(2026, 2, 1) } }, ReportTemplateExcel = field, FieldValue = 1000 });
+                unitOfWork.SaveChanges();
+                registerId = unitOfWork.DbSet<ReportRegister>().Single(x => x.BeginDate == new DateTime(2026, 4, 1)).Id;
+                templateId = template.Id;
+                Current.Inspectorate = inspectorate;
+            }
+            using (var form = new ReportInspectorateEditWinForm())
+            {
+                var report = new UnitOfWork().DbSet<ReportInspectorate>().Single(x => x.ReportRegister_Id == registerId);
+                var viewModel = new ReportInspectorateEditViewModel(ExecuteType.Edit, report, form, null);
+                viewModel.Sum(2);
+
+                Assert.Equal(40, viewModel.ReportInspectorateExcels.Single().FieldValue);
+                Assert.Equal(50m, viewModel.ReportInspectorateExcels.Single().Sum);
+            }
+            Current.Inspectorate = null;
+        }
     }
 }
