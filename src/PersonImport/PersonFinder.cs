@@ -72,7 +72,7 @@ namespace IS.DaldeNia.UI.NSI.PersonImport
             {
                 return null;
             }
-            passpoetSeriaNumber = Parsers.StringParser.GetNumbers(passpoetSeriaNumber);
+            passpoetSeriaNumber = StringParser.GetNumbers(passpoetSeriaNumber);
             return _allPersons.FirstOrDefault(e => e.IdentityDocument != null && e.IdentityDocument.Replace(" ", "").EndsWith(passpoetSeriaNumber));
         }
 

@@ -80,7 +80,7 @@ namespace IS.DaldeNia.UI.NSI.PersonImport
         {
             get
             {
-                return Parsers.StringParser.GetNumbers(_ogrn);
+                return StringParser.GetNumbers(_ogrn);
             }
             set
             {
@@ -92,7 +92,7 @@ namespace IS.DaldeNia.UI.NSI.PersonImport
         {
             get
             {
-                return Parsers.StringParser.GetNumbers(_kpp);
+                return StringParser.GetNumbers(_kpp);
             }
             set
             {
@@ -124,7 +124,7 @@ namespace IS.DaldeNia.UI.NSI.PersonImport
         {
             get
             {
-                return Parsers.StringParser.GetNumbers(_passportSeriaNumber);
+                return StringParser.GetNumbers(_passportSeriaNumber);
             }
             set
             {
@@ -159,14 +159,14 @@ namespace IS.DaldeNia.UI.NSI.PersonImport
                 {
                     return No;
                 }
-                return Parsers.StringParser.RemoveSpaces(Name).Split(' ')[0];
+                return StringParser.RemoveSpaces(Name).Split(' ')[0];
             }
         }
         public string FirstName
         {
             get
             {
-                var temp = (Parsers.StringParser.RemoveSpaces(Name).Split(' '));
+                var temp = (StringParser.RemoveSpaces(Name).Split(' '));
                 if (temp.Length >= 2)
                 {
                     return temp[1];
@@ -178,7 +178,7 @@ namespace IS.DaldeNia.UI.NSI.PersonImport
         {
             get
             {
-                var temp = (Parsers.StringParser.RemoveSpaces(Name).Split(' '));
+                var temp = (StringParser.RemoveSpaces(Name).Split(' '));
                 if (temp.Length >= 3)
                 {
                     return temp[2];

@@ -113,6 +113,10 @@ namespace DevExpress.XtraBars
 
         public string BarName { get; set; }
 
+        public Point FloatLocation { get; set; }
+
+        public BarOptions OptionsBar { get; } = new BarOptions();
+
         public int DockCol { get; set; }
 
         public int DockRow { get; set; }
@@ -135,8 +139,6 @@ namespace DevExpress.XtraBars
         /// Отдельная область, в которой стоит панель (DockStyle = Standalone)
         /// </summary>
         public StandaloneBarDockControl StandaloneBarDockControl { get; set; }
-
-        public BarOptions OptionsBar { get; } = new BarOptions();
 
         /// <summary>
         /// Элементы панели
@@ -229,6 +231,12 @@ namespace DevExpress.XtraBars
         public bool DisableClose { get; set; }
 
         public bool AllowQuickCustomization { get; set; }
+
+        public bool DrawSizeGrip { get; set; }
+
+        public bool MultiLine { get; set; }
+
+        public bool AllowRename { get; set; }
     }
 
     /// <summary>

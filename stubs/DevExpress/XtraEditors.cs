@@ -1,5 +1,6 @@
 // Заглушка библиотеки DevExpress (пространство DevExpress.XtraEditors): редакторы на стандартных элементах WinForms.
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 using DevExpress.XtraEditors.Repository;
@@ -43,15 +44,8 @@ namespace DevExpress.XtraEditors
     /// <summary>
     /// Поле ввода текста; значение - EditValue
     /// </summary>
-    public class TextEdit : TextBox
+    public class TextEdit : BaseEdit
     {
-        private RepositoryItemTextEdit _properties;
-
-        public TextEdit()
-        {
-            _properties = new RepositoryItemTextEdit(this);
-        }
-
         /// <summary>
         /// Значение редактора
         /// </summary>
@@ -76,20 +70,10 @@ namespace DevExpress.XtraEditors
         /// <summary>
         /// Настройки редактора
         /// </summary>
-        public RepositoryItemTextEdit Properties
-        {
-            get
-            {
-                return _properties;
-            }
-        }
-
         /// <summary>
         /// Общее оформление
         /// </summary>
         public IStyleController StyleController { get; set; }
-
-        public object MenuManager { get; set; }
 
         protected override void OnTextChanged(EventArgs e)
         {
@@ -110,6 +94,8 @@ namespace DevExpress.XtraEditors
             DropDownStyle = ComboBoxStyle.DropDownList;
             _properties = new RepositoryItemLookUpEdit(this);
         }
+
+        public object MenuManager { get; set; }
 
         /// <summary>
         /// Номер выбранной записи
@@ -159,6 +145,21 @@ namespace DevExpress.XtraEditors
         public event EventHandler EditValueChanged;
 
         /// <summary>
+        /// Нажата кнопка редактора
+        /// </summary>
+        public event DevExpress.XtraEditors.Controls.ButtonPressedEventHandler ButtonClick;
+
+        protected override void OnKeyDown(KeyEventArgs e)
+        {
+            base.OnKeyDown(e);
+            var button = e.KeyCode == Keys.Delete ? _properties.Buttons.Find(x => x.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Delete && x.Enabled) : null;
+            if (button != null)
+            {
+                ButtonClick?.Invoke(this, new DevExpress.XtraEditors.Controls.ButtonPressedEventArgs(button));
+            }
+        }
+
+        /// <summary>
         /// Настройки списка
         /// </summary>
         public RepositoryItemLookUpEdit Properties
@@ -174,8 +175,6 @@ namespace DevExpress.XtraEditors
         /// </summary>
         public IStyleController StyleController { get; set; }
 
-        public object MenuManager { get; set; }
-
         protected override void OnSelectedIndexChanged(EventArgs e)
         {
             base.OnSelectedIndexChanged(e);
@@ -189,13 +188,47 @@ namespace DevExpress.XtraEditors.Repository
     /// <summary>
     /// Настройки поля ввода текста
     /// </summary>
-    public class RepositoryItemTextEdit : RepositoryItem
+    public class RepositoryItemTextEdit : RepositoryItem, ISupportInitialize
     {
         private readonly TextBox _owner;
 
+        public ScrollBars ScrollBars { get; set; }
+
         public RepositoryItemTextEdit(TextBox owner)
+            : base(owner)
         {
             _owner = owner;
+            Appearance = new DevExpress.Utils.AppearanceObject();
+            Buttons = new DevExpress.XtraEditors.Controls.EditorButtonCollection();
+        }
+
+        public DevExpress.XtraEditors.Mask.MaskProperties Mask { get; } = new DevExpress.XtraEditors.Mask.MaskProperties();
+
+        public DevExpress.Utils.DefaultBoolean AllowNullInput { get; set; }
+
+        /// <summary>
+        /// Оформление
+        /// </summary>
+        public DevExpress.Utils.AppearanceObject Appearance { get; private set; }
+
+        /// <summary>
+        /// Кнопки поля
+        /// </summary>
+        public DevExpress.XtraEditors.Controls.EditorButtonCollection Buttons { get; private set; }
+
+        /// <summary>
+        /// Вид ввода: DisableTextEditor запрещает ввод с клавиатуры
+        /// </summary>
+        public DevExpress.XtraEditors.Controls.TextEditStyles TextEditStyle
+        {
+            get
+            {
+                return _owner.ReadOnly ? DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor : DevExpress.XtraEditors.Controls.TextEditStyles.Standard;
+            }
+            set
+            {
+                _owner.ReadOnly = value != DevExpress.XtraEditors.Controls.TextEditStyles.Standard;
+            }
         }
 
         /// <summary>
@@ -216,7 +249,7 @@ namespace DevExpress.XtraEditors.Repository
         /// <summary>
         /// Только чтение
         /// </summary>
-        public override bool ReadOnly
+        public bool ReadOnly
         {
             get
             {
@@ -227,25 +260,60 @@ namespace DevExpress.XtraEditors.Repository
                 _owner.ReadOnly = value;
             }
         }
+
+        public void BeginInit()
+        {
+        }
+
+        public void EndInit()
+        {
+        }
     }
     /// <summary>
     /// Настройки выбора из списка
     /// </summary>
-    public class RepositoryItemLookUpEdit : RepositoryItem
+    public class RepositoryItemLookUpEdit : RepositoryItem, ISupportInitialize
     {
-        /// <summary>
-        /// Столбцы выпадающего списка (показывается DisplayMember)
-        /// </summary>
-        public DevExpress.XtraEditors.Controls.LookUpColumnInfoCollection Columns { get; } = new DevExpress.XtraEditors.Controls.LookUpColumnInfoCollection();
-
-        public bool PopupSizeable { get; set; }
+        public DevExpress.Utils.AppearanceObject Appearance { get; } = new DevExpress.Utils.AppearanceObject();
 
         private readonly ComboBox _owner;
 
         public RepositoryItemLookUpEdit(ComboBox owner)
+            : base(owner)
         {
             _owner = owner;
+            Buttons = new DevExpress.XtraEditors.Controls.EditorButtonCollection();
+            Columns = new DevExpress.XtraEditors.Controls.LookUpColumnInfoCollection();
         }
+
+        public bool PopupSizeable { get; set; }
+
+        public DevExpress.XtraEditors.Controls.TextEditStyles TextEditStyle { get; set; }
+
+        /// <summary>
+        /// Кнопки поля
+        /// </summary>
+        public DevExpress.XtraEditors.Controls.EditorButtonCollection Buttons { get; private set; }
+
+        /// <summary>
+        /// Столбцы выпадающего списка
+        /// </summary>
+        public DevExpress.XtraEditors.Controls.LookUpColumnInfoCollection Columns { get; private set; }
+
+        /// <summary>
+        /// Пустое значение допустимо
+        /// </summary>
+        public DevExpress.Utils.DefaultBoolean AllowNullInput { get; set; }
+
+        /// <summary>
+        /// Показывать заголовки столбцов
+        /// </summary>
+        public bool ShowHeader { get; set; }
+
+        /// <summary>
+        /// Текст при пустом значении
+        /// </summary>
+        public string NullText { get; set; }
 
         /// <summary>
         /// Записи списка
@@ -291,6 +359,14 @@ namespace DevExpress.XtraEditors.Repository
             {
                 _owner.ValueMember = value;
             }
+        }
+
+        public void BeginInit()
+        {
+        }
+
+        public void EndInit()
+        {
         }
     }
 }

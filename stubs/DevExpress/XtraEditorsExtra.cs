@@ -1,26 +1,77 @@
-// Заглушка библиотеки DevExpress (пространство DevExpress.XtraEditors): флажок, выпадающий список, панель и надпись на стандартных элементах WinForms.
+// Заглушка библиотеки DevExpress (пространства DevExpress.XtraEditors.*): надписи, флажки, поля с кнопкой,
+// числовые поля и индикаторы хода на стандартных элементах WinForms.
 using System;
-using System.Collections;
-using System.Collections.Generic;
 using System.ComponentModel;
+using System.Drawing;
 using System.Windows.Forms;
-using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
+using DevExpress.Utils;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraEditors.Mask;
 
 namespace DevExpress.XtraEditors
 {
     /// <summary>
-    /// Флажок; значение - Checked (EditValue)
+    /// Способ подбора размера надписи
+    /// </summary>
+    public enum LabelAutoSizeMode
+    {
+        Default,
+        None,
+        Horizontal,
+        Vertical
+    }
+
+    /// <summary>
+    /// Надпись
+    /// </summary>
+    public class LabelControl : Label
+    {
+        public LabelControl()
+        {
+            Appearance = new AppearanceObject();
+        }
+
+        /// <summary>
+        /// Оформление
+        /// </summary>
+        public AppearanceObject Appearance { get; private set; }
+
+        /// <summary>
+        /// Подбор размера (Vertical - перенос строк по ширине)
+        /// </summary>
+        public LabelAutoSizeMode AutoSizeMode { get; set; }
+
+        /// <summary>
+        /// Общее оформление
+        /// </summary>
+        public IStyleController StyleController { get; set; }
+    }
+
+    /// <summary>
+    /// Флажок; значение - Checked и EditValue
     /// </summary>
     public class CheckEdit : CheckBox
     {
+        /// <summary>
+        /// Разметка HTML в подсказке
+        /// </summary>
+        public DevExpress.Utils.DefaultBoolean AllowHtmlTextInToolTip { get; set; }
+
+        private bool _raising;
+
         public CheckEdit()
         {
             Properties = new RepositoryItemCheckEdit(this);
         }
 
         /// <summary>
-        /// Значение флажка
+        /// Настройки флажка
+        /// </summary>
+        public RepositoryItemCheckEdit Properties { get; private set; }
+
+        /// <summary>
+        /// Значение (bool)
         /// </summary>
         [Bindable(true)]
         public object EditValue
@@ -36,152 +87,76 @@ namespace DevExpress.XtraEditors
         }
 
         /// <summary>
-        /// Настройки флажка
+        /// Возникает перед изменением значения; изменение можно отменить
         /// </summary>
-        public RepositoryItemCheckEdit Properties { get; private set; }
+        public event ChangingEventHandler EditValueChanging;
+
+        /// <summary>
+        /// Возникает при изменении значения
+        /// </summary>
+        public event EventHandler EditValueChanged;
 
         /// <summary>
         /// Общее оформление
         /// </summary>
         public IStyleController StyleController { get; set; }
-    }
 
-    /// <summary>
-    /// Выпадающий список строк; Properties.Items - элементы
-    /// </summary>
-    public class ComboBoxEdit : ComboBox
-    {
-        public ComboBoxEdit()
+        protected override void OnClick(EventArgs e)
         {
-            DropDownStyle = ComboBoxStyle.DropDownList;
-            Properties = new RepositoryItemComboBox(this);
-        }
-
-        /// <summary>
-        /// Выбранный элемент
-        /// </summary>
-        [Bindable(true)]
-        public object EditValue
-        {
-            get
+            if (EditValueChanging != null)
             {
-                return SelectedItem;
+                var args = new ChangingEventArgs(Checked, !Checked);
+                EditValueChanging(this, args);
+                if (args.Cancel)
+                {
+                    return;
+                }
             }
-            set
+            base.OnClick(e);
+        }
+
+        protected override void OnCheckedChanged(EventArgs e)
+        {
+            base.OnCheckedChanged(e);
+            if (!_raising)
             {
-                SelectedItem = value;
+                _raising = true;
+                EditValueChanged?.Invoke(this, EventArgs.Empty);
+                _raising = false;
             }
-        }
-
-        /// <summary>
-        /// Настройки списка
-        /// </summary>
-        public RepositoryItemComboBox Properties { get; private set; }
-
-        /// <summary>
-        /// Общее оформление
-        /// </summary>
-        public IStyleController StyleController { get; set; }
-    }
-
-    /// <summary>
-    /// Панель
-    /// </summary>
-    public class PanelControl : Panel, ISupportInitialize
-    {
-        public void BeginInit()
-        {
-        }
-
-        public void EndInit()
-        {
-        }
-    }
-
-    /// <summary>
-    /// Надпись
-    /// </summary>
-    public class LabelControl : Label
-    {
-        public LabelControl()
-        {
-            AutoSize = true;
-        }
-    }
-}
-
-namespace DevExpress.XtraEditors.Repository
-{
-    /// <summary>
-    /// Настройки редактора (общая часть; оформление - простые свойства)
-    /// </summary>
-    public class RepositoryItem : Component, ISupportInitialize
-    {
-        public RepositoryItem()
-        {
-            Appearance = new DevExpress.Utils.AppearanceObject();
-            AppearanceReadOnly = new DevExpress.Utils.AppearanceObject();
-            Buttons = new EditorButtonCollection();
-            Mask = new DevExpress.XtraEditors.Mask.MaskProperties();
-        }
-
-        public string Name { get; set; }
-
-        public DevExpress.Utils.AppearanceObject Appearance { get; private set; }
-
-        public DevExpress.Utils.AppearanceObject AppearanceReadOnly { get; private set; }
-
-        public EditorButtonCollection Buttons { get; private set; }
-
-        public DevExpress.XtraEditors.Mask.MaskProperties Mask { get; private set; }
-
-        public DevExpress.Utils.DefaultBoolean AllowNullInput { get; set; }
-
-        public string NullText { get; set; }
-
-        public bool AutoHeight { get; set; }
-
-        public EditValueChangedFiringMode EditValueChangedFiringMode { get; set; }
-
-        public ScrollBars ScrollBars { get; set; }
-
-        public int DropDownRows { get; set; }
-
-        /// <summary>
-        /// Только чтение
-        /// </summary>
-        public virtual bool ReadOnly { get; set; }
-
-        public void BeginInit()
-        {
-        }
-
-        public void EndInit()
-        {
         }
     }
 
     /// <summary>
     /// Настройки флажка
     /// </summary>
-    public class RepositoryItemCheckEdit : RepositoryItem
+    public class RepositoryItemCheckEdit : ISupportInitialize
     {
-        private readonly CheckBox _owner;
+        /// <summary>
+        /// Положение флажка
+        /// </summary>
+        public DevExpress.Utils.HorzAlignment GlyphAlignment { get; set; }
 
-        public RepositoryItemCheckEdit()
-            : this(new CheckBox())
+        public DevExpress.XtraEditors.Controls.StyleIndeterminate NullStyle { get; set; }
+
+        public void BeginInit()
         {
         }
+
+        public void EndInit()
+        {
+        }
+
+        private readonly CheckBox _owner;
 
         public RepositoryItemCheckEdit(CheckBox owner)
         {
             _owner = owner;
+            Appearance = new AppearanceObject();
         }
 
-        public StyleIndeterminate NullStyle { get; set; }
-
         /// <summary>
-        /// Надпись флажка
+        /// Подпись флажка
         /// </summary>
         public string Caption
         {
@@ -194,270 +169,119 @@ namespace DevExpress.XtraEditors.Repository
                 _owner.Text = value;
             }
         }
-    }
 
-    /// <summary>
-    /// Настройки выпадающего списка строк
-    /// </summary>
-    public class RepositoryItemComboBox : RepositoryItem
-    {
-        public RepositoryItemComboBox(ComboBox owner)
+        /// <summary>
+        /// Только чтение
+        /// </summary>
+        public bool ReadOnly
         {
-            Items = new ComboBoxItemCollection(owner);
+            get
+            {
+                return !_owner.Enabled;
+            }
+            set
+            {
+                _owner.Enabled = !value;
+            }
         }
 
         /// <summary>
-        /// Элементы списка
+        /// Оформление
         /// </summary>
-        public ComboBoxItemCollection Items { get; private set; }
-
-        public TextEditStyles TextEditStyle { get; set; }
-    }
-}
-
-namespace DevExpress.XtraEditors.Controls
-{
-    /// <summary>
-    /// Вид кнопки редактора
-    /// </summary>
-    public enum StyleIndeterminate
-    {
-        Checked,
-        Unchecked,
-        Inactive,
-        Grayed
-    }
-
-    public enum EditValueChangedFiringMode
-    {
-        Default,
-        Buffered
+        public AppearanceObject Appearance { get; private set; }
     }
 
     /// <summary>
-    /// Столбец выпадающего списка (оформление)
+    /// Поле ввода с кнопками (ButtonClick)
     /// </summary>
-    public class LookUpColumnInfo
+    public class ButtonEdit : TextEdit
     {
-        public LookUpColumnInfo()
+        private readonly Button _button;
+        private readonly RepositoryItemButtonEdit _buttonProperties;
+
+        public ButtonEdit()
         {
+            _buttonProperties = CreateButtonProperties();
+            _button = new Button { Text = "...", Dock = DockStyle.Right, Width = 24, Cursor = Cursors.Default };
+            _button.Click += (s, e) => OnButtonClick(new ButtonPressedEventArgs(Buttons.Count > 0 ? Buttons[0] : null));
+            Controls.Add(_button);
         }
 
-        public LookUpColumnInfo(string fieldName)
-        {
-            FieldName = fieldName;
-        }
-
-        public LookUpColumnInfo(string fieldName, string caption)
-            : this(fieldName)
-        {
-            Caption = caption;
-        }
-
-        public LookUpColumnInfo(string fieldName, string caption, int width)
-            : this(fieldName, caption)
-        {
-        }
-
-        public LookUpColumnInfo(string fieldName, string caption, int width, DevExpress.Utils.FormatType formatType, string formatString, bool visible, DevExpress.Utils.HorzAlignment alignment)
-            : this(fieldName, caption)
-        {
-        }
-
-        public string FieldName { get; set; }
-
-        public string Caption { get; set; }
-    }
-
-    /// <summary>
-    /// Столбцы выпадающего списка
-    /// </summary>
-    public class LookUpColumnInfoCollection : System.Collections.Generic.List<LookUpColumnInfo>
-    {
-        public void AddRange(LookUpColumnInfo[] columns)
-        {
-            base.AddRange(columns);
-        }
-    }
-
-    /// <summary>
-    /// Вариант группы переключателей: значение и подпись
-    /// </summary>
-    public class RadioGroupItem
-    {
-        public RadioGroupItem()
-        {
-        }
-
-        public RadioGroupItem(object value, string description)
-        {
-            Value = value;
-            Description = description;
-        }
-
-        public object Value { get; set; }
-
-        public string Description { get; set; }
-    }
-
-    public enum ButtonPredefines
-    {
-        Combo,
-        Ellipsis,
-        Glyph
-    }
-
-    /// <summary>
-    /// Можно ли вводить текст в редактор
-    /// </summary>
-    public enum TextEditStyles
-    {
-        Standard,
-        DisableTextEditor,
-        HideTextEditor
-    }
-
-    /// <summary>
-    /// Кнопка редактора (оформление)
-    /// </summary>
-    public class EditorButton
-    {
-        public EditorButton()
-        {
-        }
-
-        public EditorButton(ButtonPredefines kind)
-        {
-            Kind = kind;
-        }
-
-        public ButtonPredefines Kind { get; set; }
-    }
-
-    /// <summary>
-    /// Кнопки редактора
-    /// </summary>
-    public class EditorButtonCollection : System.Collections.Generic.List<EditorButton>
-    {
-        public void AddRange(EditorButton[] buttons)
-        {
-            base.AddRange(buttons);
-        }
-    }
-
-    /// <summary>
-    /// Элементы выпадающего списка (элементы самого ComboBox)
-    /// </summary>
-    public class ComboBoxItemCollection
-    {
-        private readonly ComboBox _owner;
-
-        public ComboBoxItemCollection(ComboBox owner)
-        {
-            _owner = owner;
-        }
-
-        public int Count
+        /// <summary>
+        /// Настройки поля
+        /// </summary>
+        public new RepositoryItemButtonEdit Properties
         {
             get
             {
-                return _owner.Items.Count;
+                return _buttonProperties;
             }
         }
 
-        public object this[int index]
+        /// <summary>
+        /// Кнопки поля
+        /// </summary>
+        public EditorButtonCollection Buttons
         {
             get
             {
-                return _owner.Items[index];
+                return _buttonProperties.Buttons;
             }
         }
 
-        public void Add(object item)
-        {
-            _owner.Items.Add(item);
-        }
+        /// <summary>
+        /// Возникает при нажатии кнопки поля
+        /// </summary>
+        public event ButtonPressedEventHandler ButtonClick;
 
-        public void AddRange(IEnumerable items)
+        /// <summary>
+        /// Вид ввода текста
+        /// </summary>
+        public TextEditStyles TextEditStyle
         {
-            foreach (var item in items)
+            get
             {
-                _owner.Items.Add(item);
+                return _buttonProperties.TextEditStyle;
+            }
+            set
+            {
+                _buttonProperties.TextEditStyle = value;
             }
         }
 
-        public void Clear()
+        /// <summary>
+        /// Настройки поля этого вида
+        /// </summary>
+        protected virtual RepositoryItemButtonEdit CreateButtonProperties()
         {
-            _owner.Items.Clear();
+            return new RepositoryItemButtonEdit(this);
         }
-    }
-}
 
-namespace DevExpress.XtraEditors.Mask
-{
-    /// <summary>
-    /// Вид маски ввода
-    /// </summary>
-    public enum MaskType
-    {
-        None,
-        DateTime,
-        DateTimeAdvancingCaret,
-        Numeric,
-        RegEx,
-        Regular,
-        Simple
-    }
-
-    /// <summary>
-    /// Маска ввода (оформление)
-    /// </summary>
-    public class MaskProperties
-    {
-        public MaskType MaskType { get; set; }
-
-        public string EditMask { get; set; }
-
-        public bool ShowPlaceHolders { get; set; }
-
-        public bool UseMaskAsDisplayFormat { get; set; }
-    }
-}
-
-namespace DevExpress.XtraEditors
-{
-    /// <summary>
-    /// Положение картинки на кнопке
-    /// </summary>
-    public enum ImageLocation
-    {
-        Default,
-        TopCenter,
-        MiddleCenter,
-        MiddleLeft,
-        MiddleRight
-    }
-
-    /// <summary>
-    /// Многострочное поле ввода
-    /// </summary>
-    public class MemoEdit : TextEdit
-    {
-        public MemoEdit()
+        /// <summary>
+        /// Нажатие кнопки поля
+        /// </summary>
+        protected virtual void OnButtonClick(ButtonPressedEventArgs e)
         {
-            Multiline = true;
+            ButtonClick?.Invoke(this, e);
         }
     }
 
     /// <summary>
-    /// Поле ввода числа; значение - EditValue (decimal)
+    /// Числовое поле; значение - Value и EditValue
     /// </summary>
     public class SpinEdit : NumericUpDown
     {
         public SpinEdit()
         {
-            Properties = new SpinEditProperties(this);
+            Properties = new RepositoryItemSpinEdit(this);
         }
+
+        public object MenuManager { get; set; }
+
+        /// <summary>
+        /// Настройки поля
+        /// </summary>
+        public RepositoryItemSpinEdit Properties { get; private set; }
 
         /// <summary>
         /// Значение
@@ -480,11 +304,10 @@ namespace DevExpress.XtraEditors
         /// </summary>
         public event EventHandler EditValueChanged;
 
-        public SpinEditProperties Properties { get; private set; }
-
+        /// <summary>
+        /// Общее оформление
+        /// </summary>
         public IStyleController StyleController { get; set; }
-
-        public object MenuManager { get; set; }
 
         protected override void OnValueChanged(EventArgs e)
         {
@@ -494,17 +317,34 @@ namespace DevExpress.XtraEditors
     }
 
     /// <summary>
-    /// Настройки поля ввода числа
+    /// Настройки числового поля
     /// </summary>
-    public class SpinEditProperties : RepositoryItem
+    public class RepositoryItemSpinEdit : ISupportInitialize
     {
-        private readonly NumericUpDown _owner;
+        public DevExpress.Utils.AppearanceObject Appearance { get; } = new DevExpress.Utils.AppearanceObject();
 
-        public SpinEditProperties(NumericUpDown owner)
+        public DevExpress.XtraEditors.Controls.EditValueChangedFiringMode EditValueChangedFiringMode { get; set; }
+
+        public void BeginInit()
         {
-            _owner = owner;
         }
 
+        public void EndInit()
+        {
+        }
+
+        private readonly NumericUpDown _owner;
+
+        public RepositoryItemSpinEdit(NumericUpDown owner)
+        {
+            _owner = owner;
+            Mask = new MaskProperties();
+            Buttons = new EditorButtonCollection();
+        }
+
+        /// <summary>
+        /// Наибольшее значение
+        /// </summary>
         public decimal MaxValue
         {
             get
@@ -517,7 +357,143 @@ namespace DevExpress.XtraEditors
             }
         }
 
+        /// <summary>
+        /// Наименьшее значение
+        /// </summary>
         public decimal MinValue
+        {
+            get
+            {
+                return _owner.Minimum;
+            }
+            set
+            {
+                _owner.Minimum = value;
+            }
+        }
+
+        /// <summary>
+        /// Дробные значения
+        /// </summary>
+        public bool IsFloatValue
+        {
+            get
+            {
+                return _owner.DecimalPlaces > 0;
+            }
+            set
+            {
+                _owner.DecimalPlaces = value ? 2 : 0;
+            }
+        }
+
+        /// <summary>
+        /// Маска ввода
+        /// </summary>
+        public MaskProperties Mask { get; private set; }
+
+        /// <summary>
+        /// Кнопки поля
+        /// </summary>
+        public EditorButtonCollection Buttons { get; private set; }
+
+        public DefaultBoolean AllowNullInput { get; set; }
+
+        public TextEditStyles TextEditStyle { get; set; }
+    }
+
+    /// <summary>
+    /// Индикатор хода: Position из Properties.Maximum
+    /// </summary>
+    public class ProgressBarControl : ProgressBar
+    {
+        public ProgressBarControl()
+        {
+            Properties = new RepositoryItemProgressBar(this);
+        }
+
+        /// <summary>
+        /// Настройки индикатора
+        /// </summary>
+        public RepositoryItemProgressBar Properties { get; private set; }
+
+        /// <summary>
+        /// Текущее положение
+        /// </summary>
+        public int Position
+        {
+            get
+            {
+                return Value;
+            }
+            set
+            {
+                Value = Math.Max(Minimum, Math.Min(Maximum, value));
+            }
+        }
+
+        /// <summary>
+        /// Общее оформление
+        /// </summary>
+        public IStyleController StyleController { get; set; }
+    }
+
+    /// <summary>
+    /// Настройки индикатора хода
+    /// </summary>
+    public class RepositoryItemProgressBar : ISupportInitialize
+    {
+        public void BeginInit()
+        {
+        }
+
+        public void EndInit()
+        {
+        }
+
+        private readonly ProgressBar _owner;
+
+        public RepositoryItemProgressBar(ProgressBar owner)
+        {
+            _owner = owner;
+        }
+
+        /// <summary>
+        /// Наибольшее положение
+        /// </summary>
+        public int Maximum
+        {
+            get
+            {
+                return _owner.Maximum;
+            }
+            set
+            {
+                _owner.Maximum = value;
+            }
+        }
+
+        /// <summary>
+        /// Шаг
+        /// </summary>
+        public int Step
+        {
+            get
+            {
+                return _owner.Step;
+            }
+            set
+            {
+                _owner.Step = value;
+            }
+        }
+
+        public bool ShowTitle { get; set; }
+
+        /// <summary>
+        /// Наименьшее положение
+        /// </summary>
+        public int Minimum
         {
             get
             {
@@ -531,200 +507,172 @@ namespace DevExpress.XtraEditors
     }
 
     /// <summary>
-    /// Группа переключателей; EditValue - значение выбранного варианта
+    /// Бегущий индикатор хода (Properties.Stopped останавливает)
     /// </summary>
-    public class RadioGroup : Panel
+    public class MarqueeProgressBarControl : ProgressBar
     {
-        private readonly List<RadioButton> _buttons = new List<RadioButton>();
-        private int _selectedIndex = -1;
-
-        public RadioGroup()
+        public MarqueeProgressBarControl()
         {
-            Properties = new RadioGroupProperties(this);
-            Height = 24;
+            Style = ProgressBarStyle.Marquee;
+            Properties = new RepositoryItemMarqueeProgressBar(this);
         }
 
-        public RadioGroupProperties Properties { get; private set; }
+        /// <summary>
+        /// Настройки индикатора
+        /// </summary>
+        public RepositoryItemMarqueeProgressBar Properties { get; private set; }
 
+        /// <summary>
+        /// Значение (подпись)
+        /// </summary>
+        public object EditValue { get; set; }
+
+        /// <summary>
+        /// Общее оформление
+        /// </summary>
         public IStyleController StyleController { get; set; }
-
-        public object MenuManager { get; set; }
-
-        /// <summary>
-        /// Номер выбранного варианта
-        /// </summary>
-        public int SelectedIndex
-        {
-            get
-            {
-                return _selectedIndex;
-            }
-            set
-            {
-                if (_selectedIndex == value)
-                {
-                    return;
-                }
-                _selectedIndex = value;
-                for (var i = 0; i < _buttons.Count; i++)
-                {
-                    _buttons[i].Checked = i == value;
-                }
-                SelectedIndexChanged?.Invoke(this, EventArgs.Empty);
-                EditValueChanged?.Invoke(this, EventArgs.Empty);
-            }
-        }
-
-        /// <summary>
-        /// Значение выбранного варианта
-        /// </summary>
-        [Bindable(true)]
-        public object EditValue
-        {
-            get
-            {
-                return _selectedIndex >= 0 && _selectedIndex < Properties.Items.Count ? Properties.Items[_selectedIndex].Value : null;
-            }
-            set
-            {
-                SelectedIndex = Properties.Items.FindIndex(x => Equals(x.Value, value) || (x.Value != null && value != null && Equals(Convert.ToString(x.Value), Convert.ToString(value))));
-            }
-        }
-
-        public event EventHandler SelectedIndexChanged;
-
-        public event EventHandler EditValueChanged;
-
-        internal void RebuildButtons()
-        {
-            Controls.Clear();
-            _buttons.Clear();
-            var left = 0;
-            foreach (var item in Properties.Items)
-            {
-                var button = new RadioButton { Text = item.Description, AutoSize = true, Left = left, Top = 2 };
-                var index = _buttons.Count;
-                button.CheckedChanged += (s, e) =>
-                {
-                    if (((RadioButton)s).Checked)
-                    {
-                        SelectedIndex = index;
-                    }
-                };
-                _buttons.Add(button);
-                Controls.Add(button);
-                left += button.PreferredSize.Width + 12;
-            }
-        }
     }
 
     /// <summary>
-    /// Настройки группы переключателей
+    /// Настройки бегущего индикатора
     /// </summary>
-    public class RadioGroupProperties : RepositoryItem
+    public class RepositoryItemMarqueeProgressBar : ISupportInitialize
     {
-        public RadioGroupProperties(RadioGroup owner)
+        public void BeginInit()
         {
-            Items = new RadioGroupItemCollection(owner);
         }
 
-        public RadioGroupItemCollection Items { get; private set; }
-    }
+        public void EndInit()
+        {
+        }
 
-    /// <summary>
-    /// Варианты группы переключателей
-    /// </summary>
-    public class RadioGroupItemCollection : List<RadioGroupItem>
-    {
-        private readonly RadioGroup _owner;
+        private readonly ProgressBar _owner;
 
-        public RadioGroupItemCollection(RadioGroup owner)
+        public RepositoryItemMarqueeProgressBar(ProgressBar owner)
         {
             _owner = owner;
         }
 
-        public void AddRange(RadioGroupItem[] items)
-        {
-            base.AddRange(items);
-            _owner.RebuildButtons();
-        }
-    }
-
-    /// <summary>
-    /// Поле ввода даты; пустое значение - снятый флажок
-    /// </summary>
-    public class DateEdit : DateTimePicker
-    {
-        public DateEdit()
-        {
-            Format = DateTimePickerFormat.Short;
-            ShowCheckBox = true;
-            Properties = new DateEditProperties();
-        }
-
         /// <summary>
-        /// Дата или null
+        /// Остановлен
         /// </summary>
-        [Bindable(true)]
-        public object EditValue
+        public bool Stopped
         {
             get
             {
-                return Checked ? (object)Value : null;
+                return _owner.Style != ProgressBarStyle.Marquee;
             }
             set
             {
-                if (value == null || value == DBNull.Value)
-                {
-                    Checked = false;
-                }
-                else
-                {
-                    Value = Convert.ToDateTime(value);
-                    Checked = true;
-                }
+                _owner.Style = value ? ProgressBarStyle.Blocks : ProgressBarStyle.Marquee;
             }
         }
-
-        /// <summary>
-        /// Возникает при изменении значения
-        /// </summary>
-        public event EventHandler EditValueChanged;
-
-        public DateEditProperties Properties { get; private set; }
-
-        public IStyleController StyleController { get; set; }
-
-        public object MenuManager { get; set; }
-
-        protected override void OnValueChanged(EventArgs eventargs)
-        {
-            base.OnValueChanged(eventargs);
-            EditValueChanged?.Invoke(this, EventArgs.Empty);
-        }
     }
+}
 
+namespace DevExpress.XtraEditors.Controls
+{
     /// <summary>
-    /// Настройки поля ввода даты
+    /// Вид ввода текста
     /// </summary>
-    public class DateEditProperties : RepositoryItem
+    public enum TextEditStyles
     {
-        public DateEditProperties()
-        {
-            VistaTimeProperties = new RepositoryItem();
-        }
-
-        public DateTime MinValue { get; set; }
-
-        public DateTime MaxValue { get; set; }
-
-        public RepositoryItem VistaTimeProperties { get; private set; }
+        Standard,
+        DisableTextEditor,
+        HideTextEditor
     }
 
     /// <summary>
-    /// Прокручиваемая область
+    /// Столбцы выпадающего списка
     /// </summary>
-    public class XtraScrollableControl : ScrollableControl
+    public class LookUpColumnInfoCollection : System.Collections.Generic.List<LookUpColumnInfo>
+    {
+        public void AddRange(LookUpColumnInfo[] columns)
+        {
+            base.AddRange(columns);
+        }
+    }
+
+    /// <summary>
+    /// Сведения о нажатой кнопке поля
+    /// </summary>
+    public class ButtonPressedEventArgs : EventArgs
+    {
+        public ButtonPressedEventArgs(EditorButton button)
+        {
+            Button = button;
+        }
+
+        public EditorButton Button { get; private set; }
+    }
+
+    public delegate void ButtonPressedEventHandler(object sender, ButtonPressedEventArgs e);
+
+    /// <summary>
+    /// Сведения об изменяемом значении
+    /// </summary>
+    public class ChangingEventArgs : CancelEventArgs
+    {
+        public ChangingEventArgs(object oldValue, object newValue)
+        {
+            OldValue = oldValue;
+            NewValue = newValue;
+        }
+
+        public object OldValue { get; private set; }
+
+        public object NewValue { get; set; }
+    }
+
+    public delegate void ChangingEventHandler(object sender, ChangingEventArgs e);
+
+    /// <summary>
+    /// Столбец выпадающего списка
+    /// </summary>
+    public class LookUpColumnInfo
+    {
+        public LookUpColumnInfo()
+        {
+        }
+
+        public LookUpColumnInfo(string fieldName)
+        {
+            FieldName = fieldName;
+        }
+
+        public LookUpColumnInfo(string fieldName, string caption)
+        {
+            FieldName = fieldName;
+            Caption = caption;
+        }
+
+        public LookUpColumnInfo(string fieldName, string caption, int width, FormatType formatType, string formatString, bool visible, HorzAlignment alignment)
+        {
+            FieldName = fieldName;
+            Caption = caption;
+            Width = width;
+            Visible = visible;
+        }
+
+        public int Width { get; set; }
+
+        public bool Visible { get; set; }
+
+        public string FieldName { get; set; }
+
+        public string Caption { get; set; }
+    }
+}
+
+namespace DevExpress.XtraEditors.Mask
+{
+}
+
+// Пространство имён подключают формы первого коммита; типы из него не используются,
+// поэтому в нём лишь внутренний тип, без которого пространство не попадает в сборку.
+namespace DevExpress.XtraEditors.Container
+{
+    internal static class ContainerInfo
     {
     }
 }

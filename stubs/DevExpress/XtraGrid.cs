@@ -182,6 +182,20 @@ namespace DevExpress.XtraGrid
             }
         }
 
+        protected override void OnRowPrePaint(DataGridViewRowPrePaintEventArgs e)
+        {
+            var view = MainView as Views.Grid.GridView;
+            if (view != null && e.RowIndex >= 0)
+            {
+                var style = view.RaiseRowStyle(e.RowIndex);
+                if (style != null && !style.Appearance.BackColor.IsEmpty)
+                {
+                    Rows[e.RowIndex].DefaultCellStyle.BackColor = style.Appearance.BackColor;
+                }
+            }
+            base.OnRowPrePaint(e);
+        }
+
         protected override void OnCellFormatting(DataGridViewCellFormattingEventArgs e)
         {
             var column = e.ColumnIndex >= 0 ? Columns[e.ColumnIndex].Tag as GridColumn : null;
@@ -495,6 +509,27 @@ namespace DevExpress.XtraGrid.Views.Grid
         }
 
         /// <summary>
+        /// Сортировка строк (оформление: порядок задаёт модель представления)
+        /// </summary>
+        public List<Columns.GridColumnSortInfo> SortInfo { get; } = new List<Columns.GridColumnSortInfo>();
+
+        /// <summary>
+        /// Оформление строки
+        /// </summary>
+        public event RowStyleEventHandler RowStyle;
+
+        internal RowStyleEventArgs RaiseRowStyle(int rowHandle)
+        {
+            if (RowStyle == null)
+            {
+                return null;
+            }
+            var e = new RowStyleEventArgs(rowHandle);
+            RowStyle(this, e);
+            return e;
+        }
+
+        /// <summary>
         /// Элемент данных строки с фокусом
         /// </summary>
         public object GetFocusedRow()
@@ -528,6 +563,34 @@ namespace DevExpress.XtraGrid.Views.Grid
 
 namespace DevExpress.XtraGrid.Columns
 {
+    /// <summary>
+    /// Настройки столбца
+    /// </summary>
+    public class OptionsColumn
+    {
+        public bool AllowEdit { get; set; } = true;
+
+        public bool ReadOnly { get; set; }
+
+        public bool AllowFocus { get; set; } = true;
+    }
+
+    /// <summary>
+    /// Сортировка по столбцу
+    /// </summary>
+    public class GridColumnSortInfo
+    {
+        public GridColumnSortInfo(GridColumn column, DevExpress.Data.ColumnSortOrder sortOrder)
+        {
+            Column = column;
+            SortOrder = sortOrder;
+        }
+
+        public GridColumn Column { get; private set; }
+
+        public DevExpress.Data.ColumnSortOrder SortOrder { get; private set; }
+    }
+
     /// <summary>
     /// Столбец таблицы
     /// </summary>
@@ -587,7 +650,7 @@ namespace DevExpress.XtraGrid.Columns
 
         public int Width { get; set; }
 
-        public GridColumnOptions OptionsColumn { get; } = new GridColumnOptions();
+        public OptionsColumn OptionsColumn { get; } = new OptionsColumn();
 
         /// <summary>
         /// Тип значения вычисляемого столбца
@@ -617,18 +680,6 @@ namespace DevExpress.XtraGrid.Columns
                 View.GridControl.ApplyColumns();
             }
         }
-    }
-
-    /// <summary>
-    /// Настройки столбца
-    /// </summary>
-    public class GridColumnOptions
-    {
-        public bool AllowEdit { get; set; } = true;
-
-        public bool ReadOnly { get; set; }
-
-        public bool AllowFocus { get; set; } = true;
     }
 
     /// <summary>
@@ -671,5 +722,18 @@ namespace DevExpress.XtraGrid.Images
 {
     internal static class GridImages
     {
+    }
+}
+
+namespace DevExpress.Data
+{
+    /// <summary>
+    /// Направление сортировки
+    /// </summary>
+    public enum ColumnSortOrder
+    {
+        None,
+        Ascending,
+        Descending
     }
 }

@@ -17,6 +17,8 @@ namespace DevExpress.XtraLayout
     {
         private LayoutControlGroup _root;
 
+        public OptionsCustomizationForm OptionsCustomizationForm { get; } = new OptionsCustomizationForm();
+
         public LayoutControl()
         {
             OptionsView = new OptionsView(this);
@@ -47,7 +49,7 @@ namespace DevExpress.XtraLayout
         /// </summary>
         public OptionsView OptionsView { get; private set; }
 
-        public OptionsCustomizationForm OptionsCustomizationForm { get; } = new OptionsCustomizationForm();
+        public bool AllowCustomizationMenu { get; set; }
 
         public void BeginInit()
         {
@@ -112,6 +114,8 @@ namespace DevExpress.XtraLayout
     /// </summary>
     public abstract class BaseLayoutItem : Component, ISupportInitialize
     {
+        public bool Enabled { get; set; } = true;
+
         public string Name { get; set; }
 
         public string Text { get; set; }
@@ -126,26 +130,30 @@ namespace DevExpress.XtraLayout
 
         public bool AllowHotTrack { get; set; }
 
-        public TextAlignModeItem TextAlignMode { get; set; }
+        public int BestFitWeight { get; set; }
 
-        public int TextToControlDistance { get; set; }
-
-        public SizeConstraintsType SizeConstraintsType { get; set; }
-
-        public Size MinSize { get; set; }
+        public AppearanceItemCaption AppearanceItemCaption { get; } = new AppearanceItemCaption();
 
         public Size MaxSize { get; set; }
 
-        public DevExpress.XtraLayout.Utils.Padding Padding { get; set; }
+        public Size MinSize { get; set; }
 
-        public DevExpress.XtraLayout.Utils.Padding Spacing { get; set; }
+        public SizeConstraintsType SizeConstraintsType { get; set; }
 
-        public bool Enabled { get; set; } = true;
+        public Utils.Padding Padding { get; set; }
+
+        public Utils.Padding Spacing { get; set; }
+
+        public TextAlignModeItem TextAlignMode { get; set; }
+
+        public ContentAlignment ContentImageAlignment { get; set; }
+
+        public Size TextSize { get; set; }
 
         /// <summary>
-        /// Видимость пункта (Never скрывает его элемент)
+        /// Видимость пункта: скрытый пункт скрывает свои элементы управления
         /// </summary>
-        public DevExpress.XtraLayout.Utils.LayoutVisibility Visibility
+        public Utils.LayoutVisibility Visibility
         {
             get
             {
@@ -154,17 +162,19 @@ namespace DevExpress.XtraLayout
             set
             {
                 _visibility = value;
-                ApplyVisibility();
+                ApplyVisible(value != Utils.LayoutVisibility.Never);
             }
         }
 
-        private DevExpress.XtraLayout.Utils.LayoutVisibility _visibility;
+        private Utils.LayoutVisibility _visibility;
 
-        internal virtual void ApplyVisibility()
+        internal virtual void ApplyVisible(bool visible)
         {
         }
 
         internal LayoutControl Owner { get; set; }
+
+        public int TextToControlDistance { get; set; }
 
         internal abstract void Arrange(Point origin);
 
@@ -180,8 +190,27 @@ namespace DevExpress.XtraLayout
     /// <summary>
     /// Группа пунктов раскладки
     /// </summary>
-    public class LayoutControlGroup : BaseLayoutItem
+    public class LayoutControlGroup : BaseLayoutItem, IBindableComponent
     {
+        private ControlBindingsCollection _dataBindings;
+        private BindingContext _bindingContext;
+
+        /// <summary>
+        /// Группа развёрнута
+        /// </summary>
+        public bool Expanded { get; set; } = true;
+
+        public ControlBindingsCollection DataBindings
+        {
+            get { return _dataBindings ?? (_dataBindings = new ControlBindingsCollection(this)); }
+        }
+
+        public BindingContext BindingContext
+        {
+            get { return _bindingContext ?? (_bindingContext = new BindingContext()); }
+            set { _bindingContext = value; }
+        }
+
         public LayoutControlGroup()
         {
             Items = new LayoutItemCollection();
@@ -199,6 +228,15 @@ namespace DevExpress.XtraLayout
             {
                 item.Owner = Owner;
                 item.Arrange(new Point(origin.X + Location.X, origin.Y + Location.Y));
+            }
+        }
+
+        internal override void ApplyVisible(bool visible)
+        {
+            foreach (var item in Items)
+            {
+                item.ApplyVisible(visible && item.Visibility != DevExpress.XtraLayout.Utils.LayoutVisibility.Never);
+                item.ApplyVisible(visible && item.Visibility != Utils.LayoutVisibility.Never);
             }
         }
     }
@@ -231,13 +269,12 @@ namespace DevExpress.XtraLayout
         /// </summary>
         public Control Control { get; set; }
 
-        public Size TextSize { get; set; }
-
         public Locations TextLocation { get; set; }
 
-        internal override void ApplyVisibility()
+        public bool FillControlToClientArea { get; set; }
+
+        internal override void ApplyVisible(bool visible)
         {
-            var visible = Visibility != DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
             if (Control != null)
             {
                 Control.Visible = visible;
@@ -260,7 +297,6 @@ namespace DevExpress.XtraLayout
             {
                 _label = new Label { Text = Text, AutoSize = false, Width = TextLocation == Locations.Top ? bounds.Width : textWidth, Height = 16 };
                 _label.Location = bounds.Location;
-                _label.Visible = Visibility != DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
                 Owner.Controls.Add(_label);
             }
             if (TextLocation == Locations.Top)
@@ -271,88 +307,10 @@ namespace DevExpress.XtraLayout
             {
                 Control.SetBounds(bounds.X + textWidth, bounds.Y, bounds.Width - textWidth - 4, Control.Height);
             }
+            if (Visibility == DevExpress.XtraLayout.Utils.LayoutVisibility.Never)
+            {
+                ApplyVisible(false);
+            }
         }
-    }
-
-    /// <summary>
-    /// Настройки окна настройки раскладки (оформление)
-    /// </summary>
-    public class OptionsCustomizationForm
-    {
-        public Rectangle DesignTimeCustomizationFormPositionAndSize { get; set; }
-    }
-
-    /// <summary>
-    /// Ограничения размера пункта
-    /// </summary>
-    public enum SizeConstraintsType
-    {
-        Default,
-        SupportHorzAlignment,
-        Custom
-    }
-
-    /// <summary>
-    /// Способ выравнивания подписи пункта
-    /// </summary>
-    public enum TextAlignModeItem
-    {
-        UseParentOptions,
-        AutoSize,
-        CustomSize
-    }
-
-    /// <summary>
-    /// Пустое место раскладки
-    /// </summary>
-    public class EmptySpaceItem : BaseLayoutItem
-    {
-        public Size TextSize { get; set; }
-
-        internal override void Arrange(Point origin)
-        {
-        }
-    }
-}
-
-namespace DevExpress.XtraLayout.Utils
-{
-    /// <summary>
-    /// Видимость пункта раскладки
-    /// </summary>
-    public enum LayoutVisibility
-    {
-        Always,
-        Never,
-        OnlyInCustomization,
-        OnlyInRuntime
-    }
-
-    /// <summary>
-    /// Отступы пункта раскладки
-    /// </summary>
-    public struct Padding
-    {
-        public Padding(int all)
-            : this(all, all, all, all)
-        {
-        }
-
-        public Padding(int left, int right, int top, int bottom)
-            : this()
-        {
-            Left = left;
-            Right = right;
-            Top = top;
-            Bottom = bottom;
-        }
-
-        public int Left { get; set; }
-
-        public int Right { get; set; }
-
-        public int Top { get; set; }
-
-        public int Bottom { get; set; }
     }
 }

@@ -170,7 +170,7 @@ namespace IS.DaldeNia.UI.NSI.Tests
 
                 var diagrams = main.MdiChildren.OfType<DiagrammsWinForm>().Single();
                 var inspectorates = (System.Windows.Forms.BindingSource)typeof(DiagrammsWinForm).GetField("inspectorateBindingSource", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(diagrams);
-                Assert.Equal(new[] { 0, 1, 2 }, inspectorates.Cast<Inspectorate>().Select(x => x.Code));
+                Assert.Equal(new[] { 0, 1, 2, 3 }, inspectorates.Cast<Inspectorate>().Select(x => x.Code));
             }
             Current.Inspectorate = null;
         }

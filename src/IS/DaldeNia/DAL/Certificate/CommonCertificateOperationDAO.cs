@@ -8,12 +8,21 @@ using IS.DaldeNia.Platform.DAL.Common;
 namespace IS.DaldeNia.DAL.Certificate
 {
     /// <summary>
-    /// Выдача удостоверений тракториста-машиниста
+    /// Доступ к операциям с удостоверениями тракториста-машиниста
     /// </summary>
-    public class CommonCertificateOperationDAO : AbstractDAO<CommonCertificateOperation>
+    public class CommonCertificateOperationDAO : AbstractDAO<RegisterCertificateView>
     {
-        public CommonCertificateOperationDAO(UnitOfWorkBase unitOfWork) : base(unitOfWork)
+        public CommonCertificateOperationDAO(UnitOfWorkBase unitOfWork)
+            : base(unitOfWork)
         {
+        }
+
+        /// <summary>
+        /// Действующие выданные удостоверения
+        /// </summary>
+        public List<RegisterCertificateView> GetAllRegisterCertificateActual()
+        {
+            return _unitOfWork.DbSet<RegisterCertificateView>().Where(x => x.IsActual).ToList();
         }
 
         /// <summary>

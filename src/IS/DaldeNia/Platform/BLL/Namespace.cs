@@ -1,4 +1,3 @@
-// Пространство имён IS.DaldeNia.Platform.BLL. Файлы первого коммита подключают его, но типов из него не используют.
 namespace IS.DaldeNia.Platform.BLL
 {
 }

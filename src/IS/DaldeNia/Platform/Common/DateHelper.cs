@@ -1,3 +1,4 @@
+using System;
 using System.Globalization;
 
 namespace IS.DaldeNia.Platform.Common
@@ -7,6 +8,26 @@ namespace IS.DaldeNia.Platform.Common
     /// </summary>
     public static class DateHelper
     {
+        /// <summary>
+        /// Начальная дата учёта (пустая дата)
+        /// </summary>
+        public static readonly DateTime TaltatorBeginDate = new DateTime(1899, 1, 1);
+
+        /// <summary>
+        /// Разбирает дату (дд.мм.гггг и другие русские записи); null, если текст пуст или не дата
+        /// </summary>
+        public static bool TryParse(string text, out DateTime? date)
+        {
+            DateTime value;
+            if (!string.IsNullOrWhiteSpace(text) && DateTime.TryParse(text.Trim(), new CultureInfo("ru-RU"), DateTimeStyles.None, out value))
+            {
+                date = value;
+                return true;
+            }
+            date = null;
+            return false;
+        }
+
         private static readonly string[] MonthNominative =
         {
             "Январь", "Февраль", "Март", "Апрель", "Май", "Июнь", "Июль", "Август", "Сентябрь", "Октябрь", "Ноябрь", "Декабрь"

@@ -26,6 +26,34 @@ namespace IS.DaldeNia.Platform.Core.Data
         public long? Region_Id { get; set; }
 
         /// <summary>
+        /// Код региона
+        /// </summary>
+        public int RegionCode { get; set; }
+
+        /// <summary>
+        /// Краткое наименование для печати
+        /// </summary>
+        public string ShortPrintName { get; set; }
+
+        /// <summary>
+        /// КБК
+        /// </summary>
+        public long? Kbk_Id { get; set; }
+
+        /// <summary>
+        /// КБК госпошлины
+        /// </summary>
+        public long? KbkStateFee_Id { get; set; }
+
+        /// <summary>
+        /// КБК сбора
+        /// </summary>
+        public long? KbkFee_Id { get; set; }
+        /// Универсальная инспекция (работает с записями других инспекций)
+        /// </summary>
+        public bool IsUniversal { get; set; }
+
+        /// <summary>
         /// Краткое наименование
         /// </summary>
         public string ShortInspectorateName { get; set; }

@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Configuration;
 using System.Linq;
@@ -70,7 +71,51 @@ namespace IS.DaldeNia.Platform.DAL.Common
         {
             get
             {
-                return Region == null ? 0 : Region.Code;
+                return Region == null ? 0 : Region.Code ?? 0;
+            }
+        }
+
+        /// <summary>
+        /// Вход под учётной записью системного администратора (логин sa)
+        /// </summary>
+        public static bool IsSA
+        {
+            get
+            {
+                return string.Equals(Login, "sa", StringComparison.OrdinalIgnoreCase);
+            }
+        }
+
+        /// <summary>
+        /// Код рабочего места (код инспекции)
+        /// </summary>
+        public static int WorkplaceCode
+        {
+            get
+            {
+                return Inspectorate == null ? 0 : Inspectorate.Code;
+            }
+        }
+
+        /// <summary>
+        /// Дата и время сервера
+        /// </summary>
+        public static DateTime ServerDateTime
+        {
+            get
+            {
+                return DateTime.Now;
+            }
+        }
+
+        /// <summary>
+        /// Код инспекции
+        /// </summary>
+        public static int InspectorateCode
+        {
+            get
+            {
+                return Inspectorate == null ? 0 : Inspectorate.Code;
             }
         }
 
@@ -128,6 +173,71 @@ namespace IS.DaldeNia.Platform.DAL.Common
                 return ConfigurationManager.AppSettings["DbAdminPassword"];
             }
         }
+
+        /// <summary>
+        /// Инспекция пользователя - универсальная
+        /// </summary>
+        public static bool IsUniversal
+        {
+            get
+            {
+                return Inspectorate != null && Inspectorate.IsUniversal;
+            }
+        }
+
+        /// <summary>
+        /// Клиент работает в сети с центральной базой (настройка IsOnlineClient)
+        /// </summary>
+        public static bool IsOnlineClient
+        {
+            get
+            {
+                return ConfigurationManager.AppSettings["IsOnlineClient"] == "true";
+            }
+        }
+
+        /// <summary>
+        /// Код региона базы данных
+        /// </summary>
+        public static int DbRegionCode
+        {
+            get
+            {
+                return RegionCode;
+            }
+        }
+
+        /// <summary>
+        /// Код инспекции базы данных (0 - региональная база)
+        /// </summary>
+        public static int DbInspectorateCode
+        {
+            get
+            {
+                return Inspectorate == null ? 0 : Inspectorate.Code;
+            }
+        }
+
+        /// <summary>
+        /// Полная версия программы
+        /// </summary>
+        public static Platform.Common.ApplicationVersions.ApplicationVersion FullVersion
+        {
+            get
+            {
+                return new Platform.Common.ApplicationVersions.ApplicationVersion(typeof(Current).Assembly.GetName().Version);
+            }
+        }
+
+        /// <summary>
+        /// Адрес службы СМЭВ
+        /// </summary>
+        public static string AddressSmevService { get; set; }
+
+        /// <summary>
+        /// Адрес службы заказов
+        /// </summary>
+        public static string AddressTaltatorOrderService { get; set; }
 
         /// <summary>
         /// Есть ли у пользователя право right на таблицу tableName

@@ -1,9 +1,11 @@
 using System;
+using System.Linq;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Linq.Expressions;
 using System.Windows;
+using System.Windows.Input;
 using IS.DaldeNia.DAL.Common;
 using IS.DaldeNia.Platform.Core.Data;
 using IS.DaldeNia.Platform.Core.Data.Enum;
@@ -21,7 +23,7 @@ namespace IS.DaldeNia.UI.Common.ViewModels
         where TView : IDataView<T>
     {
         protected const string AddCaption = "Добавить";
-        protected const string EditCaption = "Изменить";
+        protected string EditCaption { get; } = "Изменить";
         protected const string DeleteCaption = "Удалить";
         protected const string ShowCaption = "Просмотр";
         protected const string RefreshCaption = "Обновить";
@@ -36,27 +38,135 @@ namespace IS.DaldeNia.UI.Common.ViewModels
         /// </summary>
         protected DataFormExecuteType _executeType;
 
+        /// <summary>
+        /// Модель списка, которая сама строит панель и загружает записи после разбора параметров
+        /// </summary>
+        protected AbstractDataViewModel(DataFormExecuteType executeType, TView view, object[] properties)
+            : base(new UnitOfWork())
+        {
+            Initialize(executeType, view);
+        }
+
         protected AbstractDataViewModel(DataFormExecuteType executeType, TView view)
             : base(new UnitOfWork())
+        {
+            Initialize(executeType, view);
+            CreateToolBar();
+            ChangeToolbarVisibility();
+            RefreshCollection();
+        }
+
+        private void Initialize(DataFormExecuteType executeType, TView view)
         {
             _executeType = executeType;
             _view = view;
             Client = GetDAO<TDAO>();
-            DataCollection = new RangeListCollectionView(new List<T>());
+            CreateDataCollection();
             Bars = new ObservableCollection<BarModel>();
             AddCommand = CreateAddCommand(Add, true);
-            EditCommand = CreateEditCommand(EditWithCheck, true);
-            DeleteCommand = CreateDeleteCommand(AskAndDeleteWithCheck, true);
+            EditCommand = CreateEditCommand(() => WithSelected(EditWithCheck), true);
+            DeleteCommand = CreateDeleteCommand(() => WithSelected(AskAndDeleteWithCheck), true);
             ShowCommand = new MyCommand(() => WithSelected(Show)) { Caption = ShowCaption };
             RefreshCommand = new MyCommand(Refresh) { Caption = RefreshCaption };
-            CreateToolBar();
-            RefreshCollection();
+        }
+
+        /// <summary>
+        /// Список, открытый для правки записей
+        /// </summary>
+        protected AbstractDataViewModel(TView view)
+            : this(DataFormExecuteType.Open, view)
+        {
+        }
+
+        /// <summary>
+        /// Создаёт пустой список записей
+        /// </summary>
+        protected virtual void CreateDataCollection()
+        {
+            DataCollection = new RangeListCollectionView(new List<T>());
+        }
+
+        /// <summary>
+        /// Список изменил запись, которую показывает родительский список
+        /// </summary>
+        public event EventHandler RefreshParent;
+
+        /// <summary>
+        /// Сообщает родительскому списку об изменении записи
+        /// </summary>
+        protected void OnRefreshParent()
+        {
+            RefreshParent?.Invoke(this, EventArgs.Empty);
+        }
+
+        /// <summary>
+        /// Выбрать запись (в режиме выбора)
+        /// </summary>
+        public ICommand SelectCommand
+        {
+            get { return new RelayCommand(Select); }
+        }
+
+        /// <summary>
+        /// Закрыть без выбора
+        /// </summary>
+        public ICommand CancelCommand
+        {
+            get { return new RelayCommand(() => RaiseExecutionFinishedEvent(null)); }
+        }
+
+        /// <summary>
+        /// Сообщает, что выбор закончен (null - без выбора)
+        /// </summary>
+        protected void RaiseExecutionFinishedEvent(T item)
+        {
+            ExecutionFinished?.Invoke(item);
         }
 
         /// <summary>
         /// Выбор записи закончен
         /// </summary>
         public event AfterExecuteAction<T> ExecutionFinished;
+
+        /// <summary>
+        /// Выбор нескольких записей закончен
+        /// </summary>
+        public event Action<List<T>> ExecutionListFinished;
+
+        /// <summary>
+        /// Сообщает о выбранных записях
+        /// </summary>
+        protected void RaiseExecutuionFinishedEventList(List<T> items)
+        {
+            ExecutionListFinished?.Invoke(items);
+        }
+
+        /// <summary>
+        /// Переносит в target значения из параметров вида "имя свойства - значение"
+        /// </summary>
+        protected void LoadProperties(object[] properties, object target)
+        {
+            if (properties == null)
+            {
+                return;
+            }
+            foreach (var pair in properties.OfType<KeyValuePair<string, object>>())
+            {
+                var property = target.GetType().GetProperty(pair.Key);
+                if (property != null && property.CanWrite)
+                {
+                    property.SetValue(target, pair.Value);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Можно ли изменять запись; по умолчанию можно
+        /// </summary>
+        protected virtual bool CheckCanEdit(DomainObject operation)
+        {
+            return true;
+        }
 
         /// <summary>
         /// Объект доступа к данным списка
@@ -66,7 +176,7 @@ namespace IS.DaldeNia.UI.Common.ViewModels
         /// <summary>
         /// Записи списка
         /// </summary>
-        public RangeListCollectionView DataCollection { get; private set; }
+        public RangeListCollectionView DataCollection { get; protected set; }
 
         ICollectionView IAbstractDataViewModel.DataCollection
         {
@@ -84,7 +194,7 @@ namespace IS.DaldeNia.UI.Common.ViewModels
         /// <summary>
         /// Выбранная запись
         /// </summary>
-        public T SelectedItem
+        public virtual T SelectedItem
         {
             get
             {
@@ -99,7 +209,7 @@ namespace IS.DaldeNia.UI.Common.ViewModels
         /// <summary>
         /// Дополнительные параметры, передаваемые карточке
         /// </summary>
-        public object[] EditFormProperties { get; set; }
+        protected virtual object[] EditFormProperties { get; set; }
 
         public MyCommand AddCommand { get; private set; }
 
@@ -110,6 +220,56 @@ namespace IS.DaldeNia.UI.Common.ViewModels
         public MyCommand ShowCommand { get; private set; }
 
         public MyCommand RefreshCommand { get; private set; }
+
+        /// <summary>
+        /// Список открыт для правки записей (не для просмотра и не для выбора)
+        /// </summary>
+        protected bool IsEditing
+        {
+            get
+            {
+                return _isEditing ?? (_executeType != DataFormExecuteType.View && _executeType != DataFormExecuteType.ViewReferenceBook && _executeType != DataFormExecuteType.Read && !IsSelectMode);
+            }
+            set
+            {
+                _isEditing = value;
+            }
+        }
+
+        private bool? _isEditing;
+
+        /// <summary>
+        /// Панели инструментов построены заново
+        /// </summary>
+        public event EventHandler ToolbarCreated;
+
+        /// <summary>
+        /// Список перечитан
+        /// </summary>
+        public event EventHandler CollectionRefreshed;
+
+        /// <summary>
+        /// Сообщает, что панели инструментов построены заново
+        /// </summary>
+        protected void OnToolbarCreated()
+        {
+            ToolbarCreated?.Invoke(this, EventArgs.Empty);
+        }
+
+        /// <summary>
+        /// Сообщает, что список перечитан
+        /// </summary>
+        protected void OnCollectionRefreshed()
+        {
+            CollectionRefreshed?.Invoke(this, EventArgs.Empty);
+        }
+
+        /// <summary>
+        /// Показывает или скрывает команды по режиму списка
+        /// </summary>
+        protected virtual void ChangeToolbarVisibility()
+        {
+        }
 
         /// <summary>
         /// Список открыт для выбора записи
@@ -186,6 +346,22 @@ namespace IS.DaldeNia.UI.Common.ViewModels
             _view.EditForm.Execute(ExecuteType.Edit, SelectedItem, item => RefreshCollectionById(item as DomainObject), EditFormProperties);
         }
 
+        /// <summary>
+        /// Изменение выбранной записи, если её можно менять
+        /// </summary>
+        protected virtual void EditWithCheck()
+        {
+            Edit();
+        }
+
+        /// <summary>
+        /// Удаление выбранной записи с подтверждением, если её можно удалять
+        /// </summary>
+        protected virtual void AskAndDeleteWithCheck()
+        {
+            AskAndDelete();
+        }
+
         protected virtual void Show()
         {
             _view.EditForm.Execute(ExecuteType.Show, SelectedItem, null, EditFormProperties);
@@ -241,6 +417,14 @@ namespace IS.DaldeNia.UI.Common.ViewModels
         }
 
         /// <summary>
+        /// Перечитывает записи списка
+        /// </summary>
+        protected void RefreshCollection()
+        {
+            RefreshCollection(null);
+        }
+
+        /// <summary>
         /// Перечитывает записи списка и выбирает item
         /// </summary>
         protected virtual void RefreshCollection(T item = null)
@@ -257,22 +441,6 @@ namespace IS.DaldeNia.UI.Common.ViewModels
             {
                 CollectionHelper.RefreshItem(DataCollection, Client.GetById(item.Id));
             }
-        }
-
-        /// <summary>
-        /// Изменение выбранной записи (если она есть)
-        /// </summary>
-        protected virtual void EditWithCheck()
-        {
-            WithSelected(Edit);
-        }
-
-        /// <summary>
-        /// Удаление выбранной записи (если она есть) с подтверждением
-        /// </summary>
-        protected virtual void AskAndDeleteWithCheck()
-        {
-            WithSelected(AskAndDelete);
         }
 
         private void WithSelected(Action action)

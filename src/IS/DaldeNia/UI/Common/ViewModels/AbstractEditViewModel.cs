@@ -4,6 +4,7 @@ using System.Linq;
 using System.Linq.Expressions;
 using System.Windows.Input;
 using IS.DaldeNia.DAL.Common;
+using IS.DaldeNia.Platform.BLL.Common;
 using IS.DaldeNia.Platform.Common;
 using IS.DaldeNia.Platform.Core.Data;
 using IS.DaldeNia.Platform.Core.Data.Enum;
@@ -30,14 +31,31 @@ namespace IS.DaldeNia.UI.Common.ViewModels
         /// </summary>
         protected ExecuteType _executeType;
 
+        /// <summary>
+        /// Модель без записи для изменения: вид создаёт сам наследник
+        /// </summary>
+        protected AbstractEditViewModel()
+            : base(new UnitOfWork(false))
+        {
+            Client = GetDAO<TDAO>();
+            OkCommand = new MyCommand(SaveAndExit);
+            CancelCommand = new MyCommand(Cancel);
+        }
+
         protected AbstractEditViewModel(ExecuteType executeType, T item, TView view)
             : base(new UnitOfWork(false))
         {
             _executeType = executeType;
             _view = view;
+            Client = GetDAO<TDAO>();
             if (executeType == ExecuteType.Create)
             {
                 Model = item ?? Activator.CreateInstance<T>();
+                GetDAO<TDAO>().Add(Model);
+            }
+            else if (item != null && (executeType == ExecuteType.NewVersion || executeType == ExecuteType.EditVersion || executeType == ExecuteType.TransferFromKUM || executeType == ExecuteType.DublicateRegistration))
+            {
+                Model = GetNewVersion(item);
                 GetDAO<TDAO>().Add(Model);
             }
             else
@@ -55,20 +73,14 @@ namespace IS.DaldeNia.UI.Common.ViewModels
         public event AfterExecuteAction<T> ExecutionFinished;
 
         /// <summary>
+        /// Объект доступа к записям карточки
+        /// </summary>
+        protected TDAO Client { get; private set; }
+
+        /// <summary>
         /// Редактируемая запись
         /// </summary>
         public T Model { get; protected set; }
-
-        /// <summary>
-        /// Объект доступа к данным записи
-        /// </summary>
-        protected TDAO Client
-        {
-            get
-            {
-                return GetDAO<TDAO>();
-            }
-        }
 
         /// <summary>
         /// Режим карточки
@@ -93,14 +105,49 @@ namespace IS.DaldeNia.UI.Common.ViewModels
         }
 
         /// <summary>
+        /// Сохраняет запись, не закрывая карточку
+        /// </summary>
+        protected void Save()
+        {
+            Save(false);
+        }
+
+        /// <summary>
         /// Сохранить и закрыть
         /// </summary>
-        public ICommand OkCommand { get; private set; }
+        public virtual ICommand OkCommand { get; private set; }
 
         /// <summary>
         /// Закрыть без сохранения
         /// </summary>
-        public ICommand CancelCommand { get; private set; }
+        public virtual ICommand CancelCommand { get; private set; }
+
+        /// <summary>
+        /// Показывать кнопки сохранения и отмены
+        /// </summary>
+        public bool IsShowButtons { get; set; }
+
+        /// <summary>
+        /// Новая версия записи item (для новой версии, переноса и повторной регистрации); по умолчанию сама запись
+        /// </summary>
+        protected virtual T GetNewVersion(T item)
+        {
+            return item;
+        }
+
+
+        /// <summary>
+        /// Сохранить, не закрывая карточку
+        /// </summary>
+        public virtual ICommand SaveCommand
+        {
+            get { return new RelayCommand(Save); }
+        }
+
+        /// <summary>
+        /// Проверка записи включена явно (для сохранения части карточки)
+        /// </summary>
+        protected bool UseExplicitValidation { get; set; }
 
         /// <summary>
         /// Имя свойства записи из выражения x => x.Свойство
@@ -121,6 +168,29 @@ namespace IS.DaldeNia.UI.Common.ViewModels
         /// Проверка записи перед сохранением
         /// </summary>
         protected virtual bool IsValidate()
+        {
+            return true;
+        }
+
+        /// <summary>
+        /// Сообщает о непройденной проверке; showSuccess - сообщать и об успешной
+        /// </summary>
+        protected void HandleValidateResult(ValidateResult result, bool showSuccess)
+        {
+            if (!result.IsValidate)
+            {
+                System.Windows.Forms.MessageBox.Show(result.Message, "Проверка", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
+            }
+            else if (showSuccess)
+            {
+                System.Windows.Forms.MessageBox.Show("Проверка пройдена.", "Проверка", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Information);
+            }
+        }
+
+        /// <summary>
+        /// Проверки записи, общие для учёта машин; по умолчанию запись верна
+        /// </summary>
+        protected virtual bool IsValidateUSMT()
         {
             return true;
         }
@@ -174,9 +244,6 @@ namespace IS.DaldeNia.UI.Common.ViewModels
         }
 
         /// <summary>
-        /// Сообщает карточке, что работа закончена
-        /// </summary>
-        /// <summary>
         /// Показывает первую ошибку проверки сущности
         /// </summary>
         protected void ShowErrors(DbEntityValidationResult result, object entity)
@@ -185,6 +252,9 @@ namespace IS.DaldeNia.UI.Common.ViewModels
             _view.ShowMessage(error.ErrorMessage, System.Windows.MessageBoxButton.OK, System.Windows.MessageBoxImage.Warning);
         }
 
+        /// <summary>
+        /// Сообщает карточке, что работа закончена
+        /// </summary>
         protected void RaiseExecutionFinishedEvent(T item)
         {
             ExecutionFinished?.Invoke(item);

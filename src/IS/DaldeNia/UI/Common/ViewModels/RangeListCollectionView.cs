@@ -25,7 +25,22 @@ namespace IS.DaldeNia.UI.Common.ViewModels
                 list.Add(item);
             }
             Refresh();
+            ListCollectionChanged?.Invoke();
         }
+
+        /// <summary>
+        /// Удаляет все записи
+        /// </summary>
+        public void Clear()
+        {
+            ((IList)SourceCollection).Clear();
+            Refresh();
+        }
+
+        /// <summary>
+        /// Состав записей списка заменён или дополнен
+        /// </summary>
+        public event System.Action ListCollectionChanged;
 
         /// <summary>
         /// Добавляет записи в конец
@@ -38,15 +53,7 @@ namespace IS.DaldeNia.UI.Common.ViewModels
                 list.Add(item);
             }
             Refresh();
-        }
-
-        /// <summary>
-        /// Убирает все записи
-        /// </summary>
-        public void Clear()
-        {
-            ((IList)SourceCollection).Clear();
-            Refresh();
+            ListCollectionChanged?.Invoke();
         }
     }
 }

@@ -3,7 +3,7 @@ using DevExpress.XtraEditors;
 namespace IS.DaldeNia.UI.Common.WinControls
 {
     /// <summary>
-    /// Поле ввода даты
+    /// Поле даты
     /// </summary>
     public class CurrentDateEdit : DateEdit
     {

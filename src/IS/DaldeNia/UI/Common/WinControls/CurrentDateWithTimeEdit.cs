@@ -1,12 +1,13 @@
 using System;
 using System.Windows.Forms;
+using DevExpress.XtraEditors;
 
 namespace IS.DaldeNia.UI.Common.WinControls
 {
     /// <summary>
-    /// Поле ввода даты со временем
+    /// Поле даты со временем
     /// </summary>
-    public class CurrentDateWithTimeEdit : DateTimePicker
+    public class CurrentDateWithTimeEdit : DateEdit
     {
         public CurrentDateWithTimeEdit()
         {
@@ -15,17 +16,17 @@ namespace IS.DaldeNia.UI.Common.WinControls
         }
 
         /// <summary>
-        /// Дата и время
+        /// Дата со временем (null - пусто)
         /// </summary>
         public DateTime? EditValueWithTime
         {
             get
             {
-                return Value;
+                return (DateTime?)EditValue;
             }
             set
             {
-                Value = value ?? DateTime.Now;
+                EditValue = value;
             }
         }
     }

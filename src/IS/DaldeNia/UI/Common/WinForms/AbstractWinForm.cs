@@ -1,3 +1,4 @@
+using System.Windows;
 using DevExpress.XtraEditors;
 using IS.DaldeNia.UI.Common.ViewModels;
 
@@ -9,17 +10,17 @@ namespace IS.DaldeNia.UI.Common.WinForms
     public class AbstractWinForm : XtraForm, IView
     {
         /// <summary>
-        /// Показывает сообщение и возвращает ответ пользователя
+        /// Показывает сообщение поверх формы
         /// </summary>
-        public System.Windows.MessageBoxResult ShowMessage(string message, System.Windows.MessageBoxButton button, System.Windows.MessageBoxImage image)
+        public MessageBoxResult ShowMessage(string message, MessageBoxButton button, MessageBoxImage image)
         {
             return ViewMessageExtensions.ShowMessage(this, message, button, image);
         }
 
         /// <summary>
-        /// Показывает сообщение с заголовком и возвращает ответ пользователя
+        /// Показывает сообщение с заголовком поверх формы
         /// </summary>
-        public System.Windows.MessageBoxResult ShowMessage(string message, string caption, System.Windows.MessageBoxButton button, System.Windows.MessageBoxImage image)
+        public MessageBoxResult ShowMessage(string message, string caption, MessageBoxButton button, MessageBoxImage image)
         {
             return ViewMessageExtensions.ShowMessage(this, message, caption, button, image);
         }

@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 using System.Windows.Input;
 
 namespace IS.DaldeNia.UI.Common.ViewModels.Controls
@@ -25,14 +26,19 @@ namespace IS.DaldeNia.UI.Common.ViewModels.Controls
         public string Caption { get; set; }
 
         /// <summary>
-        /// Большая картинка кнопки
+        /// Большой значок
         /// </summary>
-        public System.Drawing.Image LargeGlyph { get; set; }
+        public Image LargeGlyph { get; set; }
 
         /// <summary>
-        /// Малая картинка кнопки
+        /// Малый значок
         /// </summary>
-        public System.Drawing.Image SmallGlyph { get; set; }
+        public Image SmallGlyph { get; set; }
+
+        /// <summary>
+        /// Видна ли команда на панели
+        /// </summary>
+        public bool IsVisible { get; set; } = true;
 
         /// <summary>
         /// Доступна ли команда

@@ -1,9 +1,10 @@
+using System.Collections.Generic;
 using System.Collections.ObjectModel;
 
 namespace IS.DaldeNia.UI.Common.ViewModels.Controls
 {
     /// <summary>
-    /// Группа команд (выпадающая кнопка панели)
+    /// Группа команд панели инструментов
     /// </summary>
     public class MyGroupCommand : MyCommand
     {
@@ -17,5 +18,10 @@ namespace IS.DaldeNia.UI.Common.ViewModels.Controls
         /// Команды группы
         /// </summary>
         public ObservableCollection<MyCommand> Commands { get; private set; }
+
+        /// <summary>
+        /// Показывать подпись группы
+        /// </summary>
+        public bool ShowCaption { get; set; }
     }
 }
