@@ -243,5 +243,39 @@ namespace IS.DaldeNia.UI.NSI.Tests
             }
             Current.Inspectorate = null;
         }
-    }
+    
+
+        [Fact]
+        public void InspectorateReportPrintWritesPeriodValueAndYearSumIntoTheTemplateCells()
+        {
+            var template = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".xlsx");
+            using (var workbook = new XLWorkbook())
+            {
+                workbook.AddWorksheet("Отчет");
+                workbook.SaveAs(template);
+            }
+            var report = new ReportInspectorate { ReportRegister = new ReportRegister { PeriodType = 2, BeginDate = new DateTime(2026, 1, 1) } };
+            var period = new ReportInspectorateExcel { ReportInspectorate = report, ReportTemplateExcel = new ReportTemplateExcel { FieldName = "Отчет за", CellName = "A1" } };
+            var field = new ReportTemplateExcel { FieldName = "Зарегистрировано", CellName = "B2", CellNameYear = "C2" };
+            var excels = new System.Collections.Generic.List<ReportInspectorateExcel> { period, new ReportInspectorateExcel { ReportInspectorate = report, ReportTemplateExcel = field, FieldValue = 3 } };
+            var sums = new System.Collections.Generic.List<ReportInspectorateExcel>
+            {
+                new ReportInspectorateExcel { ReportTemplateExcel = field, FieldValue = 10 },
+                new ReportInspectorateExcel { ReportTemplateExcel = field, FieldValue = 4 }
+            };
+            var started = DateTime.Now.AddSeconds(-1);
+
+            ReportsBlankExcelManager.PrintInspectorateReport(excels, sums, template);
+
+            var printed = new DirectoryInfo(Path.Combine(Path.GetTempPath(), "IS.DaldeNia.Office")).GetFiles("*.xlsx")
+                .Where(x => x.LastWriteTime >= started).OrderBy(x => x.LastWriteTime).Last();
+            using (var workbook = new XLWorkbook(printed.FullName))
+            {
+                var sheet = workbook.Worksheet(1);
+                Assert.Equal("2026 г.", sheet.Cell("A1").GetString());
+                Assert.Equal("3", sheet.Cell("B2").GetString());
+                Assert.Equal("17", sheet.Cell("C2").GetString());
+            }
+        }
+}
 }
