@@ -234,7 +234,7 @@ namespace IS.DaldeNia.UI.NSI
             //Образуется одна большая строка со всеми полными файловыми путями.
             string stringFullName = string.Join(",",
                 fiArr
-                    .Where(x => !regionCode.HasValue || x.FullName.Contains(string.Format("{0:d2}", regionCode)))
+                    .Where(x => !regionCode.HasValue || x.Name.Contains(string.Format("{0:d2}", regionCode)))
                     .Select(x => x.FullName).ToList());
             // The match is not anchored and is case-sensitive, so file names must be uppercase.
             // Each match keeps only the matched file-name part, which is then rejoined to the

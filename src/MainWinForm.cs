@@ -62,6 +62,11 @@ namespace IS.DaldeNia.UI.NSI
             AddScreen(exchange, "Запросы в ФССП", () => new CYNODORService.RegisterCYNODORRequestServiceDataWinForm().Execute(DataFormExecuteType.Open));
             AddScreen(exchange, "Реестр передачи файлов", () => new RegisterMessageFileDataWinForm().Execute(DataFormExecuteType.Open));
             menu.Items.Add(exchange);
+            var reports = new ToolStripMenuItem("Отчёты");
+            AddScreen(reports, "Свод отчетов", () => new ReportSummaryDataWinForm().Execute(DataFormExecuteType.Open));
+            AddScreen(reports, "Аналитические диаграммы", () => MdiManager.Show(new DiagrammsWinForm()));
+            AddScreen(reports, "Журналы", () => MdiManager.Show(new LogsWinForm()));
+            menu.Items.Add(reports);
             MainMenuStrip = menu;
             Controls.Add(menu);
             MdiManager.MainForm = this;

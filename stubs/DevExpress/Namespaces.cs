@@ -48,3 +48,10 @@ namespace DevExpress.XtraGrid.Localization
     {
     }
 }
+
+namespace DevExpress.XtraBars.Docking2010
+{
+    internal static class Docking2010Namespace
+    {
+    }
+}

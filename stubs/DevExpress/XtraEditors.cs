@@ -33,6 +33,8 @@ namespace DevExpress.XtraEditors
     /// </summary>
     public class SimpleButton : Button
     {
+        public ImageLocation ImageLocation { get; set; }
+
         /// <summary>
         /// Общее оформление
         /// </summary>
@@ -93,6 +95,23 @@ namespace DevExpress.XtraEditors
             _properties = new RepositoryItemLookUpEdit(this);
         }
 
+        public object MenuManager { get; set; }
+
+        /// <summary>
+        /// Номер выбранной записи
+        /// </summary>
+        public int ItemIndex
+        {
+            get
+            {
+                return SelectedIndex;
+            }
+            set
+            {
+                SelectedIndex = value;
+            }
+        }
+
         /// <summary>
         /// Выбранное значение (ValueMember выбранной записи)
         /// </summary>
@@ -101,7 +120,7 @@ namespace DevExpress.XtraEditors
         {
             get
             {
-                return SelectedIndex < 0 ? null : SelectedValue;
+                return SelectedIndex < 0 ? null : string.IsNullOrEmpty(ValueMember) ? SelectedItem : SelectedValue;
             }
             set
             {
@@ -173,6 +192,8 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemTextEdit : RepositoryItem, ISupportInitialize
     {
         private readonly TextBox _owner;
+
+        public ScrollBars ScrollBars { get; set; }
 
         public RepositoryItemTextEdit(TextBox owner)
             : base(owner)
@@ -263,6 +284,8 @@ namespace DevExpress.XtraEditors.Repository
     /// </summary>
     public class RepositoryItemLookUpEdit : RepositoryItem, ISupportInitialize
     {
+        public DevExpress.Utils.AppearanceObject Appearance { get; } = new DevExpress.Utils.AppearanceObject();
+
         private readonly ComboBox _owner;
 
         public RepositoryItemLookUpEdit(ComboBox owner)
@@ -272,8 +295,6 @@ namespace DevExpress.XtraEditors.Repository
             Buttons = new DevExpress.XtraEditors.Controls.EditorButtonCollection();
             Columns = new DevExpress.XtraEditors.Controls.LookUpColumnInfoCollection();
         }
-
-        public DevExpress.Utils.AppearanceObject Appearance { get; } = new DevExpress.Utils.AppearanceObject();
 
         public bool PopupSizeable { get; set; }
 

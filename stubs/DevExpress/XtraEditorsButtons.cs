@@ -66,6 +66,14 @@ namespace DevExpress.XtraEditors.Repository
             _owner = owner;
         }
 
+        public string Name { get; set; }
+
+        public bool AutoHeight { get; set; }
+
+        public int DropDownRows { get; set; }
+
+        public DevExpress.Utils.AppearanceObject AppearanceReadOnly { get; } = new DevExpress.Utils.AppearanceObject();
+
         /// <summary>
         /// Только чтение
         /// </summary>
@@ -169,6 +177,7 @@ namespace DevExpress.XtraEditors.Repository
 
         /// <summary>
         /// Флажок ячейки таблицы (со своим образцом флажка)
+        /// Флажок столбца таблицы (без своего поля на форме)
         /// </summary>
         public RepositoryItemCheckEdit()
             : this(new CheckBox())

@@ -13,6 +13,8 @@ namespace DevExpress.XtraEditors
     /// </summary>
     public class DateEdit : DateTimePicker
     {
+        public object MenuManager { get; set; }
+
         public DateEdit()
         {
             ShowCheckBox = true;

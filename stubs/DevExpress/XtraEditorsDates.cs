@@ -162,6 +162,8 @@ namespace DevExpress.XtraEditors
     /// </summary>
     public class BaseEdit : TextBox
     {
+        public object MenuManager { get; set; }
+
         private readonly RepositoryItemTextEdit _properties;
 
         public BaseEdit()

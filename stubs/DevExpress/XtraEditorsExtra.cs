@@ -137,6 +137,8 @@ namespace DevExpress.XtraEditors
         /// </summary>
         public DevExpress.Utils.HorzAlignment GlyphAlignment { get; set; }
 
+        public DevExpress.XtraEditors.Controls.StyleIndeterminate NullStyle { get; set; }
+
         public void BeginInit()
         {
         }
@@ -274,6 +276,8 @@ namespace DevExpress.XtraEditors
             Properties = new RepositoryItemSpinEdit(this);
         }
 
+        public object MenuManager { get; set; }
+
         /// <summary>
         /// Настройки поля
         /// </summary>
@@ -317,6 +321,10 @@ namespace DevExpress.XtraEditors
     /// </summary>
     public class RepositoryItemSpinEdit : ISupportInitialize
     {
+        public DevExpress.Utils.AppearanceObject Appearance { get; } = new DevExpress.Utils.AppearanceObject();
+
+        public DevExpress.XtraEditors.Controls.EditValueChangedFiringMode EditValueChangedFiringMode { get; set; }
+
         public void BeginInit()
         {
         }
@@ -326,11 +334,6 @@ namespace DevExpress.XtraEditors
         }
 
         private readonly NumericUpDown _owner;
-
-        /// <summary>
-        /// Когда сообщать об изменении значения (оформление)
-        /// </summary>
-        public DevExpress.XtraEditors.Controls.EditValueChangedFiringMode EditValueChangedFiringMode { get; set; }
 
         public RepositoryItemSpinEdit(NumericUpDown owner)
         {

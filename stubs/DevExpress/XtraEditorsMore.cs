@@ -31,6 +31,55 @@ namespace DevExpress.XtraEditors
             return new RepositoryItemComboBox(this);
         }
 
+        private int _selectedIndex = -1;
+
+        /// <summary>
+        /// Номер значения в списке (-1 - значение не из списка)
+        /// </summary>
+        public int SelectedIndex
+        {
+            get
+            {
+                return Properties.Items.FindIndex(x => Convert.ToString(x) == Text);
+            }
+            set
+            {
+                EditValue = value < 0 ? null : Properties.Items[value];
+            }
+        }
+
+        /// <summary>
+        /// Выбранное значение списка
+        /// </summary>
+        public object SelectedItem
+        {
+            get
+            {
+                var index = SelectedIndex;
+                return index < 0 ? null : Properties.Items[index];
+            }
+            set
+            {
+                EditValue = value;
+            }
+        }
+
+        /// <summary>
+        /// Выбрано другое значение списка
+        /// </summary>
+        public event EventHandler SelectedIndexChanged;
+
+        protected override void OnTextChanged(EventArgs e)
+        {
+            base.OnTextChanged(e);
+            var index = SelectedIndex;
+            if (index != _selectedIndex)
+            {
+                _selectedIndex = index;
+                SelectedIndexChanged?.Invoke(this, EventArgs.Empty);
+            }
+        }
+
         protected override void OnButtonClick(ButtonPressedEventArgs e)
         {
             base.OnButtonClick(e);

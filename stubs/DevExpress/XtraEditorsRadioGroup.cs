@@ -61,8 +61,34 @@ namespace DevExpress.XtraEditors
                     button.Checked = Equals(((RadioGroupItem)button.Tag).Value, value);
                 }
                 EditValueChanged?.Invoke(this, EventArgs.Empty);
+                SelectedIndexChanged?.Invoke(this, EventArgs.Empty);
             }
         }
+
+        /// <summary>
+        /// Номер выбранного варианта (-1 - не выбран)
+        /// </summary>
+        public int SelectedIndex
+        {
+            get
+            {
+                return Properties.Items.FindIndex(x => Equals(x.Value, _editValue));
+            }
+            set
+            {
+                EditValue = value >= 0 && value < Properties.Items.Count ? Properties.Items[value].Value : null;
+            }
+        }
+
+        /// <summary>
+        /// Возникает при выборе другого варианта
+        /// </summary>
+        public event EventHandler SelectedIndexChanged;
+
+        /// <summary>
+        /// Менеджер меню
+        /// </summary>
+        public object MenuManager { get; set; }
 
         internal void AddButton(RadioGroupItem item)
         {

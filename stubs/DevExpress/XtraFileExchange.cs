@@ -236,16 +236,6 @@ namespace DevExpress.Utils
     }
 
     /// <summary>
-    /// Формат показа значения
-    /// </summary>
-    public class FormatInfo
-    {
-        public string FormatString { get; set; }
-
-        public FormatType FormatType { get; set; }
-    }
-
-    /// <summary>
     /// Сохранённые картинки коллекции
     /// </summary>
     public class ImageCollectionStreamer
@@ -255,50 +245,8 @@ namespace DevExpress.Utils
 
 namespace DevExpress.Data
 {
-    /// <summary>
-    /// Вид итога
-    /// </summary>
-    public enum SummaryItemType
-    {
-        Sum,
-        Min,
-        Max,
-        Count,
-        Average,
-        Custom,
-        None
-    }
 }
 
 namespace DevExpress.XtraGrid
 {
-    /// <summary>
-    /// Итог таблицы
-    /// </summary>
-    public class GridSummaryItem
-    {
-        public GridSummaryItem(DevExpress.Data.SummaryItemType summaryType, string fieldName, string displayFormat)
-        {
-            SummaryType = summaryType;
-            FieldName = fieldName;
-            DisplayFormat = displayFormat;
-        }
-
-        public DevExpress.Data.SummaryItemType SummaryType { get; set; }
-
-        public string FieldName { get; set; }
-
-        public string DisplayFormat { get; set; }
-    }
-
-    /// <summary>
-    /// Итог столбца
-    /// </summary>
-    public class GridColumnSummaryItem : GridSummaryItem
-    {
-        public GridColumnSummaryItem(DevExpress.Data.SummaryItemType summaryType, string fieldName, string displayFormat)
-            : base(summaryType, fieldName, displayFormat)
-        {
-        }
-    }
 }

@@ -114,6 +114,8 @@ namespace DevExpress.XtraLayout
     /// </summary>
     public abstract class BaseLayoutItem : Component, ISupportInitialize
     {
+        public bool Enabled { get; set; } = true;
+
         public string Name { get; set; }
 
         public string Text { get; set; }

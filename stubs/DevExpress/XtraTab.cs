@@ -1,4 +1,5 @@
 // Заглушка DevExpress (XtraTab): вкладки с видимостью страниц.
+using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
@@ -32,7 +33,34 @@ namespace DevExpress.XtraTab
                 SelectedTab = value;
             }
         }
-    }
+    
+
+        /// <summary>
+        /// Возникает при смене выбранной вкладки
+        /// </summary>
+        public event TabPageChangedEventHandler SelectedPageChanged;
+
+        protected override void OnSelectedIndexChanged(EventArgs e)
+        {
+            base.OnSelectedIndexChanged(e);
+            SelectedPageChanged?.Invoke(this, new TabPageChangedEventArgs(SelectedTabPage));
+        }
+
+        /// <summary>
+        /// Номер выбранной вкладки
+        /// </summary>
+        public int SelectedTabPageIndex
+        {
+            get
+            {
+                return SelectedIndex;
+            }
+            set
+            {
+                SelectedIndex = value;
+            }
+        }
+}
 
     /// <summary>
     /// Страница вкладок; скрытая страница убирается из заголовков и возвращается на своё место
@@ -72,4 +100,19 @@ namespace DevExpress.XtraTab
             }
         }
     }
+
+    /// <summary>
+    /// Данные события смены вкладки
+    /// </summary>
+    public class TabPageChangedEventArgs : EventArgs
+    {
+        public TabPageChangedEventArgs(XtraTabPage page)
+        {
+            Page = page;
+        }
+
+        public XtraTabPage Page { get; private set; }
+    }
+
+    public delegate void TabPageChangedEventHandler(object sender, TabPageChangedEventArgs e);
 }

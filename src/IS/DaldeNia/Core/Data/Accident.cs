@@ -356,5 +356,15 @@ namespace IS.DaldeNia.Core.Data
         /// Ключ: последствия для здоровья
         /// </summary>
         public long? AccidentHarmHealthType_Id { get; set; }
+
+        /// <summary>
+        /// Дата происшествия
+        /// </summary>
+        public DateTime AccidentDate { get; set; }
+
+        /// <summary>
+        /// Дорожно-транспортное происшествие
+        /// </summary>
+        public bool IsDtp { get; set; }
     }
 }

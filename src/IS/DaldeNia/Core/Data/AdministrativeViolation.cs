@@ -83,5 +83,15 @@ namespace IS.DaldeNia.Core.Data
         /// Идентификатор инспекции
         /// </summary>
         public long? Inspectorate_Id { get; set; }
+
+        /// <summary>
+        /// Наложенный штраф
+        /// </summary>
+        public decimal FineSum { get; set; }
+
+        /// <summary>
+        /// Оплачено
+        /// </summary>
+        public decimal PaidSum { get; set; }
     }
 }

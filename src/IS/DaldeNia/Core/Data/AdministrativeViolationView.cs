@@ -42,5 +42,30 @@ namespace IS.DaldeNia.Core.Data
         /// Сумма штрафа
         /// </summary>
         public decimal FineSum { get; set; }
+
+        /// <summary>
+        /// Месяц
+        /// </summary>
+        public int Month { get; set; }
+
+        /// <summary>
+        /// Год
+        /// </summary>
+        public int Year { get; set; }
+
+        /// <summary>
+        /// Составлено протоколов
+        /// </summary>
+        public int ViolationsCount { get; set; }
+
+        /// <summary>
+        /// Наложено штрафов
+        /// </summary>
+        public decimal PriceSum { get; set; }
+
+        /// <summary>
+        /// Оплачено штрафов
+        /// </summary>
+        public decimal PaidSum { get; set; }
     }
 }

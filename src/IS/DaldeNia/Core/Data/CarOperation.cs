@@ -1,3 +1,4 @@
+using System;
 using IS.DaldeNia.Platform.Core.Data;
 
 namespace IS.DaldeNia.Core.Data
@@ -71,5 +72,24 @@ namespace IS.DaldeNia.Core.Data
         /// Дата снятия с учёта
         /// </summary>
         public System.DateTime? DeregistrationDate { get; set; }
+
+        /// Инспекция
+        /// </summary>
+        public Inspectorate Inspectorate { get; set; }
+
+        /// <summary>
+        /// Ключ инспекции
+        /// </summary>
+        public long? Inspectorate_Id { get; set; }
+
+        /// <summary>
+        /// Дата операции
+        /// </summary>
+        public DateTime OperationDate { get; set; }
+
+        /// <summary>
+        /// Снятие с учёта
+        /// </summary>
+        public bool IsDeregistration { get; set; }
     }
 }

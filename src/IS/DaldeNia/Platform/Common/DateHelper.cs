@@ -35,5 +35,21 @@ namespace IS.DaldeNia.Platform.Common
         {
             return date.HasValue ? date.Value.ToString("dd.MM.yyyy") : string.Empty;
         }
+
+        /// <summary>
+        /// Названия месяцев в именительном падеже
+        /// </summary>
+        private static readonly string[] MonthNominative =
+        {
+            "Январь", "Февраль", "Март", "Апрель", "Май", "Июнь", "Июль", "Август", "Сентябрь", "Октябрь", "Ноябрь", "Декабрь"
+        };
+
+        /// <summary>
+        /// Наименование месяца в именительном падеже по номеру (1 - январь)
+        /// </summary>
+        public static string GetStringMonthNominative(this int month)
+        {
+            return MonthNominative[month - 1];
+        }
     }
 }

@@ -85,5 +85,6 @@ namespace IS.DaldeNia.UI.Common
             // Значения перечислений WPF и WinForms для кнопок, значков и ответов совпадают.
             return (MessageBoxResult)Forms.MessageBox.Show(MainForm, message, caption, (Forms.MessageBoxButtons)button, (Forms.MessageBoxIcon)image);
         }
+
     }
 }

@@ -78,5 +78,12 @@ namespace IS.DaldeNia.Platform.Core.Data
                 return Code + " " + Name;
             }
         }
+
+        /// <summary>
+        /// Краткое наименование инспекции
+        /// </summary>
+        /// Краткое наименование
+        /// </summary>
+        public string ShortInspectorateName { get; set; }
     }
 }

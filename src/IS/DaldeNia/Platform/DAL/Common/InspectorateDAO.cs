@@ -56,6 +56,7 @@ namespace IS.DaldeNia.Platform.DAL.Common
 
         /// <summary>
         /// Все инспекции, кроме нулевой (управления, код 0)
+        /// Инспекции без главной (код 0)
         /// </summary>
         public List<Inspectorate> GetAllWithoutZeroInspectorate()
         {

@@ -1,4 +1,6 @@
 using System;
+using System.Data.Entity.Validation;
+using System.Linq;
 using System.Linq.Expressions;
 using System.Windows.Input;
 using IS.DaldeNia.DAL.Common;
@@ -265,6 +267,15 @@ namespace IS.DaldeNia.UI.Common.ViewModels
         protected virtual void Cancel()
         {
             RaiseExecutionFinishedEvent(null);
+        }
+
+        /// <summary>
+        /// Показывает первую ошибку проверки сущности
+        /// </summary>
+        protected void ShowErrors(DbEntityValidationResult result, object entity)
+        {
+            var error = result.ValidationErrors.First();
+            _view.ShowMessage(error.ErrorMessage, System.Windows.MessageBoxButton.OK, System.Windows.MessageBoxImage.Warning);
         }
 
         /// <summary>

@@ -67,5 +67,6 @@ namespace IS.DaldeNia.UI.Common.ViewModels
             }
             return new RangeListCollectionView(items);
         }
+
     }
 }

@@ -48,6 +48,13 @@ namespace IS.DaldeNia.UI.Common.ViewModels.Controls
         /// <summary>
         /// Пояснение цвета строк (без действия)
         /// </summary>
-        ColorCommand
+        ColorCommand,
+
+        /// <summary>
+        /// Команда бизнес-операции
+        /// </summary>
+        /// Команда работы с записями
+        /// </summary>
+        Business
     }
 }
