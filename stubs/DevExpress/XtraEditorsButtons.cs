@@ -184,6 +184,21 @@ namespace DevExpress.XtraEditors.Repository
         {
         }
 
+        /// <summary>
+        /// Положение флажка
+        /// </summary>
+        public DevExpress.Utils.HorzAlignment GlyphAlignment { get; set; }
+
+        /// <summary>
+        /// Вид неопределённого значения
+        /// </summary>
+        public DevExpress.XtraEditors.Controls.StyleIndeterminate NullStyle { get; set; }
+
+        /// <summary>
+        /// Оформление
+        /// </summary>
+        public DevExpress.Utils.AppearanceObject Appearance { get; } = new DevExpress.Utils.AppearanceObject();
+
         public bool AutoHeight { get; set; }
 
         public string Name { get; set; }
