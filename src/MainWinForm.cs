@@ -19,7 +19,7 @@ namespace IS.DaldeNia.UI.NSI
             IsMdiContainer = true;
             Size = new System.Drawing.Size(1200, 760);
             WindowState = FormWindowState.Maximized;
-            var menu = new MenuStrip();
+            var menu = new MenuStrip { LayoutStyle = ToolStripLayoutStyle.Flow };
             var references = new ToolStripMenuItem("Справочники");
             AddScreen(references, "Виды действий", () => new ActionTypeDataWinForm().Execute(DataFormExecuteType.Open));
             AddScreen(references, "Аббревиатуры", () => new AbbreviationDataWinForm().Execute(DataFormExecuteType.Open));
