@@ -1,9 +1,11 @@
 using System;
 using System.Windows.Forms;
+using IS.DaldeNia.Core.Data;
 using IS.DaldeNia.Platform.Common;
 using IS.DaldeNia.Platform.Core.Data.Enum;
 using IS.DaldeNia.Platform.DAL.Common;
 using IS.DaldeNia.UI.Common;
+using IS.DaldeNia.UI.Common.ViewModels;
 using IS.DaldeNia.UI.NSI.WinForms;
 
 namespace IS.DaldeNia.UI.NSI
@@ -61,6 +63,7 @@ namespace IS.DaldeNia.UI.NSI
             var exchange = new ToolStripMenuItem("Обмен");
             AddScreen(exchange, "Запросы в ФССП", () => new CYNODORService.RegisterCYNODORRequestServiceDataWinForm().Execute(DataFormExecuteType.Open));
             AddScreen(exchange, "Реестр передачи файлов", () => new RegisterMessageFileDataWinForm().Execute(DataFormExecuteType.Open));
+            AddScreen(exchange, "Файлы квадрокоптера", () => new QuadcopterFileDataWinForm().Execute(DataFormExecuteType.Open));
             menu.Items.Add(exchange);
             var reports = new ToolStripMenuItem("Отчёты");
             AddScreen(reports, "Свод отчетов", () => new ReportSummaryDataWinForm().Execute(DataFormExecuteType.Open));
@@ -70,6 +73,17 @@ namespace IS.DaldeNia.UI.NSI
             MainMenuStrip = menu;
             Controls.Add(menu);
             MdiManager.MainForm = this;
+            ShowPersonCallback.CallbackEventHandler = (person, page) =>
+            {
+                if (person.IsPhysical)
+                {
+                    new PhysicalPersonEditWinForm().Execute(ExecuteType.Show, new PhysicalPerson { Id = person.Id });
+                }
+                else
+                {
+                    new JuridicalPersonEditWinForm().Execute(ExecuteType.Show, new JuridicalPerson { Id = person.Id });
+                }
+            };
         }
 
         private void AddScreen(ToolStripMenuItem menu, string caption, Action open)

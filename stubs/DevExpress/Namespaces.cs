@@ -55,3 +55,10 @@ namespace DevExpress.XtraBars.Docking2010
     {
     }
 }
+
+namespace DevExpress.XtraLayout.Customization
+{
+    internal static class LayoutCustomizationNamespace
+    {
+    }
+}

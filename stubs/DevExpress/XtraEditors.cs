@@ -75,8 +75,17 @@ namespace DevExpress.XtraEditors
         /// </summary>
         public IStyleController StyleController { get; set; }
 
+        private string _lastText;
+
+        /// <summary>
+        /// Значение до последнего изменения (null до первого изменения)
+        /// </summary>
+        public object OldEditValue { get; private set; }
+
         protected override void OnTextChanged(EventArgs e)
         {
+            OldEditValue = _lastText;
+            _lastText = Text;
             base.OnTextChanged(e);
             EditValueChanged?.Invoke(this, EventArgs.Empty);
         }

@@ -249,6 +249,30 @@ namespace DevExpress.XtraEditors.Controls
             Enabled = true;
         }
 
+        public EditorButton(ButtonPredefines kind, string caption, int width, bool enabled, bool visible, bool isLeft, ImageLocation imageLocation, System.Drawing.Image image, DevExpress.Utils.KeyShortcut shortcut, DevExpress.Utils.SerializableAppearanceObject appearance, string toolTip, object tag, DevExpress.Utils.SuperToolTip superTip, bool enableImageTransparency)
+        {
+            Kind = kind;
+            Enabled = enabled;
+            Caption = caption;
+            Visible = visible;
+            ToolTip = toolTip;
+        }
+
+        /// <summary>
+        /// Надпись кнопки
+        /// </summary>
+        public string Caption { get; set; }
+
+        /// <summary>
+        /// Кнопка видна
+        /// </summary>
+        public bool Visible { get; set; } = true;
+
+        /// <summary>
+        /// Подсказка кнопки
+        /// </summary>
+        public string ToolTip { get; set; }
+
         /// <summary>
         /// Вид кнопки
         /// </summary>

@@ -200,6 +200,10 @@ namespace DevExpress.Utils
     {
         private readonly ImageList _list = new ImageList();
 
+        public ImageCollection()
+        {
+        }
+
         public ImageCollection(IContainer container)
         {
             container.Add(this);

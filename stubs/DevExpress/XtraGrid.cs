@@ -396,6 +396,10 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         public GridOptionsBehavior OptionsBehavior { get; private set; }
 
+        public GridOptionsFilter OptionsFilter { get; } = new GridOptionsFilter();
+
+        public GridOptionsSelection OptionsSelection { get; } = new GridOptionsSelection();
+
         public System.Drawing.Rectangle CustomizationFormBounds { get; set; }
 
         /// <summary>
@@ -572,6 +576,14 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool ShowColumnHeaders { get; set; } = true;
 
         public DevExpress.XtraGrid.Views.Base.ShowFilterPanelMode ShowFilterPanelMode { get; set; }
+
+        public bool ShowDetailButtons { get; set; }
+
+        public bool ShowIndicator { get; set; }
+
+        public DevExpress.Utils.DefaultBoolean ShowHorizontalLines { get; set; }
+
+        public DevExpress.Utils.DefaultBoolean ShowVerticalLines { get; set; }
     }
 
     /// <summary>
@@ -677,6 +689,10 @@ namespace DevExpress.XtraGrid.Columns
         }
 
         public int Width { get; set; }
+
+        public int MinWidth { get; set; }
+
+        public int MaxWidth { get; set; }
 
         public DevExpress.Utils.AppearanceObject AppearanceHeader { get; } = new DevExpress.Utils.AppearanceObject();
 

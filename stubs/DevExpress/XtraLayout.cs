@@ -200,6 +200,8 @@ namespace DevExpress.XtraLayout
         /// </summary>
         public bool Expanded { get; set; } = true;
 
+        public bool ExpandButtonVisible { get; set; }
+
         public ControlBindingsCollection DataBindings
         {
             get { return _dataBindings ?? (_dataBindings = new ControlBindingsCollection(this)); }
@@ -276,6 +278,8 @@ namespace DevExpress.XtraLayout
         public ContentAlignment ControlAlignment { get; set; }
 
         public bool FillControlToClientArea { get; set; }
+
+        public int ImageToTextDistance { get; set; }
 
         internal override void ApplyVisible(bool visible)
         {

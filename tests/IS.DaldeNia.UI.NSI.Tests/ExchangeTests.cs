@@ -251,6 +251,30 @@ namespace IS.DaldeNia.UI.NSI.Tests
         }
 
         [Fact]
+        public void RecognisedCarShowsItsRegisteredCarAndTheStealingOnTheDate()
+        {
+            CarView car = new CarView { VIN = "BELARUS82100001" };
+            var operation = new CarOperation();
+            using (var unitOfWork = new UnitOfWork(false))
+            {
+                unitOfWork.Add(car);
+                unitOfWork.SaveChanges();
+                operation.Car_Id = car.Id;
+                unitOfWork.Add(operation);
+                unitOfWork.Add(new Stealing { Car_Id = car.Id, DateStealing = new DateTime(2026, 11, 1), DateReturn = new DateTime(2026, 11, 25) });
+                unitOfWork.SaveChanges();
+            }
+            var bll = new QuadcopterCarBLL(Current.UserRights, new UnitOfWork());
+
+            var view = bll.GetCarViewByQuadcopterCarId(operation.Id, new DateTime(2026, 11, 20));
+
+            Assert.Equal("BELARUS82100001", view.VIN);
+            Assert.Equal(new DateTime(2026, 11, 1), bll.GetStealingByCarView(view, new DateTime(2026, 11, 20)).DateStealing);
+            Assert.Null(bll.GetStealingByCarView(view, new DateTime(2026, 11, 26)).DateStealing);
+            Assert.Null(bll.GetCarViewByQuadcopterCarId(null, new DateTime(2026, 11, 20)).VIN);
+        }
+
+        [Fact]
         public void BrokenQuadcopterFileStopsTheImport()
         {
             var paths = WriteFolder("<QuadcopterRecognition><Car Number=\"1234\" /></QuadcopterRecognition>", "<QuadcopterRecognition>");

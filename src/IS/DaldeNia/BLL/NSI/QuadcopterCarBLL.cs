@@ -59,6 +59,36 @@ namespace IS.DaldeNia.BLL.NSI
         }
 
         /// <summary>
+        /// Машина найденной регистрации (пустая, если регистрация не найдена)
+        /// </summary>
+        public CarView GetCarViewByQuadcopterCarId(long? carOperationId, DateTime date)
+        {
+            var operation = carOperationId.HasValue ? _unitOfWork.Find<CarOperation>(carOperationId.Value) : null;
+            var car = operation != null && operation.Car_Id.HasValue ? _unitOfWork.DbSet<CarView>().FirstOrDefault(x => x.Id == operation.Car_Id.Value) : null;
+            return car ?? new CarView();
+        }
+
+        /// <summary>
+        /// Угон машины, не закончившийся возвратом к дате (пустой, если угона нет)
+        /// </summary>
+        public Stealing GetStealingByCarView(CarView carView, DateTime date)
+        {
+            var stealing = _unitOfWork.DbSet<Stealing>()
+                .Where(x => x.Car_Id == carView.Id && x.DateStealing <= date && (x.DateReturn == null || x.DateReturn > date))
+                .OrderByDescending(x => x.DateStealing)
+                .FirstOrDefault();
+            return stealing ?? new Stealing();
+        }
+
+        /// <summary>
+        /// Лицо по ключу
+        /// </summary>
+        public PersonView GetPersonView(long personId)
+        {
+            return _unitOfWork.DbSet<PersonView>().FirstOrDefault(x => x.Id == personId);
+        }
+
+        /// <summary>
         /// Регистрация с этим ГРЗ, действовавшая на дату, или null
         /// </summary>
         internal static CarOperation FindCarOperation(UnitOfWorkBase unitOfWork, string number, string seria, string region, DateTime date)

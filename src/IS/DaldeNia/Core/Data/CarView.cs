@@ -269,5 +269,85 @@ namespace IS.DaldeNia.Core.Data
         /// Окончание договора лизинга
         /// </summary>
         public DateTime? LeasingEndDate { get; set; }
+
+        /// <summary>
+        /// Документ о праве собственности
+        /// </summary>
+        public string OwnershipDocument { get; set; }
+
+        /// <summary>
+        /// Вид ограничения
+        /// </summary>
+        public string ConstraintTypeName { get; set; }
+
+        /// <summary>
+        /// Дата наложения ограничения
+        /// </summary>
+        public DateTime? ConstraintDate { get; set; }
+
+        /// <summary>
+        /// Основание наложения ограничения
+        /// </summary>
+        public string ConstraintReason { get; set; }
+
+        /// <summary>
+        /// Дата снятия ограничения
+        /// </summary>
+        public DateTime? ConstraintRemovalDate { get; set; }
+
+        /// <summary>
+        /// Основание снятия ограничения
+        /// </summary>
+        public string ConstraintRemovalReason { get; set; }
+
+        /// <summary>
+        /// Результат техосмотра
+        /// </summary>
+        public string CheckupResult { get; set; }
+
+        /// <summary>
+        /// Дата следующего техосмотра
+        /// </summary>
+        public DateTime? NextCheckupDate { get; set; }
+
+        /// <summary>
+        /// Выданный ПСМ
+        /// </summary>
+        public string IssuedPsm { get; set; }
+
+        /// <summary>
+        /// Кем выдан сданный ПСМ
+        /// </summary>
+        public string DiscardPsmIssued { get; set; }
+
+        /// <summary>
+        /// Дата выдачи сданного ПСМ
+        /// </summary>
+        public DateTime? DiscardPsmIssueDate { get; set; }
+
+        /// <summary>
+        /// Серия сданного свидетельства о регистрации
+        /// </summary>
+        public string DiscardSvrSerie { get; set; }
+
+        /// <summary>
+        /// Номер сданного свидетельства о регистрации
+        /// </summary>
+        public int? DiscardSvrNumber { get; set; }
+
+        /// <summary>
+        /// Кем выдано сданное свидетельство о регистрации
+        /// </summary>
+        public string DiscardSvrIssued { get; set; }
+
+        /// <summary>
+        /// Дата выдачи сданного свидетельства о регистрации
+        /// </summary>
+        public DateTime? DiscardSvrIssueDate { get; set; }
+
+        /// <summary>
+        /// Номер юридического дела машины
+        /// </summary>
+        public long? Number { get; set; }
     }
 }

@@ -272,6 +272,11 @@ namespace IS.DaldeNia.UI.Common.ViewModels
         }
 
         /// <summary>
+        /// Список только для просмотра
+        /// </summary>
+        public bool IsReadOnly { get; protected set; }
+
+        /// <summary>
         /// Список открыт для выбора записи
         /// </summary>
         protected bool IsSelectMode

@@ -64,5 +64,21 @@ namespace IS.DaldeNia.Core.Data.DTO.NSI
         /// В архиве
         /// </summary>
         public bool IsArchive { get; set; }
+
+        /// <summary>
+        /// В архиве (для подписи кнопки архива)
+        /// </summary>
+        public bool Archive
+        {
+            get { return IsArchive; }
+        }
+
+        /// <summary>
+        /// ГРЗ одной строкой
+        /// </summary>
+        public string FullGRZText
+        {
+            get { return (NumberGRZ + " " + SeriaGRZ + " " + RegionNumberGRZ).Trim(); }
+        }
     }
 }
