@@ -48,6 +48,7 @@ namespace IS.DaldeNia.UI.NSI
             var persons = new ToolStripMenuItem("Лица");
             AddScreen(persons, "Лица (владельцы)", () => new SelectedPersonDataWinForm().Execute(DataFormExecuteType.Open));
             AddScreen(persons, "Журнал QR-кодов", () => new QRCodeDataWinForm().Execute(DataFormExecuteType.Open));
+            AddScreen(persons, "Импорт плательщиков из Excel", PersonImport.PayerImporter.ImportFromFile);
             menu.Items.Add(persons);
             var carReferences = new ToolStripMenuItem("Справочники машин");
             AddScreen(carReferences, "Марки", () => new MarkDataWinForm().Execute(DataFormExecuteType.Open));

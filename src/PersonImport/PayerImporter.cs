@@ -1,8 +1,11 @@
+using System;
 using System.Collections.Generic;
+using System.Windows.Forms;
 using System.Linq;
 using IS.DaldeNia.Core.Data;
 using IS.DaldeNia.DAL.Common;
 using IS.DaldeNia.DAL.NSI;
+using IS.DaldeNia.UI.NSI.PersonImport.PersonProxyCreaterFolder;
 
 namespace IS.DaldeNia.UI.NSI.PersonImport
 {
@@ -11,6 +14,26 @@ namespace IS.DaldeNia.UI.NSI.PersonImport
     /// </summary>
     public static class PayerImporter
     {
+        /// <summary>
+        /// Загружает плательщиков из выбранной пользователем книги Excel: ошибки книги показываются, новые лица сохраняются
+        /// </summary>
+        public static void ImportFromFile()
+        {
+            var path = OpenFileDialogHelper.Show();
+            if (path == null)
+            {
+                return;
+            }
+            var creater = new PersonProxyCreater(path, null);
+            var errors = (creater.ErrorHeader + Environment.NewLine + creater.ListErrors).Trim();
+            if (errors.Length > 0)
+            {
+                MessageBox.Show(errors, "Импорт плательщиков", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
+            MessageBox.Show("Загружено плательщиков: " + Save(creater.ProxyPersonList), "Импорт плательщиков", MessageBoxButtons.OK, MessageBoxIcon.Information);
+        }
+
         /// <summary>
         /// Создаёт лиц по строкам книги и сохраняет тех, кого ещё нет в базе, каждого со своим номером дела; возвращает число сохранённых
         /// </summary>
