@@ -10,7 +10,7 @@ namespace IS.DaldeNia.UI.Common.ViewModels.Controls
     public class MyCommand : ICommand
     {
         private readonly Action _action;
-        private bool _isEnabled;
+        private readonly bool _isEnabled;
 
         /// <param name="action">Действие команды</param>
         /// <param name="isEnabled">Доступна ли команда</param>
@@ -39,22 +39,6 @@ namespace IS.DaldeNia.UI.Common.ViewModels.Controls
         /// Видна ли команда на панели
         /// </summary>
         public bool IsVisible { get; set; } = true;
-
-        /// <summary>
-        /// Доступна ли команда
-        /// </summary>
-        public bool IsEnabled
-        {
-            get
-            {
-                return _isEnabled;
-            }
-            set
-            {
-                _isEnabled = value;
-                CanExecuteChanged?.Invoke(this, EventArgs.Empty);
-            }
-        }
 
         /// <summary>
         /// Изменение доступности команды
