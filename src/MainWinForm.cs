@@ -47,6 +47,9 @@ namespace IS.DaldeNia.UI.NSI
             menu.Items.Add(universalQueries);
             var persons = new ToolStripMenuItem("Лица");
             AddScreen(persons, "Лица (владельцы)", () => new SelectedPersonDataWinForm().Execute(DataFormExecuteType.Open));
+            AddScreen(persons, "Идентификаторы ГИС ГМП лица", () => SelectPerson(person => new ShowPersonGISGMPIdentifierForm(person.Id).ShowDialog(this)));
+            AddScreen(persons, "Платёжное поручение", () => SelectPerson(person => new PaymentDocumentPrintWinForm().Execute(ExecuteType.Create, null, null, person.Id, true)));
+            AddScreen(persons, "Квитанция", () => SelectPerson(person => new PaymentDocumentPrintWinForm().Execute(ExecuteType.Create, null, null, person.Id, false)));
             AddScreen(persons, "Журнал QR-кодов", () => new QRCodeDataWinForm().Execute(DataFormExecuteType.Open));
             AddScreen(persons, "Импорт плательщиков из Excel", PersonImport.PayerImporter.ImportFromFile);
             menu.Items.Add(persons);
@@ -85,6 +88,14 @@ namespace IS.DaldeNia.UI.NSI
                     new JuridicalPersonEditWinForm().Execute(ExecuteType.Show, new JuridicalPerson { Id = person.Id });
                 }
             };
+        }
+
+        /// <summary>
+        /// Выбор лица из списка; action получает выбранное лицо
+        /// </summary>
+        private static void SelectPerson(AfterExecuteAction<PersonView> action)
+        {
+            new SelectedPersonDataWinForm().Execute(DataFormExecuteType.Select, action);
         }
 
         private void AddScreen(ToolStripMenuItem menu, string caption, Action open)

@@ -136,6 +136,25 @@ namespace IS.DaldeNia.UI.NSI.Tests
             Assert.Equal(new long?[] { 41, 42, 43 }, new PersonDAO(new UnitOfWork()).GetAll().Select(e => e.Number).OrderBy(e => e));
         }
 
+        [WpfFact("PaymentDocumentPrintViewModel (RangeListCollectionView)")]
+        public void PaymentOrderPrintStoresItsQrCodeWithTheSumAndPayerName()
+        {
+            Program.LoadReferenceData(Path.Combine(Path.GetDirectoryName(typeof(Program).Assembly.Location), "Data", "ReferenceData.xml"));
+            Program.SignIn("admin");
+            Save(new PhysicalPerson { Name = "ИВАНОВ ИВАН ИВАНОВИЧ", Surname = "ИВАНОВ", IsActive = true });
+            var form = new WinForms.PaymentDocumentPrintWinForm();
+            var viewModel = new Forms.PaymentDocument.PaymentDocumentPrintViewModel(new PersonDAO(new UnitOfWork()).GetAll().Single().Id, true, form);
+            viewModel.Price = 150.5m;
+            viewModel.PrintQRCode = true;
+
+            viewModel.OkCommand.Execute(null);
+
+            var code = Assert.Single(new UnitOfWork().DbSet<QRCode>().ToList());
+            Assert.True(code.IsPP);
+            Assert.Contains("|Sum=150.50|", code.Code);
+            Assert.Contains("|lastName=ИВАНОВ|firstName=ИВАН|middleName=ИВАНОВИЧ", code.Code);
+        }
+
         [Fact]
         public void QrJournalShowsCodesOfTheInspectorsOfOneInspectorate()
         {
