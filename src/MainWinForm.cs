@@ -68,11 +68,26 @@ namespace IS.DaldeNia.UI.NSI
             AddScreen(exchange, "Запросы в ФССП", () => new CYNODORService.RegisterCYNODORRequestServiceDataWinForm().Execute(DataFormExecuteType.Open));
             AddScreen(exchange, "Реестр передачи файлов", () => new RegisterMessageFileDataWinForm().Execute(DataFormExecuteType.Open));
             AddScreen(exchange, "Файлы квадрокоптера", () => new QuadcopterFileDataWinForm().Execute(DataFormExecuteType.Open));
+            var usmt = new ToolStripMenuItem("Сведения для реестра УСМТ");
+            AddScreen(usmt, "Ограничение регистрационных действий", () => new WinForms.USMT.USMTCarRestrictionAboutRegistrationEditWinForm().Execute(ExecuteType.Create, null));
+            AddScreen(usmt, "Списанные и похищенные бланки", () => new WinForms.USMT.USMTWrittenOrStealingSpecialDocumentEditWinForm().Execute(ExecuteType.Create, null));
+            AddScreen(usmt, "Недействительные документы", () => new WinForms.USMT.USMTUnavailableDocumentsEditWinForm().Execute(ExecuteType.Create, null));
+            AddScreen(usmt, "Исключение ограничения из реестра", () => new WinForms.USMT.USMTExcludeDateFromTheRegistryEditWinForm().Execute(ExecuteType.Create, null, null, 1));
+            AddScreen(usmt, "Исключение бланков из реестра", () => new WinForms.USMT.USMTExcludeDateFromTheRegistryEditWinForm().Execute(ExecuteType.Create, null, null, 2));
+            AddScreen(usmt, "Исключение документов из реестра", () => new WinForms.USMT.USMTExcludeDateFromTheRegistryEditWinForm().Execute(ExecuteType.Create, null, null, 3));
+            exchange.DropDownItems.Add(usmt);
             menu.Items.Add(exchange);
             var reports = new ToolStripMenuItem("Отчёты");
             AddScreen(reports, "Свод отчетов", () => new ReportSummaryDataWinForm().Execute(DataFormExecuteType.Open));
             AddScreen(reports, "Аналитические диаграммы", () => MdiManager.Show(new DiagrammsWinForm()));
             AddScreen(reports, "Журналы", () => MdiManager.Show(new LogsWinForm()));
+            var statements = new ToolStripMenuItem("Бланки заявлений на ТО");
+            foreach (var personGroup in new[] { "физ.", "юр." })
+            {
+                AddScreen(statements, "Для " + personGroup + " лиц на одну машину", () => Print.Checkup.PrintDeclarationInspectionCheckupPersonOneCarEmpty(@"Бланки\Заявление на проведение ТО для " + personGroup + " лиц на одну машину.dot"));
+                AddScreen(statements, "Для " + personGroup + " лиц на группу машин", () => Print.Checkup.PrintDeclarationInspectionCheckupPersonGroupCarEmpty(@"Бланки\Заявление на проведение ТО для " + personGroup + " лиц на группу машин.dot"));
+            }
+            reports.DropDownItems.Add(statements);
             menu.Items.Add(reports);
             MainMenuStrip = menu;
             Controls.Add(menu);

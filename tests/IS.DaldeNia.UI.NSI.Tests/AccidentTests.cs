@@ -108,6 +108,20 @@ namespace IS.DaldeNia.UI.NSI.Tests
         }
 
         [Fact]
+        public void BlankGroupStatementGetsPaymentLineAndThreeEmptyRows()
+        {
+            Checkup.PrintDeclarationInspectionCheckupPersonGroupCarEmpty(@"Бланки\Заявление на проведение ТО для юр. лиц на группу машин.dot");
+
+            var file = new DirectoryInfo(OfficeFolder).GetFiles("*.docx").OrderBy(x => x.LastWriteTime).Last();
+            using (var document = WordprocessingDocument.Open(file.FullName, false))
+            {
+                var body = document.MainDocumentPart.Document.Body;
+                Assert.Contains("PAYMENTS1: № _______________ от \"_____\" _____ 20_____г.", body.Elements<Paragraph>().Select(x => x.InnerText));
+                Assert.Equal(5, body.Elements<Table>().Single().Elements<TableRow>().Count());
+            }
+        }
+
+        [Fact]
         public void GroupStatementFillsBookmarksAndAddsCarRowsAfterHeader()
         {
             var person = new PhysicalPerson { Surname = "Иванов", Firstname = "Иван", Inn = "770000000001", EmpoweredFirstname = "Павел" };

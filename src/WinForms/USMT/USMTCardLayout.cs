@@ -29,7 +29,7 @@ namespace IS.DaldeNia.UI.NSI.WinForms.USMT
             where T : Control
         {
             editor.Dock = DockStyle.Fill;
-            panel.Controls.Add(new Label { Text = caption, AutoSize = true, Anchor = AnchorStyles.Left });
+            panel.Controls.Add(new Label { Text = caption, AutoSize = true, Anchor = AnchorStyles.Left | AnchorStyles.Top });
             panel.Controls.Add(editor);
             return editor;
         }
