@@ -232,10 +232,6 @@ namespace DevExpress.XtraBars
 
         public bool AllowQuickCustomization { get; set; }
 
-        public bool DrawSizeGrip { get; set; }
-
-        public bool MultiLine { get; set; }
-
         public bool AllowRename { get; set; }
     }
 

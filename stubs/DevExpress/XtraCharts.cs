@@ -312,8 +312,6 @@ namespace DevExpress.XtraCharts
 
         public SeriesLabel Label { get; private set; }
 
-        public ScaleType ArgumentScaleType { get; set; }
-
         /// <summary>
         /// Точки серии: подпись аргумента и значение
         /// </summary>
@@ -374,17 +372,6 @@ namespace DevExpress.XtraCharts
         /// Видимость серии
         /// </summary>
         public abstract bool Visible { get; set; }
-    }
-
-    /// <summary>
-    /// Тип шкалы аргумента
-    /// </summary>
-    public enum ScaleType
-    {
-        Auto,
-        Qualitative,
-        Numerical,
-        DateTime
     }
 
     /// <summary>

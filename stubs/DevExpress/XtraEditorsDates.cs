@@ -46,8 +46,6 @@ namespace DevExpress.XtraEditors.Mask
 
         public bool UseMaskAsDisplayFormat { get; set; }
 
-        public bool IgnoreMaskBlank { get; set; }
-
         public bool ShowPlaceHolders { get; set; }
     }
 }

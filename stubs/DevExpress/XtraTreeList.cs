@@ -62,12 +62,6 @@ namespace DevExpress.XtraTreeList
             return node == null ? null : node.Record;
         }
 
-        public TreeListNode FocusedNode
-        {
-            get { return SelectedNode as TreeListNode; }
-            set { SelectedNode = value; }
-        }
-
         protected void BuildNodes()
         {
             BeginUpdate();

@@ -41,8 +41,8 @@ namespace IS.DaldeNia.UI.NSI.Tests
                 texts = new[] { moduleName.Text, name.Text };
                 readOnly = new[] { moduleName.ReadOnly, name.ReadOnly };
                 var buttons = (EditFormButtonsControl)form.Controls.Find("editFormButtonsControl1", true)[0];
-                okEnabled = buttons.OkButton.Enabled;
-                buttons.CancelButton.PerformClick();
+                okEnabled = buttons.btnOk.Enabled;
+                buttons.btnCancel.PerformClick();
             };
 
             form.Execute(ExecuteType.Show, new ActionType { Id = 1 }, item => result = item);

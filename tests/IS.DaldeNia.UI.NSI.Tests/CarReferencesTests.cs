@@ -66,7 +66,7 @@ namespace IS.DaldeNia.UI.NSI.Tests
                 var name = Find<TextBox>(form, "textEdit0");
                 name.Text = "Трактор колёсный";
                 name.DataBindings[0].WriteValue();
-                Find<EditFormButtonsControl>(form, "editFormButtonsControl1").OkButton.PerformClick();
+                Find<EditFormButtonsControl>(form, "editFormButtonsControl1").btnOk.PerformClick();
             };
 
             form.Execute(ExecuteType.Create, null, item => result = item, new MarkGroup { Id = 1 });
@@ -93,7 +93,7 @@ namespace IS.DaldeNia.UI.NSI.Tests
             {
                 number = Find<TextBox>(form, "textEdit0").Text;
                 readOnly = Find<TextBox>(form, "textEdit0").ReadOnly;
-                Find<EditFormButtonsControl>(form, "editFormButtonsControl1").CancelButton.PerformClick();
+                Find<EditFormButtonsControl>(form, "editFormButtonsControl1").btnCancel.PerformClick();
             };
 
             form.Execute(ExecuteType.Info, new Certificate { Id = 1 }, null, new OriginFactory { Id = 1 });

@@ -302,7 +302,7 @@ namespace IS.DaldeNia.UI.NSI.Tests
                 var edits = new[] { "edit1", "edit2", "edit7" }.Select(x => (System.Windows.Forms.TextBox)form.Controls.Find(x, true)[0]).ToArray();
                 texts = edits.Select(x => x.Text).ToArray();
                 readOnly = edits.All(x => x.ReadOnly);
-                ((EditFormButtonsControl)form.Controls.Find("editFormButtonsControl1", true)[0]).CancelButton.PerformClick();
+                ((EditFormButtonsControl)form.Controls.Find("editFormButtonsControl1", true)[0]).btnCancel.PerformClick();
             };
 
             form.Execute(ExecuteType.Show, new CYNODORResolutionSPI { Id = 1 });

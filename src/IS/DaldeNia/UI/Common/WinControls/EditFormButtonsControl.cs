@@ -53,28 +53,6 @@ namespace IS.DaldeNia.UI.Common.WinControls
         }
 
         /// <summary>
-        /// Кнопка "ОК"
-        /// </summary>
-        public SimpleButton OkButton
-        {
-            get
-            {
-                return _okButton;
-            }
-        }
-
-        /// <summary>
-        /// Кнопка "Отмена"
-        /// </summary>
-        public SimpleButton CancelButton
-        {
-            get
-            {
-                return _cancelButton;
-            }
-        }
-
-        /// <summary>
         /// Кнопка "ОК" для форм, которые сами назначают ей действие
         /// </summary>
         public SimpleButton btnOk
