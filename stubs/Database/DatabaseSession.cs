@@ -1,5 +1,6 @@
 // Заглушка сервера SQL Server: соединение одной единицы работы с хранилищем в памяти.
 // Изменения видны другим единицам работы только после SaveChanges; без сохранения они теряются.
+// Прочитанная заново строка, которую эта единица работы не меняла, получает сохранённые другими значения.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -71,6 +72,19 @@ namespace Stubs.Database
                 return;
             }
             _deleted.Add(entity);
+        }
+
+        /// <summary>
+        /// Забывает сущность: сохранение её не запишет, следующее чтение возьмёт строку из хранилища заново
+        /// </summary>
+        public void Detach(object entity)
+        {
+            _added.RemoveAll(x => ReferenceEquals(x, entity));
+            foreach (var key in _identityMap.Where(x => ReferenceEquals(x.Value, entity)).Select(x => x.Key).ToList())
+            {
+                _identityMap.Remove(key);
+            }
+            _originals.Remove(entity);
         }
 
         /// <summary>
@@ -224,11 +238,25 @@ namespace Stubs.Database
             var key = Tuple.Create(type, id);
             if (map.TryGetValue(key, out entity))
             {
+                Dictionary<string, object> original;
+                if (_tracking && _originals.TryGetValue(entity, out original) && !ReferenceEquals(original, row) && SameValues(ReadValues(entity), original))
+                {
+                    Fill(entity, row, map);
+                }
                 return entity;
             }
             entity = Activator.CreateInstance(type, true);
             map.Add(key, entity);
-            var metadata = EntityMetadata.Get(type);
+            Fill(entity, row, map);
+            return entity;
+        }
+
+        /// <summary>
+        /// Переносит в сущность значения строки хранилища; ссылки ищет по ключам
+        /// </summary>
+        private void Fill(object entity, Dictionary<string, object> row, Dictionary<Tuple<Type, long>, object> map)
+        {
+            var metadata = EntityMetadata.Get(entity.GetType());
             foreach (var property in metadata.Scalars)
             {
                 object value;
@@ -240,16 +268,17 @@ namespace Stubs.Database
             foreach (var reference in metadata.References)
             {
                 var foreignKey = ToId(reference.ForeignKey.GetValue(entity));
-                if (foreignKey != null)
-                {
-                    reference.Navigation.SetValue(entity, Find(reference.Navigation.PropertyType, foreignKey.Value, map));
-                }
+                reference.Navigation.SetValue(entity, foreignKey == null ? null : Find(reference.Navigation.PropertyType, foreignKey.Value, map));
             }
             if (_tracking)
             {
                 _originals[entity] = row;
             }
-            return entity;
+        }
+
+        private static bool SameValues(Dictionary<string, object> values, Dictionary<string, object> original)
+        {
+            return values.All(x => original.ContainsKey(x.Key) && (x.Value is byte[] && original[x.Key] is byte[] ? ((byte[])x.Value).SequenceEqual((byte[])original[x.Key]) : Equals(x.Value, original[x.Key])));
         }
 
         private static Dictionary<string, object> ReadValues(object entity)

@@ -52,5 +52,33 @@ namespace IS.DaldeNia.UI.NSI.Tests
             Assert.False(okEnabled);
             Assert.Null(result);
         }
+
+        [Fact]
+        public void OkSavesTheFocusedFieldAndWritesNoUntouchedField()
+        {
+            using (var unitOfWork = new UnitOfWork(false))
+            {
+                new ActionTypeDAO(unitOfWork).Add(new ActionType { ModuleName = "НСИ", Name = "Изменение справочника" });
+                unitOfWork.SaveChanges();
+            }
+            var untouchedWrites = 0;
+            ActionType result = null;
+            var form = new ActionTypeEditWinForm();
+            form.Shown += (sender, e) =>
+            {
+                var moduleName = (TextBox)form.Controls.Find("textEdit1", true)[0];
+                var name = (TextBox)form.Controls.Find("textEdit2", true)[0];
+                name.Focus();
+                moduleName.DataBindings[0].Parse += (s, args) => untouchedWrites += form.DialogResult == DialogResult.None ? 1 : 0;
+                name.Text = "Удаление справочника";
+                ((EditFormButtonsControl)form.Controls.Find("editFormButtonsControl1", true)[0]).btnOk.PerformClick();
+            };
+
+            form.Execute(ExecuteType.Edit, new ActionType { Id = 1 }, item => result = item);
+
+            Assert.Equal("Удаление справочника", new ActionTypeDAO(new UnitOfWork()).GetById(1).Name);
+            Assert.Equal(0, untouchedWrites);
+            Assert.NotNull(result);
+        }
     }
 }

@@ -162,6 +162,25 @@ namespace IS.DaldeNia.UI.NSI.Tests
             Assert.Equal(2, AdministrationDAO.GetLoginAttemtsBetween(DateTime.Today.AddDays(-3), DateTime.Today.AddDays(-1).AddHours(1)).Count);
             Assert.True(AdministrationDAO.UserWasActive("petrov", 4));
             Assert.False(AdministrationDAO.UserWasActive("petrov", 2));
+            Assert.True(AdministrationDAO.UserWasActive("ivanov", 0));
+        }
+
+        [Fact]
+        public void OptionDroppedFromLocalIsNeitherSavedNorDeletedAndNullIsIgnored()
+        {
+            StoreOptions("0");
+            using (var unitOfWork = new UnitOfWork(false))
+            {
+                var dao = new OptionDAO(unitOfWork);
+                dao.DeleteFromLocal(null);
+                var cached = dao.GetByOptionTypeId(260);
+                cached.ValueData = "15";
+                dao.DeleteFromLocal(cached);
+                dao.GetByOptionTypeId(260).ValueData = "30";
+                unitOfWork.SaveChanges();
+            }
+
+            Assert.Equal("30", new OptionDAO(new UnitOfWork()).GetByOptionTypeId(260).ValueData);
         }
     }
 }

@@ -214,5 +214,30 @@ namespace IS.DaldeNia.UI.NSI.Tests
             var own = AddMarkRequestBLL.GetAddMarkRequestView(false, rows, 7).Single();
             Assert.Equal(new object[] { "Т-40", "Утверждена" }, new object[] { own.Name, own.StatusName });
         }
+
+        [Fact]
+        public void ListUnitOfWorkSavesDeactivationAndSeesWhatACardSaved()
+        {
+            using (var unitOfWork = new UnitOfWork(false))
+            {
+                new CertificateDAO(unitOfWork).Add(new Certificate { Number = "А-1", IsActive = true });
+                new CertificateDAO(unitOfWork).Add(new Certificate { Number = "А-2", IsActive = true });
+                unitOfWork.SaveChanges();
+            }
+            using (var list = new UnitOfWork(false))
+            {
+                var dao = new CertificateDAO(list);
+                dao.GetAll();
+                dao.DiactivateAndCommit(1);
+                using (var card = new UnitOfWork(false))
+                {
+                    new CertificateDAO(card).GetById(2).Number = "Б-2";
+                    card.SaveChanges();
+                }
+
+                Assert.Equal("Б-2", dao.GetAll().Single(x => x.Id == 2).Number);
+            }
+            Assert.False(new CertificateDAO(new UnitOfWork()).GetById(1).IsActive);
+        }
     }
 }

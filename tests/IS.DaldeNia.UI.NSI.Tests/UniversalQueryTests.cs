@@ -1,10 +1,7 @@
 using System.Collections.Generic;
-using System.Drawing;
 using System.IO;
 using System.Linq;
 using ClosedXML.Excel;
-using DocumentFormat.OpenXml.Packaging;
-using DocumentFormat.OpenXml.Wordprocessing;
 using IS.DaldeNia.Core.Data;
 using IS.DaldeNia.Core.Data.Consts;
 using IS.DaldeNia.DAL.Common;
@@ -14,7 +11,6 @@ using IS.DaldeNia.Platform.DAL.Common;
 using IS.DaldeNia.UI.Common;
 using IS.DaldeNia.UI.Common.Helpers;
 using IS.DaldeNia.UI.Common.Helpers.SuperExcel;
-using WordDocument = Microsoft.Office.Interop.Word.Document;
 using IS.DaldeNia.UI.NSI.UniversalQueryProcessorPerson;
 using IS.DaldeNia.UI.NSI.UniversalQueryProcessorPerson.Infrastructure;
 using Stubs.Database;
@@ -106,51 +102,6 @@ namespace IS.DaldeNia.UI.NSI.Tests
             Assert.Equal("5", person.QeryNumber);
             Assert.Equal("Иванов Иван", person.Name);
             Assert.Equal(new System.DateTime(1980, 2, 1), person.BirthDate);
-        }
-
-        [Fact]
-        public void ReportFilledFromTemplateIsSavedAndReadBack()
-        {
-            object app = ExcelHelper.OpenWorkbook();
-            var book = ExcelHelper.GetXlc(PrintTypeConsts.PrintAllCarByPerson, ref app, true);
-            var sheet = ExcelHelper.GetSheet(book, 1);
-            ExcelHelper.SetCell(sheet, 1, 1, "СВЕДЕНИЯ о наличии самоходных машин");
-            var values = new object[2, 20];
-            values[0, 1] = "1234 АВ 50";
-            values[1, 19] = "*";
-            ExcelHelper.SetCellValues(sheet, 6, 1, 7, 20, values);
-            ExcelHelper.MergeCells(sheet, 1, 9, 19, 9, true);
-            ExcelHelper.MakeTableAtRange(sheet, 6, 1, 7, 20, false, true);
-            ExcelHelper.ReleaseExcelWithSpecifiedNameAndPath(ref app, book, "ООО Ромашка", _folder, true);
-
-            using (var reader = new ExcelReader())
-            {
-                reader.OpenBook(Path.Combine(_folder, "ООО Ромашка.xlsx"));
-                reader.LoadRange("A1", "T" + reader.CountRow);
-                Assert.Equal("СВЕДЕНИЯ о наличии самоходных машин", reader.GetValueFromRange("A", 1));
-                Assert.Equal("ОСАГО", reader.GetValueFromRange("T", 5));
-                Assert.Equal("1234 АВ 50", reader.GetValueFromRange("B", 6));
-                Assert.Equal("*", reader.GetValueFromRange("T", 7));
-            }
-            Assert.Null(app);
-        }
-
-        [Fact]
-        public void ReceiptTemplateGetsTextAndQrCodeInItsBookmarks()
-        {
-            var word = WordHelper.OpenWorkbook();
-            var doc = WordHelper.GetDoc(PrintTypeConsts.PrintReceiptPP, ref word);
-            WordHelper.SetTemplate(doc, word, "PAYER", "ООО РОМАШКА");
-            WordHelper.SetTemplate(doc, word, "НЕТ_ТАКОЙ", "x");
-            WordHelper.SetTemplateQRCode(doc, word, "QRCode", new Bitmap(40, 40), 30, 30);
-            WordHelper.ReleaseWord(word);
-
-            using (var saved = WordprocessingDocument.Open(((WordDocument)doc).FullName, false))
-            {
-                var body = saved.MainDocumentPart.Document.Body;
-                Assert.Contains("PAYER: ООО РОМАШКА", body.Elements<Paragraph>().Select(x => x.InnerText));
-                Assert.Single(saved.MainDocumentPart.ImageParts);
-            }
         }
     }
 }

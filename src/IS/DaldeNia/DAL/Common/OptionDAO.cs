@@ -18,7 +18,10 @@ namespace IS.DaldeNia.DAL.Common
         /// </summary>
         public void DeleteFromLocal(Option option)
         {
-            _unitOfWork.Remove(option);
+            if (option != null)
+            {
+                _unitOfWork.Detach(option);
+            }
         }
     }
 }

@@ -21,10 +21,14 @@ namespace IS.DaldeNia.Platform.DAL.Common
         }
 
         /// <summary>
-        /// Входил ли пользователь успешно за последние days дней
+        /// Входил ли пользователь успешно за последние days дней; при days = 0 (блокировка выключена) - всегда да
         /// </summary>
         public static bool UserWasActive(string login, int days)
         {
+            if (days == 0)
+            {
+                return true;
+            }
             using (var unitOfWork = new UnitOfWork())
             {
                 var since = DateTime.Now.AddDays(-days);

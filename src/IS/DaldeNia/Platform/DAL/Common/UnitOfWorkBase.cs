@@ -66,6 +66,14 @@ namespace IS.DaldeNia.Platform.DAL.Common
         }
 
         /// <summary>
+        /// Убирает сущность из единицы работы: её изменения не сохраняются
+        /// </summary>
+        public void Detach(object entity)
+        {
+            _session.Detach(entity);
+        }
+
+        /// <summary>
         /// Перечитывает сущности типа T из базы данных при следующем обращении
         /// </summary>
         public void Reload<T>()

@@ -42,17 +42,15 @@ namespace IS.DaldeNia.UI.Common.ViewModels
         /// Модель списка, которая сама строит панель и загружает записи после разбора параметров
         /// </summary>
         protected AbstractDataViewModel(DataFormExecuteType executeType, TView view, object[] properties)
-            : base(new UnitOfWork())
+            : base(new UnitOfWork(false))
         {
             Initialize(executeType, view);
         }
 
         protected AbstractDataViewModel(DataFormExecuteType executeType, TView view)
-            : base(new UnitOfWork())
+            : base(new UnitOfWork(false))
         {
             Initialize(executeType, view);
-            CreateToolBar();
-            ChangeToolbarVisibility();
             RefreshCollection();
         }
 
@@ -190,6 +188,22 @@ namespace IS.DaldeNia.UI.Common.ViewModels
         /// Панели инструментов
         /// </summary>
         public ObservableCollection<BarModel> Bars { get; private set; }
+
+        /// <summary>
+        /// Панели инструментов для представления: строятся при первом обращении, когда конструктор наследника уже отработал
+        /// </summary>
+        ObservableCollection<BarModel> IAbstractDataViewModel.Bars
+        {
+            get
+            {
+                if (Bars.Count == 0)
+                {
+                    CreateToolBar();
+                    ChangeToolbarVisibility();
+                }
+                return Bars;
+            }
+        }
 
         /// <summary>
         /// Выбранная запись
@@ -361,7 +375,10 @@ namespace IS.DaldeNia.UI.Common.ViewModels
         /// </summary>
         protected virtual void EditWithCheck()
         {
-            Edit();
+            if (CheckCanEdit(SelectedItem as DomainObject))
+            {
+                Edit();
+            }
         }
 
         /// <summary>

@@ -48,9 +48,9 @@ namespace IS.DaldeNia.UI.Common.ViewModels
             _executeType = executeType;
             _view = view;
             Client = GetDAO<TDAO>();
-            if (executeType == ExecuteType.Create)
+            if (executeType == ExecuteType.Create || executeType == ExecuteType.AddingForACopy || executeType == ExecuteType.Registration || executeType == ExecuteType.RegistrationDuplicateData || executeType == ExecuteType.CreateByExternal)
             {
-                Model = item ?? Activator.CreateInstance<T>();
+                Model = executeType == ExecuteType.Create && item != null ? item : Activator.CreateInstance<T>();
                 GetDAO<TDAO>().Add(Model);
             }
             else if (item != null && (executeType == ExecuteType.NewVersion || executeType == ExecuteType.EditVersion || executeType == ExecuteType.TransferFromKUM || executeType == ExecuteType.DublicateRegistration))

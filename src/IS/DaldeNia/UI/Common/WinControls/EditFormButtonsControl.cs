@@ -21,8 +21,8 @@ namespace IS.DaldeNia.UI.Common.WinControls
             _cancelButton = new SimpleButton { Text = "Отмена", Width = 90, Anchor = AnchorStyles.Top | AnchorStyles.Right };
             _okButton.Click += (sender, e) =>
             {
-                // Поля ввода отдают значения в привязки до сохранения.
-                WriteBindings(FindForm());
+                // Поле ввода с фокусом отдаёт значение в привязку до сохранения, как при его проверке.
+                WriteActiveBindings(FindForm());
                 Run(_viewModel.OkCommand);
             };
             _cancelButton.Click += (sender, e) => Run(_viewModel.CancelCommand);
@@ -81,20 +81,18 @@ namespace IS.DaldeNia.UI.Common.WinControls
             _okButton.Location = new System.Drawing.Point(_cancelButton.Left - _okButton.Width - 6, 6);
         }
 
-        private static void WriteBindings(Control parent)
+        private static void WriteActiveBindings(ContainerControl container)
         {
-            if (parent == null)
+            var control = container == null ? null : container.ActiveControl;
+            if (control == null)
             {
                 return;
             }
-            foreach (Control control in parent.Controls)
+            foreach (System.Windows.Forms.Binding binding in control.DataBindings)
             {
-                foreach (System.Windows.Forms.Binding binding in control.DataBindings)
-                {
-                    binding.WriteValue();
-                }
-                WriteBindings(control);
+                binding.WriteValue();
             }
+            WriteActiveBindings(control as ContainerControl);
         }
 
         private void Run(System.Windows.Input.ICommand command)

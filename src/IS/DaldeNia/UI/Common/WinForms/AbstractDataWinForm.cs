@@ -5,7 +5,7 @@ using IS.DaldeNia.UI.Common.ViewModels;
 namespace IS.DaldeNia.UI.Common.WinForms
 {
     /// <summary>
-    /// Базовый список записей типа T: для выбора открывается модально, иначе - окном главной формы
+    /// Базовый список записей типа T: для выбора (или с действием после выбора) открывается модально, иначе - окном главной формы
     /// </summary>
     public class AbstractDataWinForm<T> : AbstractWinForm, IExecutableDataForm<T>
         where T : class
@@ -57,6 +57,10 @@ namespace IS.DaldeNia.UI.Common.WinForms
 
         public void Execute(DataFormExecuteType executeType, AfterExecuteAction<T> afterExecuteAction = null, params object[] properties)
         {
+            if (afterExecuteAction != null && executeType != DataFormExecuteType.SelectWithCreate)
+            {
+                executeType = DataFormExecuteType.Select;
+            }
             _viewModel = CreateDataViewModel(executeType, properties);
             FormClosed += (sender, e) => _viewModel.Dispose();
             if (executeType == DataFormExecuteType.Select || executeType == DataFormExecuteType.SelectWithCreate || executeType == DataFormExecuteType.SingleChoice)
