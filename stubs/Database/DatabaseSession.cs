@@ -123,12 +123,15 @@ namespace Stubs.Database
                         var children = collection.GetValue(entities[i]) as System.Collections.IEnumerable;
                         foreach (var child in children == null ? new List<object>() : children.Cast<object>().ToList())
                         {
-                            if (GetId(child) == 0 && !entities.Contains(child, ReferenceComparer.Instance))
+                            if (GetId(child) == 0)
                             {
                                 foreach (var owner in EntityMetadata.Get(child.GetType()).References.Where(x => x.Navigation.PropertyType.IsInstanceOfType(entities[i]) && x.Navigation.GetValue(child) == null))
                                 {
                                     owner.Navigation.SetValue(child, entities[i]);
                                 }
+                            }
+                            if (GetId(child) == 0 && !entities.Contains(child, ReferenceComparer.Instance))
+                            {
                                 _added.Add(child);
                                 entities.Add(child);
                             }
