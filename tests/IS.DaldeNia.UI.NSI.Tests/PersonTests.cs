@@ -198,5 +198,38 @@ namespace IS.DaldeNia.UI.NSI.Tests
                 File.Delete(provider.Path);
             }
         }
+
+        [Fact]
+        public void PrivatePayerIsListedAndFoundByHisFullName()
+        {
+            var proxies = new List<PersonProxy> { new PersonProxy { Group = "физ", Name = "Петров Пётр Петрович", Sex = "М", BirthDateString = "01.02.1980" } };
+
+            Assert.Equal(1, PayerImporter.Save(proxies));
+            Assert.Equal("ПЕТРОВ ПЁТР ПЕТРОВИЧ", new PersonViewDAO(new UnitOfWork(false)).GetAllLight().Single().Name);
+            Assert.Equal(0, PayerImporter.Save(proxies));
+        }
+
+        [Fact]
+        public void FoundOwnerCarriesCitizenshipGroupInspectorateCodeAndCarCounts()
+        {
+            var inspectorate = new Inspectorate { Code = 7, Name = "Районная" };
+            var country = new Country { Name = "БЕЛАРУСЬ", CountryCode = 112 };
+            using (var unitOfWork = new UnitOfWork(false))
+            {
+                unitOfWork.Add(inspectorate);
+                unitOfWork.Add(country);
+                unitOfWork.Add(new PersonGroup { Name = "Физическое лицо" });
+                unitOfWork.Add(new CarView { PersonNumber = 5 });
+                unitOfWork.Add(new CarView { PersonNumber = 5 });
+                unitOfWork.Add(new CarView { PersonNumber = 5, DeregistrationDate = new DateTime(2024, 1, 1) });
+                unitOfWork.SaveChanges();
+            }
+            Save(new PhysicalPerson { Name = "ИП ПЕТРОВ П П", Surname = "ПЕТРОВ", Number = 5, Citizenship_Id = country.Id, Inspectorate_Id = inspectorate.Id });
+
+            var person = new PersonViewDAO(new UnitOfWork(false)).GetAllLight().Single();
+
+            Assert.Equal(new object[] { "БЕЛАРУСЬ", "Физическое лицо", 7, 2, 1 },
+                new object[] { person.Citizenship, person.PersonGroupName, person.InspectorateCode, person.RegisteredCarCount, person.ArchivedCarCount });
+        }
     }
 }

@@ -31,7 +31,7 @@ namespace IS.DaldeNia.DAL.NSI
         public override PersonView GetById(long id)
         {
             var person = _unitOfWork.DbSet<Person>().FirstOrDefault(e => e.Id == id);
-            return person == null ? null : ToView(person, Inspectorates());
+            return person == null ? null : ToViews(new[] { person }).Single();
         }
 
         /// <summary>
@@ -39,8 +39,7 @@ namespace IS.DaldeNia.DAL.NSI
         /// </summary>
         public List<PersonView> GetAllLight()
         {
-            var inspectorates = Inspectorates();
-            return _unitOfWork.DbSet<Person>().ToList().Select(e => ToView(e, inspectorates)).ToList();
+            return ToViews(_unitOfWork.DbSet<Person>().ToList());
         }
 
         /// <summary>
@@ -53,8 +52,7 @@ namespace IS.DaldeNia.DAL.NSI
                 ((physical && e is PhysicalPerson && (!onlyIP || ((PhysicalPerson)e).PhysicalPersonType_Id == PhysicalPersonTypeConsts.IP)) || (juridical && e is JuridicalPerson))
                 && (inspectorateId == null || e.Inspectorate_Id == inspectorateId)
                 && (!epgu || e.IsActive));
-            var inspectorates = Inspectorates();
-            return persons.OrderBy(e => e.Name).ThenBy(e => e.Number).ThenBy(e => e.Version).Select(e => ToView(e, inspectorates)).ToList();
+            return ToViews(persons).OrderBy(e => e.Name).ThenBy(e => e.Number).ThenBy(e => e.Version).ToList();
         }
 
         /// <summary>
@@ -65,29 +63,45 @@ namespace IS.DaldeNia.DAL.NSI
             return GetAllLight().Where(x => x.Inspectorate_Id == inspectorateId).ToList();
         }
 
-        private Dictionary<long, string> Inspectorates()
+        private List<PersonView> ToViews(IEnumerable<Person> persons)
         {
-            return _unitOfWork.DbSet<Inspectorate>().ToList().ToDictionary(e => e.Id, e => e.Name);
+            var inspectorates = _unitOfWork.DbSet<Inspectorate>().ToList().ToDictionary(e => e.Id);
+            var countries = _unitOfWork.DbSet<Country>().ToList().ToDictionary(e => e.Id, e => e.Name);
+            var groups = _unitOfWork.DbSet<PersonGroup>().ToList().ToDictionary(e => e.Id, e => e.Name);
+            var cars = _unitOfWork.DbSet<CarView>().ToList();
+            return persons.Select(e => ToView(e, inspectorates, countries, groups, cars)).ToList();
         }
 
-        private static PersonView ToView(Person person, Dictionary<long, string> inspectorates)
+        private static PersonView ToView(Person person, Dictionary<long, Inspectorate> inspectorates, Dictionary<long, string> countries, Dictionary<long, string> groups, List<CarView> cars)
         {
             var physical = person as PhysicalPerson;
             var juridical = person as JuridicalPerson;
-            string inspectorate;
+            Inspectorate inspectorate = null;
+            string country = null;
+            string group;
+            var personGroupId = juridical != null ? 2 : 1;
+            var personCars = cars.Where(e => e.Person_Id == person.Id || person.Number != null && e.PersonNumber == person.Number).ToList();
+            if (person.Inspectorate_Id.HasValue)
+            {
+                inspectorates.TryGetValue(person.Inspectorate_Id.Value, out inspectorate);
+            }
+            if (physical != null && physical.Citizenship_Id.HasValue)
+            {
+                countries.TryGetValue(physical.Citizenship_Id.Value, out country);
+            }
             return new PersonView
             {
                 Id = person.Id,
                 Number = person.Number,
                 Version = person.Version,
                 IsActive = person.IsActive,
-                Name = person.Name,
+                Name = physical != null && string.IsNullOrWhiteSpace(person.Name) ? physical.Fullname : person.Name,
                 Inn = person.Inn,
                 Kpp = juridical != null ? juridical.Kpp : null,
                 Ogrn = juridical != null ? juridical.Ogrn : physical.Ogrnip,
                 IdentityDocument = physical != null ? physical.IdentityDocumentNumber : null,
                 BirthDate = physical != null ? physical.BirthDate : null,
-                PersonGroup_Id = juridical != null ? 2 : 1,
+                PersonGroup_Id = personGroupId,
                 Address = person.Address.ToString(),
                 ShortAddress = string.Join(", ", new[] { person.City ?? person.Village, person.Street, person.HouseNumber, person.Building, person.ApartmentNumber }.Where(e => !string.IsNullOrWhiteSpace(e))),
                 Snils = physical != null ? physical.Snils : null,
@@ -97,7 +111,12 @@ namespace IS.DaldeNia.DAL.NSI
                 IdentityDocumentIssueDate = physical != null ? physical.IdentityDocumentIssueDate : null,
                 Inspectorate_Id = person.Inspectorate_Id,
                 CreatedInspectorate_Id = person.CreatedInspectorate_Id,
-                InspectorateName = person.Inspectorate_Id.HasValue && inspectorates.TryGetValue(person.Inspectorate_Id.Value, out inspectorate) ? inspectorate : null
+                InspectorateName = inspectorate != null ? inspectorate.Name : null,
+                InspectorateCode = inspectorate != null ? inspectorate.Code : (int?)null,
+                Citizenship = country,
+                PersonGroupName = groups.TryGetValue(personGroupId, out group) ? group : null,
+                RegisteredCarCount = personCars.Count(e => e.DeregistrationDate == null),
+                ArchivedCarCount = personCars.Count(e => e.DeregistrationDate != null)
             };
         }
 
