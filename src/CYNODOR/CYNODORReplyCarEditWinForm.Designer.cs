@@ -254,11 +254,11 @@ namespace IS.DaldeNia.UI.NSI.CYNODOR
             // lciVIN
             // 
             this.lciVIN.Control = this.teVIN;
-            this.lciVIN.CustomizationFormText = "Заводской номер";
+            this.lciVIN.CustomizationFormText = "VIN";
             this.lciVIN.Location = new System.Drawing.Point(0, 96);
             this.lciVIN.Name = "lciVIN";
             this.lciVIN.Size = new System.Drawing.Size(509, 24);
-            this.lciVIN.Text = "Заводской номер";
+            this.lciVIN.Text = "VIN";
             this.lciVIN.TextSize = new System.Drawing.Size(127, 13);
             // 
             // teMark

@@ -141,6 +141,7 @@ namespace IS.DaldeNia.UI.NSI.WinForms
             this.gvRequest.Name = "gvRequest";
             this.gvRequest.OptionsBehavior.Editable = true;
             this.gvRequest.OptionsView.ColumnAutoWidth = true;
+            this.gvRequest.RowStyle += new DevExpress.XtraGrid.Views.Grid.RowStyleEventHandler(this.gvRequest_RowStyle);
             // 
             // colRequestIsChecked
             // 

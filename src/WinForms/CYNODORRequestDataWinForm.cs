@@ -112,6 +112,15 @@ namespace IS.DaldeNia.UI.NSI.WinForms
             gcRequest.Refresh();
         }
 
+        private void gvRequest_RowStyle(object sender, DevExpress.XtraGrid.Views.Grid.RowStyleEventArgs e)
+        {
+            var request = gvRequest.GetRow(e.RowHandle) as CYNODORRequestView;
+            if (request != null)
+            {
+                e.Appearance.BackColor = !request.IsReplied ? System.Drawing.Color.White : request.IsExported ? System.Drawing.Color.Gray : System.Drawing.Color.Yellow;
+            }
+        }
+
         protected override IAbstractDataViewModel<CYNODORReplyCar> CreateDataViewModel(DataFormExecuteType executeType, object[] properties)
         {
             _viewModel = new CYNODORRequestDataViewModel(executeType, this);

@@ -1,16 +1,21 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Text;
+using System.Windows.Forms;
 using System.Xml;
 using IS.DaldeNia.Core.Data;
+using IS.DaldeNia.Core.Data.Consts;
 using IS.DaldeNia.DAL.Common;
 using IS.DaldeNia.DAL.NSI;
 using IS.DaldeNia.Platform.Core.Data.Enum;
 using IS.DaldeNia.UI.Common;
+using IS.DaldeNia.UI.Common.WinControls;
 using IS.DaldeNia.UI.NSI.CYNODOR;
 using IS.DaldeNia.UI.NSI.ViewModels.CYNODOR;
+using IS.DaldeNia.UI.NSI.WinForms;
 using Stubs.Database;
 using Xunit;
 
@@ -34,7 +39,7 @@ namespace IS.DaldeNia.UI.NSI.Tests
             Program.SignIn("admin");
         }
 
-        private long Load(string queries, StringBuilder errors)
+        private long Load(string queries, StringBuilder errors, bool byUtm = false)
         {
             var file = Path.Combine(_folder, "VLG_Z_1.xml");
             File.WriteAllText(file, "<?xml version=\"1.0\" encoding=\"utf-8\"?>\n<DataBlock Key=\"7\" FSSPTo=\"50\">\n" + queries + "\n</DataBlock>");
@@ -42,7 +47,8 @@ namespace IS.DaldeNia.UI.NSI.Tests
             {
                 var request = new CYNODORRequestDAO(unitOfWork).Create();
                 CYNODORHelper.LoadRequestWithCheck(new GetFileItem { NameFile = file, ShortNameFile = "VLG_Z_1.xml" }, request, false, errors, false, false,
-                    new List<CYNODORRequestItem>(), false, (n, g) => { }, (s, g) => { }, "", 40, unitOfWork);
+                    new List<CYNODORRequestItem>(), byUtm, (n, g) => { }, (s, g) => { }, "", 40, unitOfWork);
+                unitOfWork.SaveChanges();
                 return request.Id;
             }
         }
@@ -168,6 +174,120 @@ namespace IS.DaldeNia.UI.NSI.Tests
             Assert.Equal("VLG_Rp_1.xml", name("Krasnoyarsk", false));
             Assert.Null(name("Rostov", false));
             Assert.Equal("OTV_Zp_1.xml", name(null, false));
+        }
+
+        private CYNODORRequestItem FindOwners(UnitOfWork unitOfWork, long requestId)
+        {
+            var request = new CYNODORRequestDAO(unitOfWork).GetById(requestId);
+            var reply = new CYNODORReplyDAO(unitOfWork).Create();
+            request.CYNODORReply = reply;
+            var item = request.CYNODORRequestItem.Single();
+            var replyItem = new CYNODORRequestItemDAO(unitOfWork).FindReplyItems(item, true, true, unitOfWork).Single();
+            item.CYNODORReplyItem = replyItem;
+            replyItem.CYNODORRequestItem = item;
+            replyItem.CYNODORReply = reply;
+            unitOfWork.SaveChanges();
+            return item;
+        }
+
+        [Fact]
+        public void DeletedRequestStaysDeletedWithItsReply()
+        {
+            var id = Load(string.Format(Query, 1, 11, "5/24/50001-ИП", 2, "DebtorName=\"ИВАНОВ ИВАН ИВАНОВИЧ\" DebtorINN=\"500100732259\""), new StringBuilder());
+            using (var unitOfWork = new UnitOfWork(false))
+            {
+                FindOwners(unitOfWork, id);
+                var dao = new CYNODORRequestDAO(unitOfWork);
+                dao.DeleteEntity(dao.GetById(id));
+            }
+
+            var check = new UnitOfWork(false);
+            Assert.Null(new CYNODORRequestDAO(check).GetById(id));
+            Assert.Empty(check.DbSet<CYNODORRequestItem>());
+            Assert.Empty(check.DbSet<CYNODORReplyItem>());
+            Assert.Empty(check.DbSet<CYNODORReplyCar>());
+            Assert.Empty(check.DbSet<CYNODORReply>());
+        }
+
+        [Fact]
+        public void UtmRequestLimitsTheDebtorsLicence()
+        {
+            var id = Load(string.Format(Query, 1, 11, "5/24/50001-ИП", 2, "DebtorName=\"ИВАНОВ ИВАН ИВАНОВИЧ\" DebtorBirthDate=\"1980-02-01\""), new StringBuilder(), true);
+
+            var limitation = new UnitOfWork().DbSet<UTMLImitationByFSSP>().Single();
+            Assert.Equal(new[] { "ИВАНОВ ИВАН ИВАНОВИЧ", "5/24/50001-ИП" }, new[] { limitation.Name, limitation.NumIsp });
+            Assert.Equal(new CYNODORRequestDAO(new UnitOfWork()).GetById(id).CYNODORRequestItem.Single().Id, limitation.CYNODORRequestItem_Id);
+        }
+
+        [Fact]
+        public void UtmRequestIsAnsweredWithTheDebtorsLicenceShownInTheItemCard()
+        {
+            using (var unitOfWork = new UnitOfWork(false))
+            {
+                unitOfWork.Add(new CertificateWithPersonInfoView { PersonNumber = 2, SerieNumber = "СВ 000042", Categories = "B, C", IssueDate = new DateTime(2019, 4, 5) });
+                unitOfWork.SaveChanges();
+            }
+            var id = Load(string.Format(Query, 1, 11, "5/24/50001-ИП", 2, "DebtorName=\"ИВАНОВ ИВАН ИВАНОВИЧ\" DebtorINN=\"500100732259\""), new StringBuilder(), true);
+            CYNODORRequestItem item;
+            using (var unitOfWork = new UnitOfWork(false))
+            {
+                item = FindOwners(unitOfWork, id);
+            }
+
+            var card = new CYNODORRequestItemEditViewModel(ExecuteType.View, item, null, true);
+
+            Assert.Equal(new[] { "СВ", "000042", "B, C", "05.04.2019" }, new[] { card.UtmSerie, card.UtmNumber, card.Category, card.IssueDate });
+        }
+
+        [Fact]
+        public void DecisionIsAnsweredWithTheNamedCarOfTheInspectorateAndItsRegistrationData()
+        {
+            long requestId;
+            using (var unitOfWork = new UnitOfWork(false))
+            {
+                var car = new CarView { Person_Id = 2, Inspectorate_Id = 1, VIN = "XTZ82100002", CurrentPsm = "ВЕ 123456", IssuedSvr = "СВ 654321", RegistrationDate = new DateTime(2020, 5, 6), IsInLeasing = true, LeasingContractNumber = "Л-15" };
+                unitOfWork.Add(car);
+                var request = new CYNODORRequestDAO(unitOfWork).Create();
+                request.IsRequestByDecision = true;
+                var item = new CYNODORRequestItemDAO(unitOfWork).Create();
+                item.CYNODORRequest = request;
+                item.Name = "ИВАНОВ ИВАН ИВАНОВИЧ";
+                item.INN = "500100732259";
+                item.RequestByDecisionType_Id = RequestByDecisionTypeConsts.Restriction;
+                unitOfWork.Add(new CYNODORRequestItemCar { CYNODORRequestItem = item, VIN = "XTZ82100002" });
+                unitOfWork.SaveChanges();
+                unitOfWork.Add(new Stealing { Car_Id = car.Id, DateStealing = new DateTime(2024, 1, 2) });
+                unitOfWork.SaveChanges();
+                requestId = request.Id;
+            }
+            using (var unitOfWork = new UnitOfWork(false))
+            {
+                var dao = new CYNODORRequestItemDAO(unitOfWork);
+                var item = dao.GetWithItems(requestId, true).Single();
+
+                var replyCar = dao.FindReplyItems(item, true, true, unitOfWork).Single().CYNODORReplyCar.Single();
+
+                Assert.Equal(new[] { "XTZ82100002", "ВЕ 123456", "СВ 654321", "Л-15" }, new[] { replyCar.VIN, replyCar.Psm, replyCar.Svr, replyCar.Leasing });
+                Assert.Equal(new DateTime?[] { new DateTime(2020, 5, 6), new DateTime(2024, 1, 2) }, new[] { replyCar.RegistrationDate, replyCar.StealingDate });
+                Assert.Same(item.CYNODORRequestItemCar.Single(), replyCar.CYNODORRequestItemCar);
+                var otherInspectorate = new CYNODORReplyItem { Person_Id = 2 };
+                dao.AddCarOnCYNODORReplyItem(otherInspectorate, unitOfWork, 901);
+                Assert.Empty(otherInspectorate.CYNODORReplyCar);
+            }
+        }
+
+        [WpfFact("CYNODORRequestDataWinForm (BindingSource над CYNODORRequestDataViewModel)")]
+        public void RequestRowsAreColouredAsTheLegendSays()
+        {
+            var form = new CYNODORRequestDataWinForm();
+            var grid = (DataGridControl)form.Controls.Find("gcRequest", true)[0];
+            grid.DataSource = new List<CYNODORRequestView> { new CYNODORRequestView(), new CYNODORRequestView { IsReplied = true }, new CYNODORRequestView { IsReplied = true, IsExported = true } };
+            form.Show();
+            Application.DoEvents();
+            var colours = grid.Rows.Cast<DataGridViewRow>().Select(x => x.DefaultCellStyle.BackColor).ToArray();
+            form.Close();
+
+            Assert.Equal(new[] { Color.White, Color.Yellow, Color.Gray }, colours);
         }
     }
 }

@@ -47,7 +47,7 @@ namespace IS.DaldeNia.DAL.NSI
         }
 
         /// <summary>
-        /// Удаляет запрос с его строками, ответом и машинами ответа
+        /// Удаляет запрос с его строками, ответом, машинами и удостоверениями ответа и сохраняет удаление
         /// </summary>
         public void DeleteEntity(CYNODORRequest request)
         {
@@ -58,6 +58,10 @@ namespace IS.DaldeNia.DAL.NSI
                 foreach (var car in _unitOfWork.DbSet<CYNODORReplyCar>().Where(x => x.CYNODORReplyItem_Id == replyItem.Id).ToList())
                 {
                     _unitOfWork.Remove(car);
+                }
+                if (replyItem.CYNODORReplyUtm != null)
+                {
+                    _unitOfWork.Remove(replyItem.CYNODORReplyUtm);
                 }
                 _unitOfWork.Remove(replyItem);
             }
@@ -75,6 +79,7 @@ namespace IS.DaldeNia.DAL.NSI
             {
                 _unitOfWork.Remove(reply);
             }
+            _unitOfWork.SaveChanges();
         }
 
         /// <summary>

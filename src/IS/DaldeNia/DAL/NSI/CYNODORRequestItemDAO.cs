@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using IS.DaldeNia.Core.Data;
+using IS.DaldeNia.DAL.Certificate;
 using IS.DaldeNia.Platform.DAL.Common;
 
 namespace IS.DaldeNia.DAL.NSI
@@ -106,6 +107,7 @@ namespace IS.DaldeNia.DAL.NSI
             {
                 found = found.Where(x => x.Inspectorate_Id == inspectorateId).ToList();
             }
+            var carInspectorateId = isMain == true ? null : inspectorateId;
             var result = new List<CYNODORReplyItem>();
             foreach (var person in found)
             {
@@ -123,7 +125,7 @@ namespace IS.DaldeNia.DAL.NSI
                 if (item.CYNODORRequest != null && item.CYNODORRequest.IsRequestByCarsAndUtm == true)
                 {
                     AddUtmOnCYNODORReplyItem(replyItem, true);
-                    AddCarOnCYNODORReplyItem(replyItem, uow, inspectorateId);
+                    AddCarOnCYNODORReplyItem(replyItem, uow, carInspectorateId);
                 }
                 else if (item.CYNODORRequest != null && item.CYNODORRequest.IsRequestByUtm)
                 {
@@ -131,11 +133,12 @@ namespace IS.DaldeNia.DAL.NSI
                 }
                 else if (item.RequestByDecisionType_Id.HasValue)
                 {
-                    AddCarByDecisionOnCYNODORReplyItem(replyItem, uow, inspectorateId);
+                    replyItem.CYNODORRequestItem = item;
+                    AddCarByDecisionOnCYNODORReplyItem(replyItem, uow, carInspectorateId);
                 }
                 else
                 {
-                    AddCarOnCYNODORReplyItem(replyItem, uow, inspectorateId);
+                    AddCarOnCYNODORReplyItem(replyItem, uow, carInspectorateId);
                 }
                 if (isDeleteWithoutCars && replyItem.CYNODORReplyCar.Count == 0 && replyItem.CYNODORReplyUtm == null)
                 {
@@ -148,41 +151,100 @@ namespace IS.DaldeNia.DAL.NSI
         }
 
         /// <summary>
-        /// Добавляет в строку ответа машины владельца (кроме снятых с учёта)
+        /// Добавляет в строку ответа машины владельца (кроме снятых с учёта), при заданной инспекции - только её машины
         /// </summary>
         public void AddCarOnCYNODORReplyItem(CYNODORReplyItem replyItem, UnitOfWorkBase uow, long? inspectorateId)
         {
-            foreach (var car in uow.DbSet<CarView>().Where(x => x.Person_Id == replyItem.Person_Id && x.DeregistrationDate == null).ToList())
+            foreach (var car in GetCars(replyItem, uow, inspectorateId))
             {
-                var replyCar = new CYNODORReplyCar
-                {
-                    Car_Id = car.Id,
-                    GRZ = car.IssuedGrz,
-                    VIN = car.VIN,
-                    Mark = car.Mark,
-                    Color = car.Color,
-                    OutputYear = car.IssueYear,
-                    EngineNumber = car.EngineNumber,
-                    CYNODORReplyItem = replyItem
-                };
-                uow.Add(replyCar);
-                replyItem.CYNODORReplyCar.Add(replyCar);
+                AddReplyCar(replyItem, car, uow);
             }
         }
 
         /// <summary>
-        /// Добавляет в строку ответа машины владельца, названные в постановлении
+        /// Добавляет в строку ответа машины владельца, названные в постановлении (машины строки запроса, у копии строки - машины строки
+        /// того же должника): совпадает VIN, заводской номер или номер двигателя
         /// </summary>
         public void AddCarByDecisionOnCYNODORReplyItem(CYNODORReplyItem replyItem, UnitOfWorkBase uow, long? inspectorateId)
         {
-            AddCarOnCYNODORReplyItem(replyItem, uow, inspectorateId);
+            var requestItem = replyItem.CYNODORRequestItem;
+            var namedCars = requestItem == null ? new List<CYNODORRequestItemCar>()
+                : requestItem.CYNODORRequestItemCar.Count > 0 ? requestItem.CYNODORRequestItemCar.ToList()
+                : uow.DbSet<CYNODORRequestItemCar>().Where(x => requestItem.PersonKey != null && x.CYNODORRequestItem != null && x.CYNODORRequestItem.PersonKey == requestItem.PersonKey).ToList();
+            foreach (var car in GetCars(replyItem, uow, inspectorateId))
+            {
+                var namedCar = namedCars.FirstOrDefault(x => SameNumber(x.VIN, car.VIN) || SameNumber(x.ChassisNumber, car.WorkNumber)
+                    || SameNumber(x.OtherMfgNumber, car.WorkNumber) || SameNumber(x.EngineNumber, car.EngineNumber));
+                if (namedCar != null)
+                {
+                    AddReplyCar(replyItem, car, uow).CYNODORRequestItemCar = namedCar;
+                }
+            }
         }
 
         /// <summary>
-        /// Удостоверение тракториста владельца (в базе программы удостоверений нет: строка остаётся без него)
+        /// Добавляет в строку ответа последнее удостоверение тракториста-машиниста владельца (если оно есть);
+        /// withCars - запрос и по машинам (их добавляет AddCarOnCYNODORReplyItem)
         /// </summary>
         public void AddUtmOnCYNODORReplyItem(CYNODORReplyItem replyItem, bool withCars)
         {
+            var person = replyItem.Person_Id.HasValue ? _unitOfWork.Find<Person>(replyItem.Person_Id.Value) : null;
+            var certificate = person != null && person.Number.HasValue ? new CertificateWithPersonInfoViewDAO(_unitOfWork).GetLastCertificateForPerson(person.Number.Value) : null;
+            if (certificate == null)
+            {
+                return;
+            }
+            var serieNumber = (certificate.SerieNumber ?? string.Empty).Trim();
+            var space = serieNumber.LastIndexOf(' ');
+            long number;
+            var utm = new CYNODORReplyUtm
+            {
+                UtmSerie = space < 0 ? null : serieNumber.Substring(0, space).Trim(),
+                UtmNumber = long.TryParse(serieNumber.Substring(space + 1), out number) ? number : (long?)null,
+                Category = certificate.Categories,
+                UtmIssueDate = certificate.IssueDate
+            };
+            _unitOfWork.Add(utm);
+            replyItem.CYNODORReplyUtm = utm;
+        }
+
+        private static List<CarView> GetCars(CYNODORReplyItem replyItem, UnitOfWorkBase uow, long? inspectorateId)
+        {
+            return uow.DbSet<CarView>().Where(x => x.Person_Id == replyItem.Person_Id && x.DeregistrationDate == null && (inspectorateId == null || x.Inspectorate_Id == inspectorateId)).ToList();
+        }
+
+        private static CYNODORReplyCar AddReplyCar(CYNODORReplyItem replyItem, CarView car, UnitOfWorkBase uow)
+        {
+            var stealing = uow.DbSet<Core.Data.Stealing>().Where(x => x.Car_Id == car.Id && x.DateReturn == null).OrderByDescending(x => x.DateStealing).FirstOrDefault();
+            var replyCar = new CYNODORReplyCar
+            {
+                Car_Id = car.Id,
+                Car = car,
+                GRZ = car.IssuedGrz,
+                VIN = car.VIN,
+                Mark = car.Mark,
+                Name = car.CarName,
+                Color = car.Color,
+                OutputYear = car.IssueYear,
+                EngineNumber = car.EngineNumber,
+                ZalodNumber = car.WorkNumber,
+                TransmisionNumber = car.TransmissionNumber,
+                MainAxleNumber = car.MainAxleNumber,
+                Psm = car.CurrentPsm,
+                Svr = car.IssuedSvr,
+                RegistrationDate = car.RegistrationDate,
+                Checkup = car.CheckupSerieNumber,
+                Constraint = car.IsInConstraint == true ? car.ConstraintTypeName : null,
+                ConstraintDate = car.IsInConstraint == true ? car.ConstraintDate : null,
+                HasRestricted = car.IsInConstraint,
+                StealingDate = stealing != null ? stealing.DateStealing : null,
+                HasStealed = stealing != null,
+                Leasing = car.IsInLeasing == true ? car.LeasingContractNumber : null,
+                CYNODORReplyItem = replyItem
+            };
+            uow.Add(replyCar);
+            replyItem.CYNODORReplyCar.Add(replyCar);
+            return replyCar;
         }
 
         /// <summary>
@@ -204,6 +266,11 @@ namespace IS.DaldeNia.DAL.NSI
         private static bool Same(string a, string b)
         {
             return string.Equals((a ?? string.Empty).Trim(), (b ?? string.Empty).Trim(), StringComparison.OrdinalIgnoreCase);
+        }
+
+        private static bool SameNumber(string named, string stored)
+        {
+            return !string.IsNullOrWhiteSpace(named) && named.Trim() != "Номер отсутствует" && Same(named, stored);
         }
     }
 }

@@ -16,11 +16,11 @@ namespace IS.DaldeNia.DAL.NSI
         }
 
         /// <summary>
-        /// Добавляет ограничение на каждого должника запроса
+        /// Добавляет ограничение на каждого должника сохранённого запроса
         /// </summary>
         public void AddByCYNODORRequest(CYNODORRequest request)
         {
-            foreach (var item in request.CYNODORRequestItem.ToList())
+            foreach (var item in _unitOfWork.DbSet<CYNODORRequestItem>().Where(x => x.CYNODORRequest_Id == request.Id).ToList())
             {
                 _unitOfWork.Add(new UTMLImitationByFSSP
                 {
