@@ -310,5 +310,49 @@ namespace IS.DaldeNia.UI.NSI.Tests
             Assert.Equal(new[] { "О возбуждении ИП", "Постановление о возбуждении ИП", "ОСП Северный" }, texts);
             Assert.True(readOnly);
         }
+
+        [Fact]
+        public void RecognisedCarIsSearchedAgainWithThePlateTypedInItsRow()
+        {
+            using (var unitOfWork = new UnitOfWork(false))
+            {
+                unitOfWork.Add(new CarOperation { NumberGRZ = "1234", SeriaGRZ = "АВ", RegionNumberGRZ = "50", RegistrationDate = new DateTime(2020, 1, 1) });
+                unitOfWork.SaveChanges();
+            }
+            var adapter = new QuadcopterFileAdapter(WriteFolder("<QuadcopterRecognition><Car Number=\"1284\" Seria=\"АВ\" Region=\"50\" /></QuadcopterRecognition>"));
+            var bll = new QuadcopterCarBLL(Current.UserRights, new UnitOfWork(false));
+            Dictionary<string, object> ht;
+            var row = new QuadcopterCarDTO(bll.GetData(new QuadcopterCarQueryParam { QuadcopterFile_Id = adapter.QuadcopterFile.Id, SelectType = 2 }, out ht).Single());
+
+            row.NumberGRZ = "1234";
+            bll.ChangeAndRefreshFind(row, new DateTime(2026, 11, 20));
+
+            var car = new UnitOfWork().DbSet<QuadcopterCar>().Single();
+            Assert.Equal("1234", car.NumberGRZ);
+            Assert.True(car.IsFind);
+        }
+
+        [Fact]
+        public void SeededUserImportsAFileWithItsPhotosAndDeletesItWithItsCars()
+        {
+            Program.LoadReferenceData(Path.Combine(Path.GetDirectoryName(typeof(Program).Assembly.Location), "Data", "ReferenceData.xml"));
+            Program.SignIn("admin");
+            Assert.True(Current.UserHasRights("QuadcopterFileSet", "IN") && Current.UserHasRights("QuadcopterFileSet", "DL"));
+            var paths = WriteFolder("<QuadcopterRecognition><Car Number=\"1234\" Seria=\"АВ\" Region=\"50\" Photo=\"frame1.jpg\" /></QuadcopterRecognition>");
+            File.WriteAllBytes(Path.Combine(Path.GetDirectoryName(paths[0]), "frame1.jpg"), new byte[] { 1, 2, 3 });
+
+            var adapter = new QuadcopterFileAdapter(paths);
+
+            var car = new UnitOfWork().DbSet<QuadcopterCar>().Single();
+            Assert.Equal(new byte[] { 1, 2, 3 }, new ImageControlViewModel("QuadcopterCar", car.Id, true).Images.Single().Image);
+            using (var unitOfWork = new UnitOfWork(false))
+            {
+                var dao = new QuadcopterFileDAO(unitOfWork);
+                dao.DeleteAndCommit(dao.GetById(adapter.QuadcopterFile.Id));
+            }
+            Assert.Empty(new UnitOfWork().DbSet<QuadcopterFile>());
+            Assert.Empty(new UnitOfWork().DbSet<QuadcopterCar>());
+            Assert.Empty(new UnitOfWork().DbSet<Photocopy>());
+        }
     }
 }

@@ -4,6 +4,7 @@ using System.Linq;
 using IS.DaldeNia.BLL.NSI.Param;
 using IS.DaldeNia.Core.Data;
 using IS.DaldeNia.Core.Data.DTO.NSI;
+using IS.DaldeNia.DAL.NSI;
 using IS.DaldeNia.Platform.Core.Data;
 using IS.DaldeNia.Platform.DAL.Common;
 
@@ -47,11 +48,14 @@ namespace IS.DaldeNia.BLL.NSI
         }
 
         /// <summary>
-        /// Повторяет поиск регистрации по ГРЗ на дату и сохраняет результат
+        /// Сохраняет ГРЗ, введённый в строке, повторяет поиск регистрации по нему на дату и сохраняет результат
         /// </summary>
         public void ChangeAndRefreshFind(QuadcopterCarDTO item, DateTime date)
         {
             var car = _unitOfWork.Find<QuadcopterCar>(item.Id);
+            car.NumberGRZ = item.NumberGRZ;
+            car.SeriaGRZ = item.SeriaGRZ;
+            car.RegionNumberGRZ = item.RegionNumberGRZ;
             var operation = FindCarOperation(_unitOfWork, car.NumberGRZ, car.SeriaGRZ, car.RegionNumberGRZ, date);
             car.CarOperation_Id = operation == null ? (long?)null : operation.Id;
             car.IsFind = operation != null;
@@ -85,7 +89,7 @@ namespace IS.DaldeNia.BLL.NSI
         /// </summary>
         public PersonView GetPersonView(long personId)
         {
-            return _unitOfWork.DbSet<PersonView>().FirstOrDefault(x => x.Id == personId);
+            return new PersonViewDAO(_unitOfWork).GetById(personId);
         }
 
         /// <summary>

@@ -6,12 +6,13 @@ using System.Linq;
 using System.Xml.Linq;
 using IS.DaldeNia.Core.Data;
 using IS.DaldeNia.DAL.Common;
+using IS.DaldeNia.Platform.Core.Data;
 using IS.DaldeNia.Platform.DAL.Common;
 
 namespace IS.DaldeNia.BLL.NSI.Adapter
 {
     /// <summary>
-    /// Загрузка папки XML-файлов распознавания ГРЗ с квадрокоптера: файл, автомобили и их поиск в базе
+    /// Загрузка папки XML-файлов распознавания ГРЗ с квадрокоптера: файл, автомобили с кадрами (файлы кадров - рядом с XML) и их поиск в базе
     /// </summary>
     /// <remarks>
     /// Файл: &lt;QuadcopterRecognition VideoDate="..."&gt;&lt;Car Number="" Seria="" Region="" Time="" Photo=""/&gt;...&lt;/QuadcopterRecognition&gt;
@@ -25,6 +26,7 @@ namespace IS.DaldeNia.BLL.NSI.Adapter
         {
             ResultSave = new QuadcopterSaveResult();
             var cars = new List<QuadcopterCar>();
+            var photos = new Dictionary<QuadcopterCar, byte[]>();
             var skipped = new List<string>();
             DateTime? videoDate = null;
             foreach (var path in paths)
@@ -49,6 +51,10 @@ namespace IS.DaldeNia.BLL.NSI.Adapter
                             continue;
                         }
                         cars.Add(car);
+                        if (!string.IsNullOrEmpty(car.PhotoFileName))
+                        {
+                            photos[car] = File.ReadAllBytes(Path.Combine(Path.GetDirectoryName(Path.GetFullPath(path)), car.PhotoFileName));
+                        }
                     }
                 }
                 catch (Exception ex)
@@ -80,6 +86,11 @@ namespace IS.DaldeNia.BLL.NSI.Adapter
                         unit.Add(car);
                     }
                     QuadcopterFile.FindCount = cars.Count(x => x.IsFind);
+                    unit.SaveChanges();
+                    foreach (var photo in photos)
+                    {
+                        unit.Add(new Photocopy(photo.Value, "QuadcopterCar", photo.Key.Id, 1, QuadcopterFile.Inspectorate_Id, null, null, photo.Key.PhotoFileName));
+                    }
                     unit.SaveChanges();
                 }
                 ResultSave.IsSaved = true;
