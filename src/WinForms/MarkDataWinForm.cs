@@ -26,11 +26,11 @@ namespace IS.DaldeNia.UI.NSI.WinForms
         }
 
         /// <summary>
-        /// Карточка марки (новая при каждом обращении)
+        /// Карточка марки (новая при каждом обращении; новая марка - для наименования машины, отмеченного в дереве)
         /// </summary>
         IExecutableForm<Mark> IDataView<Mark>.EditForm
         {
-            get { return new MarkEditWinForm(); }
+            get { return new MarkEditWinForm(_markViewModel.CheckedCarName); }
         }
 
         /// <summary>

@@ -13,9 +13,21 @@ namespace IS.DaldeNia.UI.NSI.WinForms
     /// </summary>
     public partial class MarkEditWinForm : AbstractEditWinForm<Mark>, IMarkEditView
     {
+        private readonly CarName _checkedCarName;
+        private MarkEditViewModel _markViewModel;
+
         public MarkEditWinForm()
         {
             InitializeComponent();
+        }
+
+        /// <summary>
+        /// Карточка, новая марка которой получает наименование машины, отмеченное в дереве списка марок
+        /// </summary>
+        public MarkEditWinForm(CarName checkedCarName)
+            : this()
+        {
+            _checkedCarName = checkedCarName;
         }
 
         IExecutableForm<MarkEngineModel> IDataView<MarkEngineModel>.EditForm
@@ -91,9 +103,15 @@ namespace IS.DaldeNia.UI.NSI.WinForms
 
         protected override IAbstractEditViewModel<Mark> CreateEditViewModel(ExecuteType executeType, Mark item, object[] properties)
         {
-            var viewModel = new MarkEditViewModel(executeType, item, this, properties);
+            var viewModel = new MarkEditViewModel(executeType, item, this, properties == null || properties.Length == 0 ? new object[] { _checkedCarName } : properties);
+            _markViewModel = viewModel;
             layoutControl1.OptionsView.IsReadOnly = viewModel.IsReadOnly ? DevExpress.Utils.DefaultBoolean.True : DevExpress.Utils.DefaultBoolean.False;
+            SetLayoutItemReadOnlyValue(layoutControlItem1, true);
             editFormButtonsControl1.ViewModel = viewModel;
+            lueMoverType.Properties.DataSource = viewModel.MoverTypeCollection.SourceCollection;
+            lueCategory.Properties.DataSource = viewModel.CategoryCollection.SourceCollection;
+            lueEngineType.Properties.DataSource = viewModel.EngineTypeCollection;
+            imageControl.ViewModel = viewModel.ImageControlViewModel;
             modelBindingSource.DataSource = viewModel.Model;
             viewModelBindingSource.DataSource = viewModel;
             gcEngines.ViewModel = viewModel.ChildMarkEngineModelDataViewModel;
@@ -102,7 +120,24 @@ namespace IS.DaldeNia.UI.NSI.WinForms
             bmFactories.ViewModel = viewModel.ChildOriginFactoryMarkDataViewModel;
             gcCertificates.DataCollection = viewModel.ChildOriginFactoryMarkDataViewModel.CertificateCollection;
             bmCertificates.BarsCollection = viewModel.ChildOriginFactoryMarkDataViewModel.BarsCertificate;
+            SetAddedMark();
+            viewModel.PropertyChanged += (sender, e) => SetAddedMark();
             return viewModel;
+        }
+
+        /// <summary>
+        /// Двигатели, заводы и сертификаты добавляются только к сохранённой марке
+        /// </summary>
+        private void SetAddedMark()
+        {
+            pnlEngines.Enabled = _markViewModel.AddedMark;
+            pnlFactories.Enabled = _markViewModel.AddedMark;
+            pnlCertificates.Enabled = _markViewModel.AddedMark;
+        }
+
+        private void btnSaveMark_Click(object sender, EventArgs e)
+        {
+            _markViewModel.SaveMarkCommand.Execute(null);
         }
     }
 }

@@ -12,6 +12,8 @@ namespace IS.DaldeNia.UI.NSI.WinForms
     /// </summary>
     public partial class OriginFactoryEditWinForm : AbstractEditWinForm<OriginFactory>, IOriginFactoryEditView
     {
+        private OriginFactoryEditViewModel _factoryViewModel;
+
         public OriginFactoryEditWinForm()
         {
             InitializeComponent();
@@ -34,7 +36,16 @@ namespace IS.DaldeNia.UI.NSI.WinForms
             viewModelBindingSource.DataSource = viewModel;
             gcCertificates.ViewModel = viewModel.certificateDataViewModel;
             bmCertificates.ViewModel = viewModel.certificateDataViewModel;
+            gcMarks.DataCollection = viewModel.MarkCollection;
+            _factoryViewModel = viewModel;
+            pnlCertificates.Enabled = viewModel.AddFactory;
+            viewModel.PropertyChanged += (sender, e) => pnlCertificates.Enabled = viewModel.AddFactory;
             return viewModel;
+        }
+
+        private void btnSaveFactory_Click(object sender, System.EventArgs e)
+        {
+            _factoryViewModel.SaveFactoryCommand.Execute(null);
         }
     }
 }

@@ -120,7 +120,7 @@ namespace IS.DaldeNia.UI.NSI.Tests
                 new MarkGroupDAO(unitOfWork).Add(tractors);
                 unitOfWork.SaveChanges();
                 new MarkGroupDAO(unitOfWork).Add(new MarkGroup { Name = "Колёсные", Parent = tractors });
-                new CarNameDAO(unitOfWork).Add(new CarName { Name = "Трактор", MarkGroup = tractors, IsActive = true });
+                new CarNameDAO(unitOfWork).Add(new CarName { Name = "Трактор", MarkGroup = tractors, IsActive = true, Inspectorate = own });
                 unitOfWork.SaveChanges();
                 Current.Inspectorate = own;
                 engines.DeactivateAndCommit(3);
@@ -130,7 +130,7 @@ namespace IS.DaldeNia.UI.NSI.Tests
 
             Assert.Equal(new[] { "Д-240" }, new EngineModelDAO(readOnly).GetActive(Current.Inspectorate, false, false).Select(x => x.Name));
             Assert.Equal(2, new EngineModelDAO(readOnly).GetActive(null, true, true).Count);
-            var tree = new MarkGroupDAO(readOnly).GetMarkGroupTree(7);
+            var tree = new MarkGroupDAO(readOnly).GetMarkGroupTree(Current.Inspectorate_Id);
             Assert.Equal(3L, tree.Single(x => x.Name == "Трактор").ParentId);
             Assert.Equal("3", tree.Single(x => x.Id == 2 && x.Name == "Тракторы").ChildMarkGroupString);
             Assert.Equal(2L, MarkGroupDAO.GetLevel1MarkGroup(3));
@@ -213,6 +213,98 @@ namespace IS.DaldeNia.UI.NSI.Tests
             Assert.Equal(2, AddMarkRequestBLL.GetAddMarkRequestView(true, rows, 7).Count);
             var own = AddMarkRequestBLL.GetAddMarkRequestView(false, rows, 7).Single();
             Assert.Equal(new object[] { "Т-40", "Утверждена" }, new object[] { own.Name, own.StatusName });
+        }
+
+        [Fact]
+        public void OwnAndCentralBooksShowCarNamesAndMarksOfTheirInspectorate()
+        {
+            long central, own;
+            using (var unitOfWork = new UnitOfWork(false))
+            {
+                var headInspectorate = new Inspectorate { Code = 0 };
+                var district = new Inspectorate { Code = 3 };
+                var group = new MarkGroup { Name = "Тракторы" };
+                var centralName = new CarName { Name = "Трактор", MarkGroup = group, IsActive = true, Inspectorate = headInspectorate };
+                var ownName = new CarName { Name = "Трактор самодельный", MarkGroup = group, IsActive = true, Inspectorate = district };
+                var marks = new MarkDAO(unitOfWork);
+                marks.Add(new Mark { Name = "МТЗ-82", CarName = centralName, IsActive = true, Inspectorate = headInspectorate });
+                marks.Add(new Mark { Name = "Самоделка", CarName = ownName, IsActive = true, Inspectorate = district });
+                marks.Add(new Mark { Name = "Т-16", CarName = ownName, IsActive = false, Inspectorate = district });
+                unitOfWork.SaveChanges();
+                central = headInspectorate.Id;
+                own = district.Id;
+            }
+            var readOnly = new UnitOfWork();
+            var dao = new MarkDAO(readOnly);
+            var all = new MarkGroup { Id = 1 };
+
+            Assert.Equal(new[] { "Трактор" }, new MarkGroupDAO(readOnly).GetMarkGroupTree(central).Where(x => x.ParentId == 1).Select(x => x.Name));
+            Assert.Equal(new[] { "Трактор самодельный" }, new MarkGroupDAO(readOnly).GetMarkGroupTree(own).Where(x => x.ParentId == 1).Select(x => x.Name));
+            Assert.Equal(2, dao.Get(all, null, new Inspectorate { Id = own }, false, false, false, false).Count);
+            Assert.Equal(3, dao.Get(all, null, new Inspectorate { Id = own }, false, false, true, false).Count);
+            Assert.Equal(new[] { "МТЗ-82" }, dao.Get(all, null, new Inspectorate { Id = central }, false, true, true, false).Select(x => x.Mark));
+            Assert.Equal(new[] { "Самоделка" }, dao.Get(all, null, new Inspectorate { Id = own }, false, false, false, true).Select(x => x.Mark));
+        }
+
+        [WpfFact("MarkEditViewModel (ListCollectionView)")]
+        public void MarkCardOfListCreatesMarkOfCheckedCarNameAndSavesBeforeClosing()
+        {
+            using (var unitOfWork = new UnitOfWork(false))
+            {
+                unitOfWork.Add(new MarkGroup { Name = "Все группы" });
+                unitOfWork.Add(new MoverType { Name = "Колёсный" });
+                unitOfWork.SaveChanges();
+                unitOfWork.Add(new MarkGroup { Name = "Тракторы", Parent_Id = 1 });
+                unitOfWork.Add(new CarName { Name = "Трактор", MarkGroup_Id = 2, IsActive = true, Inspectorate_Id = 7 });
+                unitOfWork.SaveChanges();
+            }
+            new MarkGroupDAO(new UnitOfWork()).GetMarkGroupTree(7);
+            var enginesEnabled = new List<bool>();
+            Mark result = null;
+            var form = new MarkEditWinForm(new CarName { Id = 1 });
+            form.Shown += (sender, e) =>
+            {
+                var name = Find<TextBox>(form, "textEdit0");
+                name.Text = "МТЗ-82";
+                name.DataBindings[0].WriteValue();
+                var mover = Find<ComboBox>(form, "lueMoverType");
+                mover.SelectedIndex = 0;
+                mover.DataBindings[0].WriteValue();
+                enginesEnabled.Add(Find<Panel>(form, "pnlEngines").Enabled);
+                Find<Button>(form, "btnSaveMark").PerformClick();
+                enginesEnabled.Add(Find<Panel>(form, "pnlEngines").Enabled);
+                Find<EditFormButtonsControl>(form, "editFormButtonsControl1").btnOk.PerformClick();
+            };
+
+            form.Execute(ExecuteType.Create, null, item => result = item);
+
+            var saved = new MarkDAO(new UnitOfWork()).GetAll().Single();
+            Assert.Equal(new[] { false, true }, enginesEnabled);
+            Assert.Equal(new object[] { saved.Id, "МТЗ-82", 1L, 1L }, new object[] { result.Id, saved.Name, saved.CarName_Id, saved.MoverType_Id });
+        }
+
+        [WpfFact("OriginFactoryEditViewModel (RangeListCollectionView)")]
+        public void FactoryCardSavesNewFactoryBeforeCertificatesAreAdded()
+        {
+            var certificatesEnabled = new List<bool>();
+            var form = new OriginFactoryEditWinForm();
+            form.Shown += (sender, e) =>
+            {
+                foreach (var field in new[] { "textEdit0", "textEdit1" })
+                {
+                    Find<TextBox>(form, field).Text = "МТЗ";
+                    Find<TextBox>(form, field).DataBindings[0].WriteValue();
+                }
+                certificatesEnabled.Add(Find<Panel>(form, "pnlCertificates").Enabled);
+                Find<Button>(form, "btnSaveFactory").PerformClick();
+                certificatesEnabled.Add(Find<Panel>(form, "pnlCertificates").Enabled);
+                Find<EditFormButtonsControl>(form, "editFormButtonsControl1").btnCancel.PerformClick();
+            };
+
+            form.Execute(ExecuteType.Create, null);
+
+            Assert.Equal(new[] { false, true }, certificatesEnabled);
+            Assert.Equal("МТЗ", new OriginFactoryDAO(new UnitOfWork()).GetAll().Single().Name);
         }
     }
 }

@@ -42,7 +42,8 @@ namespace IS.DaldeNia.DAL.NSI
         }
 
         /// <summary>
-        /// Марки группы (с подгруппами) или одного наименования машины; без централизованного ведения - внесённые заданной инспекцией
+        /// Марки группы (с подгруппами) или одного наименования машины: главному управлению - внесённые выбранной инспекцией (без неё - все),
+        /// другой инспекции без централизованного ведения - внесённые ею; для регистрации (isRegister) - только действующие
         /// </summary>
         public List<MarkView> Get(MarkGroup markGroup, CarName carName, Inspectorate inspectorate, bool onlyActive, bool isMain, bool isCentralized, bool isRegister)
         {
@@ -54,11 +55,11 @@ namespace IS.DaldeNia.DAL.NSI
             }
             var marks = _unitOfWork.DbSet<Mark>().ToList()
                 .Where(x => carName != null ? x.CarName_Id == carName.Id : x.CarName != null && groups.Contains(x.CarName.MarkGroup_Id ?? 0));
-            if (onlyActive)
+            if (onlyActive || isRegister)
             {
                 marks = marks.Where(x => x.IsActive);
             }
-            if (!isCentralized && inspectorate != null)
+            if (isMain ? inspectorate != null : !isCentralized)
             {
                 marks = marks.Where(x => x.Inspectorate_Id == inspectorate.Id);
             }

@@ -23,7 +23,7 @@ namespace IS.DaldeNia.DAL.NSI
         public static List<MarkGroup> staticList = new List<MarkGroup>();
 
         /// <summary>
-        /// Дерево групп марок с действующими наименованиями машин в листьях
+        /// Дерево групп марок с действующими наименованиями машин инспекции в листьях
         /// </summary>
         public List<MarkGroupTreeNode> GetMarkGroupTree(long inspectorate_Id)
         {
@@ -31,7 +31,7 @@ namespace IS.DaldeNia.DAL.NSI
         }
 
         /// <summary>
-        /// Дерево групп марок (с наименованиями машин в листьях, если withCarNames), начиная с группы root_Id (null - все); onlyActive - только действующие наименования
+        /// Дерево групп марок (с наименованиями машин инспекции inspectorate_Id в листьях, если withCarNames), начиная с группы root_Id (null - все); onlyActive - только действующие наименования
         /// </summary>
         public List<MarkGroupTreeNode> GetMarkGroupTree(long inspectorate_Id, bool withCarNames, long? root_Id, bool onlyActive)
         {
@@ -41,7 +41,7 @@ namespace IS.DaldeNia.DAL.NSI
                 group.ChildMarkGroupString = string.Join(",", groups.Where(x => x.Parent_Id == group.Id).Select(x => x.Id));
             }
             staticList = groups;
-            var carNames = _unitOfWork.DbSet<CarName>().Where(x => x.IsActive || !onlyActive).OrderBy(x => x.Name).ToList();
+            var carNames = _unitOfWork.DbSet<CarName>().Where(x => x.Inspectorate_Id == inspectorate_Id && (x.IsActive || !onlyActive)).OrderBy(x => x.Name).ToList();
             if (root_Id.HasValue)
             {
                 var ids = new List<long> { root_Id.Value };
