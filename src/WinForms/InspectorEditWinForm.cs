@@ -69,7 +69,7 @@ namespace IS.DaldeNia.UI.NSI.WinForms
             modelBindingSource.DataSource = _viewModel.Model;
             editFormButtonsControl.ViewModel = _viewModel;
             inspectorateControl.EditValue = _viewModel.Inspectorate_Id;
-            inspectorateControl.EditValueChanged += (sender, e) => _viewModel.Inspectorate_Id = (long?)inspectorateControl.EditValue;
+            inspectorateControl.EditValueChanged += (sender, e) => { _viewModel.Inspectorate_Id = (long?)inspectorateControl.EditValue; SyncFromViewModel(); };
             clbRoles.Items.AddRange(Roles.Select(x => x.Role.Name).ToArray());
             clbRoles.ItemCheck += (sender, e) =>
             {

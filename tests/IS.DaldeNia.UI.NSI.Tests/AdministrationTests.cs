@@ -10,6 +10,7 @@ using IS.DaldeNia.Platform.Core.Data.Enum;
 using IS.DaldeNia.Platform.DAL.Common;
 using IS.DaldeNia.UI.NSI.Forms;
 using IS.DaldeNia.UI.NSI.ViewModels.Administration;
+using IS.DaldeNia.UI.NSI.WinControls;
 using IS.DaldeNia.UI.NSI.WinForms;
 using Stubs.Database;
 using Xunit;
@@ -162,6 +163,40 @@ namespace IS.DaldeNia.UI.NSI.Tests
             Assert.Equal(2, AdministrationDAO.GetLoginAttemtsBetween(DateTime.Today.AddDays(-3), DateTime.Today.AddDays(-1).AddHours(1)).Count);
             Assert.True(AdministrationDAO.UserWasActive("petrov", 4));
             Assert.False(AdministrationDAO.UserWasActive("petrov", 2));
+        }
+
+        [WpfFact("InspectorEditViewModel (RangeListCollectionView)")]
+        public void ChangingInspectorateUnticksRolesOnTheCard()
+        {
+            Store(new Inspectorate { Code = 0, Name = "ГУ" }, new Inspectorate { Code = 1, Name = "Район" });
+            StoreRoles();
+            StoreOptions("0");
+            var ticked = new List<int>();
+            var form = new InspectorEditWinForm();
+            form.Shown += (sender, e) =>
+            {
+                var roles = (System.Windows.Forms.CheckedListBox)form.Controls.Find("clbRoles", true)[0];
+                ticked.Add(roles.CheckedItems.Count);
+                ((InspectorateControl)form.Controls.Find("inspectorateControl", true)[0]).EditValue = 2L;
+                ticked.Add(roles.CheckedItems.Count);
+                form.Close();
+            };
+
+            form.Execute(ExecuteType.Edit, new Inspector { Id = 1 });
+
+            Assert.Equal(new[] { 3, 0 }, ticked);
+        }
+
+        [Fact]
+        public void LoadingInspectoratesUpdatesTheSeededHeadInspectorate()
+        {
+            Program.LoadReferenceData(System.IO.Path.Combine(System.IO.Path.GetDirectoryName(typeof(Program).Assembly.Location), "Data", "ReferenceData.xml"));
+            using (var unitOfWork = new UnitOfWork(false))
+            {
+                new InspectorateDAO(unitOfWork).LoadList(new List<Inspectorate> { new Inspectorate { RegionCode = 50, Code = 0, Name = "Управление", ShortPrintName = "У" } });
+            }
+
+            Assert.Equal(new[] { "Управление" }, new InspectorateDAO(new UnitOfWork()).GetAll().Where(x => x.Code == 0).Select(x => x.Name));
         }
     }
 }
