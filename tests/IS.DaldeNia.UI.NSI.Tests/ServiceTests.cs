@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Text;
@@ -9,6 +10,8 @@ using IS.DaldeNia.DAL.Common;
 using IS.DaldeNia.DAL.NSI;
 using IS.DaldeNia.Platform.Core.Data;
 using IS.DaldeNia.Platform.Core.Data.Consts;
+using IS.DaldeNia.Platform.DAL.Common;
+using IS.DaldeNia.UI.Common;
 using Stubs.Database;
 using Xunit;
 
@@ -117,6 +120,21 @@ namespace IS.DaldeNia.UI.NSI.Tests
             var reader = new UnitOfWork();
             Assert.Equal("0", new OptionDAO(reader).Get(1, PlatformOptionTypeConst.IsFiasClassifier).ValueData);
             Assert.Empty(reader.DbSet<Street>());
+        }
+
+        [Fact]
+        public void RowColourChosenOnRequisitesCardIsKeptWithWorkplaceSettings()
+        {
+            var before = Options.StealingColor;
+            Options.StealingColor = Color.FromArgb(12, 34, 56);
+            ClientOptionManager.Save();
+            Options.StealingColor = Color.Red;
+
+            ClientOptionManager.Load();
+
+            Assert.Equal(Color.FromArgb(12, 34, 56).ToArgb(), Options.StealingColor.ToArgb());
+            Options.StealingColor = before;
+            ClientOptionManager.Save();
         }
 
         private static List<string> ReadAll(List<string> files, string table, Dictionary<string, string> streets, params string[] columns)

@@ -45,7 +45,36 @@ namespace IS.DaldeNia.DAL.NSI
         }
 
         /// <summary>
-        /// Создаёт базу ФИАС (при dropExisting сначала удаляет прежнюю); programPath - папка файлов базы (null - по умолчанию сервера)
+        /// Таблицы базы ФИАС, которые заполняет импорт: столбцы названы как поля файлов DBF ФИАС
+        /// </summary>
+        private const string FiasTablesSql =
+            "CREATE TABLE dbo.AddressObjectTypeSet ([LEVEL] int NULL, SCNAME nvarchar(10) NULL, SOCRNAME nvarchar(50) NULL, KOD_T_ST nvarchar(4) NULL); " +
+            "CREATE TABLE dbo.OperationStatusFiasSet (OPERSTATID int NULL, NAME nvarchar(100) NULL); " +
+            "CREATE TABLE dbo.CenterStatusSet (CENTERSTID int NULL, NAME nvarchar(100) NULL); " +
+            "CREATE TABLE dbo.EstateStatusSet (ESTSTATID int NULL, NAME nvarchar(20) NULL, SHORTNAME nvarchar(20) NULL); " +
+            "CREATE TABLE dbo.StructureStatusSet (STRSTATID int NULL, NAME nvarchar(20) NULL, SHORTNAME nvarchar(20) NULL); " +
+            "CREATE TABLE dbo.FiasAddressObjectSet (ACTSTATUS int NULL, AOGUID nvarchar(36) NULL, AOID nvarchar(36) NULL, AOLEVEL int NULL, " +
+            "AREACODE nvarchar(3) NULL, AUTOCODE nvarchar(1) NULL, CENTSTATUS int NULL, CITYCODE nvarchar(3) NULL, CODE nvarchar(17) NULL, " +
+            "CURRSTATUS int NULL, ENDDATE datetime NULL, FORMALNAME nvarchar(120) NULL, IFNSFL nvarchar(4) NULL, IFNSUL nvarchar(4) NULL, " +
+            "NEXTID nvarchar(36) NULL, OFFNAME nvarchar(120) NULL, OKATO nvarchar(11) NULL, OKTMO nvarchar(11) NULL, OPERSTATUS int NULL, " +
+            "PARENTGUID nvarchar(36) NULL, PLACECODE nvarchar(3) NULL, PLAINCODE nvarchar(15) NULL, POSTALCODE nvarchar(6) NULL, " +
+            "PREVID nvarchar(36) NULL, REGIONCODE nvarchar(2) NULL, SHORTNAME nvarchar(10) NULL, STARTDATE datetime NULL, " +
+            "STREETCODE nvarchar(4) NULL, TERRIFNSFL nvarchar(4) NULL, TERRIFNSUL nvarchar(4) NULL, UPDATEDATE datetime NULL, " +
+            "CTARCODE nvarchar(3) NULL, EXTRCODE nvarchar(4) NULL, SEXTCODE nvarchar(3) NULL, LIVESTATUS int NULL, NORMDOC nvarchar(36) NULL, " +
+            "PLANCODE nvarchar(4) NULL, CADNUM nvarchar(100) NULL, DIVTYPE int NULL); " +
+            "CREATE TABLE dbo.HouseFiasSet (AOGUID nvarchar(36) NULL, BUILDNUM nvarchar(10) NULL, ENDDATE datetime NULL, ESTSTATUS int NULL, " +
+            "HOUSEGUID nvarchar(36) NULL, HOUSEID nvarchar(36) NULL, HOUSENUM nvarchar(20) NULL, STATSTATUS int NULL, IFNSFL nvarchar(4) NULL, " +
+            "IFNSUL nvarchar(4) NULL, OKATO nvarchar(11) NULL, OKTMO nvarchar(11) NULL, POSTALCODE nvarchar(6) NULL, STARTDATE datetime NULL, " +
+            "STRUCNUM nvarchar(10) NULL, STRSTATUS int NULL, TERRIFNSFL nvarchar(4) NULL, TERRIFNSUL nvarchar(4) NULL, UPDATEDATE datetime NULL, " +
+            "NORMDOC nvarchar(36) NULL, COUNTER int NULL, CADNUM nvarchar(100) NULL, DIVTYPE int NULL, REGIONCODE nvarchar(2) NULL); " +
+            "CREATE TABLE dbo.RoomFiasSet (ROOMID nvarchar(36) NULL, ROOMGUID nvarchar(36) NULL, HOUSEGUID nvarchar(36) NULL, " +
+            "REGIONCODE nvarchar(2) NULL, FLATNUMBER nvarchar(50) NULL, FLATTYPE int NULL, ROOMNUMBER nvarchar(50) NULL, ROOMTYPE int NULL, " +
+            "CADNUM nvarchar(100) NULL, ROOMCADNUM nvarchar(100) NULL, POSTALCODE nvarchar(6) NULL, UPDATEDATE datetime NULL, " +
+            "PREVID nvarchar(36) NULL, NEXTID nvarchar(36) NULL, OPERSTATUS int NULL, STARTDATE datetime NULL, ENDDATE datetime NULL, " +
+            "LIVESTATUS int NULL, NORMDOC nvarchar(36) NULL);";
+
+        /// <summary>
+        /// Создаёт базу ФИАС с таблицами импорта (при dropExisting сначала удаляет прежнюю); programPath - папка файлов базы (null - по умолчанию сервера)
         /// </summary>
         public void CreateFiasDataBase(bool dropExisting, string programPath)
         {
@@ -61,11 +90,12 @@ namespace IS.DaldeNia.DAL.NSI
                     System.IO.Path.Combine(programPath, FiasDataBaseName + ".mdf").Replace("'", "''"));
             }
             ExecuteScalar("master", sql);
+            ExecuteScalar(FiasDataBaseName, FiasTablesSql);
         }
 
         /// <summary>
         /// Переключает классификатор адресов (ФИАС или КЛАДР) и удаляет данные адресов прежнего;
-        /// при переходе на ФИАС без готовой базы создаёт её
+        /// при переходе на ФИАС создаёт его базу (isExist - база уже есть и пересоздаётся)
         /// </summary>
         public void ChangeClassifier(bool isFias, bool isExist = false)
         {
@@ -83,9 +113,9 @@ namespace IS.DaldeNia.DAL.NSI
             kladrDAO.DeleteAll("STREET");
             kladrDAO.DeleteAll("KLADR");
             kladrDAO.DeleteAll("HOUSE");
-            if (isFias && !isExist)
+            if (isFias)
             {
-                CreateFiasDataBase(false, null);
+                CreateFiasDataBase(isExist, null);
             }
         }
 

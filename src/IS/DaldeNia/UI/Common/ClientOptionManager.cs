@@ -1,15 +1,17 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing;
 using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Xml.Linq;
+using IS.DaldeNia.Platform.DAL.Common;
 
 namespace IS.DaldeNia.UI.Common
 {
     /// <summary>
-    /// Настройки рабочего места; хранятся в файле ClientOptions.xml папки данных программы в профиле пользователя
+    /// Настройки рабочего места (и цвета строк Options); хранятся в файле ClientOptions.xml папки данных программы в профиле пользователя
     /// </summary>
     public static class ClientOptionManager
     {
@@ -560,7 +562,7 @@ namespace IS.DaldeNia.UI.Common
                 var value = property.GetValue(null);
                 if (value != null)
                 {
-                    root.Add(new XElement(property.Name, Convert.ToString(value, CultureInfo.InvariantCulture)));
+                    root.Add(new XElement(property.Name, Convert.ToString(value is Color ? ColorTranslator.ToHtml((Color)value) : value, CultureInfo.InvariantCulture)));
                 }
             }
             Directory.CreateDirectory(Path.GetDirectoryName(FileName));
@@ -583,14 +585,16 @@ namespace IS.DaldeNia.UI.Common
                 if (element != null)
                 {
                     var type = Nullable.GetUnderlyingType(property.PropertyType) ?? property.PropertyType;
-                    property.SetValue(null, Convert.ChangeType(element.Value, type, CultureInfo.InvariantCulture));
+                    property.SetValue(null, type == typeof(Color) ? ColorTranslator.FromHtml(element.Value) : Convert.ChangeType(element.Value, type, CultureInfo.InvariantCulture));
                 }
             }
         }
 
         private static IEnumerable<PropertyInfo> Properties()
         {
-            return typeof(ClientOptionManager).GetProperties(BindingFlags.Public | BindingFlags.Static).Where(x => x.CanWrite);
+            return typeof(ClientOptionManager).GetProperties(BindingFlags.Public | BindingFlags.Static)
+                .Concat(typeof(Options).GetProperties(BindingFlags.Public | BindingFlags.Static).Where(x => x.PropertyType == typeof(Color)))
+                .Where(x => x.CanWrite);
         }
     }
 }

@@ -1,5 +1,7 @@
 using System.Drawing;
 using System.Configuration;
+using System.Runtime.CompilerServices;
+using IS.DaldeNia.UI.Common;
 
 namespace IS.DaldeNia.Platform.DAL.Common
 {
@@ -8,6 +10,14 @@ namespace IS.DaldeNia.Platform.DAL.Common
     /// </summary>
     public static class Options
     {
+        /// <summary>
+        /// Цвета, сохранённые с настройками рабочего места, читаются вместе с ними (ClientOptionManager)
+        /// </summary>
+        static Options()
+        {
+            RuntimeHelpers.RunClassConstructor(typeof(ClientOptionManager).TypeHandle);
+        }
+
         /// <summary>
         /// Онлайн-клиенту универсальной инспекции разрешено изменять лиц других инспекций (настройка CheckAllowEditPersonToUnivInspectionsInOnlineMode)
         /// </summary>
