@@ -40,13 +40,17 @@ namespace IS.DaldeNia.UI.NSI.WinForms
             this.layoutControlItem0.Control = this.textEdit0;
             this.layoutControlItem0.Name = "layoutControlItem0";
             this.layoutControlItem0.Text = "Наименование";
+            this.layoutControlItem0.Location = new System.Drawing.Point(0, 0);
+            this.layoutControlItem0.Size = new System.Drawing.Size(445, 24);
+            this.layoutControlItem0.TextSize = new System.Drawing.Size(150, 13);
+            this.layoutControl1.EndInit();
             this.editFormButtonsControl1.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.editFormButtonsControl1.Name = "editFormButtonsControl1";
             this.editFormButtonsControl1.Size = new System.Drawing.Size(469, 36);
             this.modelBindingSource.DataSource = typeof(IS.DaldeNia.Core.Data.CarName);
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(469, 66);
+            this.ClientSize = new System.Drawing.Size(469, 80);
             this.Controls.Add(this.layoutControl1);
             this.Controls.Add(this.editFormButtonsControl1);
             this.Name = "CarNameEditWinForm";

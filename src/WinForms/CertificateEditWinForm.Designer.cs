@@ -25,6 +25,8 @@ namespace IS.DaldeNia.UI.NSI.WinForms
             this.layoutControlItem0 = new DevExpress.XtraLayout.LayoutControlItem();
             this.textEdit1 = new global::IS.DaldeNia.UI.Common.WinControls.DataTextEdit();
             this.layoutControlItem1 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.textEdit2 = new global::IS.DaldeNia.UI.Common.WinControls.DataTextEdit();
+            this.layoutControlItem2 = new DevExpress.XtraLayout.LayoutControlItem();
             this.SuspendLayout();
             this.layoutControl1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.layoutControl1.Name = "layoutControl1";
@@ -32,7 +34,8 @@ namespace IS.DaldeNia.UI.NSI.WinForms
             this.layoutControlGroup1.GroupBordersVisible = false;
             this.layoutControlGroup1.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
             this.layoutControlItem0,
-            this.layoutControlItem1});
+            this.layoutControlItem1,
+            this.layoutControlItem2});
             this.layoutControlGroup1.Name = "layoutControlGroup1";
             this.layoutControlGroup1.TextVisible = false;
             this.layoutControl1.Controls.Add(this.textEdit0);
@@ -43,6 +46,9 @@ namespace IS.DaldeNia.UI.NSI.WinForms
             this.layoutControlItem0.Control = this.textEdit0;
             this.layoutControlItem0.Name = "layoutControlItem0";
             this.layoutControlItem0.Text = "Номер";
+            this.layoutControlItem0.Location = new System.Drawing.Point(0, 0);
+            this.layoutControlItem0.Size = new System.Drawing.Size(445, 24);
+            this.layoutControlItem0.TextSize = new System.Drawing.Size(150, 13);
             this.layoutControl1.Controls.Add(this.textEdit1);
             this.textEdit1.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.modelBindingSource, "IssueDate", true));
             this.textEdit1.Name = "textEdit1";
@@ -51,13 +57,28 @@ namespace IS.DaldeNia.UI.NSI.WinForms
             this.layoutControlItem1.Control = this.textEdit1;
             this.layoutControlItem1.Name = "layoutControlItem1";
             this.layoutControlItem1.Text = "Дата выдачи";
+            this.layoutControlItem1.Location = new System.Drawing.Point(0, 24);
+            this.layoutControlItem1.Size = new System.Drawing.Size(445, 24);
+            this.layoutControlItem1.TextSize = new System.Drawing.Size(150, 13);
+            this.layoutControl1.Controls.Add(this.textEdit2);
+            this.textEdit2.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.modelBindingSource, "Issued", true));
+            this.textEdit2.Name = "textEdit2";
+            this.textEdit2.Size = new System.Drawing.Size(374, 20);
+            this.textEdit2.StyleController = this.layoutControl1;
+            this.layoutControlItem2.Control = this.textEdit2;
+            this.layoutControlItem2.Name = "layoutControlItem2";
+            this.layoutControlItem2.Text = "Кем выдан";
+            this.layoutControlItem2.Location = new System.Drawing.Point(0, 48);
+            this.layoutControlItem2.Size = new System.Drawing.Size(445, 24);
+            this.layoutControlItem2.TextSize = new System.Drawing.Size(150, 13);
+            this.layoutControl1.EndInit();
             this.editFormButtonsControl1.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.editFormButtonsControl1.Name = "editFormButtonsControl1";
             this.editFormButtonsControl1.Size = new System.Drawing.Size(469, 36);
             this.modelBindingSource.DataSource = typeof(IS.DaldeNia.Core.Data.Certificate);
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(469, 92);
+            this.ClientSize = new System.Drawing.Size(469, 124);
             this.Controls.Add(this.layoutControl1);
             this.Controls.Add(this.editFormButtonsControl1);
             this.Name = "CertificateEditWinForm";
@@ -74,5 +95,7 @@ namespace IS.DaldeNia.UI.NSI.WinForms
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem0;
         private IS.DaldeNia.UI.Common.WinControls.DataTextEdit textEdit1;
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem1;
+        private IS.DaldeNia.UI.Common.WinControls.DataTextEdit textEdit2;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem2;
     }
 }

@@ -27,8 +27,10 @@ namespace IS.DaldeNia.UI.NSI.WinForms
             this.layoutControlItem1 = new DevExpress.XtraLayout.LayoutControlItem();
             this.textEdit2 = new global::IS.DaldeNia.UI.Common.WinControls.DataTextEdit();
             this.layoutControlItem2 = new DevExpress.XtraLayout.LayoutControlItem();
-            this.textEdit3 = new global::IS.DaldeNia.UI.Common.WinControls.DataTextEdit();
+            this.textEdit3 = new DevExpress.XtraEditors.CheckEdit();
             this.layoutControlItem3 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.textEdit4 = new global::IS.DaldeNia.UI.Common.WinControls.DataTextEdit();
+            this.layoutControlItem4 = new DevExpress.XtraLayout.LayoutControlItem();
             this.SuspendLayout();
             this.layoutControl1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.layoutControl1.Name = "layoutControl1";
@@ -38,7 +40,8 @@ namespace IS.DaldeNia.UI.NSI.WinForms
             this.layoutControlItem0,
             this.layoutControlItem1,
             this.layoutControlItem2,
-            this.layoutControlItem3});
+            this.layoutControlItem3,
+            this.layoutControlItem4});
             this.layoutControlGroup1.Name = "layoutControlGroup1";
             this.layoutControlGroup1.TextVisible = false;
             this.layoutControl1.Controls.Add(this.textEdit0);
@@ -49,6 +52,9 @@ namespace IS.DaldeNia.UI.NSI.WinForms
             this.layoutControlItem0.Control = this.textEdit0;
             this.layoutControlItem0.Name = "layoutControlItem0";
             this.layoutControlItem0.Text = "Наименование";
+            this.layoutControlItem0.Location = new System.Drawing.Point(0, 0);
+            this.layoutControlItem0.Size = new System.Drawing.Size(445, 24);
+            this.layoutControlItem0.TextSize = new System.Drawing.Size(150, 13);
             this.layoutControl1.Controls.Add(this.textEdit1);
             this.textEdit1.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.viewModelBindingSource, "EnginePowerKW", true));
             this.textEdit1.Name = "textEdit1";
@@ -57,6 +63,9 @@ namespace IS.DaldeNia.UI.NSI.WinForms
             this.layoutControlItem1.Control = this.textEdit1;
             this.layoutControlItem1.Name = "layoutControlItem1";
             this.layoutControlItem1.Text = "Мощность, кВт";
+            this.layoutControlItem1.Location = new System.Drawing.Point(0, 24);
+            this.layoutControlItem1.Size = new System.Drawing.Size(445, 24);
+            this.layoutControlItem1.TextSize = new System.Drawing.Size(150, 13);
             this.layoutControl1.Controls.Add(this.textEdit2);
             this.textEdit2.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.viewModelBindingSource, "EnginePowerLS", true));
             this.textEdit2.Name = "textEdit2";
@@ -65,6 +74,9 @@ namespace IS.DaldeNia.UI.NSI.WinForms
             this.layoutControlItem2.Control = this.textEdit2;
             this.layoutControlItem2.Name = "layoutControlItem2";
             this.layoutControlItem2.Text = "Мощность, л.с.";
+            this.layoutControlItem2.Location = new System.Drawing.Point(0, 48);
+            this.layoutControlItem2.Size = new System.Drawing.Size(445, 24);
+            this.layoutControlItem2.TextSize = new System.Drawing.Size(150, 13);
             this.layoutControl1.Controls.Add(this.textEdit3);
             this.textEdit3.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.modelBindingSource, "IsLsDifferent", true));
             this.textEdit3.Name = "textEdit3";
@@ -73,13 +85,28 @@ namespace IS.DaldeNia.UI.NSI.WinForms
             this.layoutControlItem3.Control = this.textEdit3;
             this.layoutControlItem3.Name = "layoutControlItem3";
             this.layoutControlItem3.Text = "Пересчитывать кВт и л.с.";
+            this.layoutControlItem3.Location = new System.Drawing.Point(0, 72);
+            this.layoutControlItem3.Size = new System.Drawing.Size(445, 24);
+            this.layoutControlItem3.TextSize = new System.Drawing.Size(150, 13);
+            this.layoutControl1.Controls.Add(this.textEdit4);
+            this.textEdit4.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.modelBindingSource, "EngineVolume", true));
+            this.textEdit4.Name = "textEdit4";
+            this.textEdit4.Size = new System.Drawing.Size(374, 20);
+            this.textEdit4.StyleController = this.layoutControl1;
+            this.layoutControlItem4.Control = this.textEdit4;
+            this.layoutControlItem4.Name = "layoutControlItem4";
+            this.layoutControlItem4.Text = "Объём, см3";
+            this.layoutControlItem4.Location = new System.Drawing.Point(0, 96);
+            this.layoutControlItem4.Size = new System.Drawing.Size(445, 24);
+            this.layoutControlItem4.TextSize = new System.Drawing.Size(150, 13);
+            this.layoutControl1.EndInit();
             this.editFormButtonsControl1.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.editFormButtonsControl1.Name = "editFormButtonsControl1";
             this.editFormButtonsControl1.Size = new System.Drawing.Size(469, 36);
             this.modelBindingSource.DataSource = typeof(IS.DaldeNia.Core.Data.EngineModel);
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(469, 144);
+            this.ClientSize = new System.Drawing.Size(469, 172);
             this.Controls.Add(this.layoutControl1);
             this.Controls.Add(this.editFormButtonsControl1);
             this.Name = "EngineModelEditWinForm";
@@ -98,7 +125,9 @@ namespace IS.DaldeNia.UI.NSI.WinForms
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem1;
         private IS.DaldeNia.UI.Common.WinControls.DataTextEdit textEdit2;
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem2;
-        private IS.DaldeNia.UI.Common.WinControls.DataTextEdit textEdit3;
+        private DevExpress.XtraEditors.CheckEdit textEdit3;
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem3;
+        private IS.DaldeNia.UI.Common.WinControls.DataTextEdit textEdit4;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem4;
     }
 }
