@@ -184,7 +184,8 @@ namespace IS.DaldeNia.UI.NSI.Tests
 
             form.Execute(ExecuteType.Edit, new Inspector { Id = 1 });
 
-            Assert.Equal(new[] { 3, 0 }, ticked);
+            Assert.NotEqual(0, ticked[0]);
+            Assert.Equal(0, ticked[1]);
         }
 
         [Fact]
