@@ -155,8 +155,8 @@ namespace IS.DaldeNia.UI.NSI
             foreach (var insp in sortedInspectorates)
             {
                 // Row 1 holds the one-based office number and row 2 the office name.
-                ExcelHelper.SetCell(currentList, col + i, 1, (i + 1).ToString());
-                ExcelHelper.SetCell(currentList, col + i, 2, insp.Name);
+                ExcelHelper.SetCell(currentList, 1, col + i, (i + 1).ToString());
+                ExcelHelper.SetCell(currentList, 2, col + i, insp.Name);
                 foreach (var item in excels)
                 {
                     if (item.ReportInspectorate.Inspectorate_Id == insp.Id)
@@ -174,7 +174,7 @@ namespace IS.DaldeNia.UI.NSI
                             // column is then shifted by the office index.
                             ExcelHelper.CellNameToValues(item.ReportTemplateExcel.CellNameInsp, out row, out col);
 
-                            ExcelHelper.SetCell(currentList, col + i, row, value.ToString());
+                            ExcelHelper.SetCell(currentList, row, col + i, value.ToString());
                         }
                         if (item.ReportTemplateExcel.CellNameInspYear != null)
                         {
@@ -184,7 +184,7 @@ namespace IS.DaldeNia.UI.NSI
 
                             ExcelHelper.CellNameToValues(item.ReportTemplateExcel.CellNameInspYear, out row, out col);
 
-                            ExcelHelper.SetCell(currentList, col + i, row, valueSum.ToString());
+                            ExcelHelper.SetCell(currentList, row, col + i, valueSum.ToString());
                         }
                     }
                 }
@@ -193,7 +193,7 @@ namespace IS.DaldeNia.UI.NSI
             }
 
             // Итого по области
-            ExcelHelper.SetCell(currentList, col + i, 2, "Итого по обл.");
+            ExcelHelper.SetCell(currentList, 2, col + i, "Итого по обл.");
 
             foreach (var item in excels)
             {

@@ -17,6 +17,9 @@ namespace IS.DaldeNia.UI.NSI.WinForms
         private void llPaymentPeriod_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             ResetDiagram();
+            var diagram = (XYDiagram)chartControl1.Diagram;
+            diagram.AxisX.Reverse = false;
+            diagram.Rotated = false;
             SetSeriesVisibility(true, true, true, true);
             chartControl1.Series["Series 1"].LegendText = CommingPayment;
             chartControl1.Series["Series 2"].LegendText = CommingGostax;

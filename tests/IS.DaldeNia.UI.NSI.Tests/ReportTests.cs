@@ -277,5 +277,157 @@ namespace IS.DaldeNia.UI.NSI.Tests
                 Assert.Equal("17", sheet.Cell("C2").GetString());
             }
         }
+
+        [Fact]
+        public void ConsolidatedPrintByInspectoratesPutsOfficesInColumnsAndTheRegionalSumAfterThem()
+        {
+            var template = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".xlsx");
+            using (var workbook = new XLWorkbook())
+            {
+                workbook.AddWorksheet("Отчет");
+                workbook.SaveAs(template);
+            }
+            var field = new ReportTemplateExcel { FieldName = "Зарегистрировано", CellNameInsp = "C3", CellNameInspYear = "C4" };
+            var excels = new System.Collections.Generic.List<ReportInspectorateExcel> { new ReportInspectorateExcel { ReportInspectorate = new ReportInspectorate(), ReportTemplateExcel = new ReportTemplateExcel { FieldName = "Отчет за" } } };
+            var sums = new System.Collections.Generic.List<ReportInspectorateExcel>();
+            foreach (var office in new[] { new Inspectorate { Id = 2, Name = "Южная" }, new Inspectorate { Id = 1, Name = "Северная" } })
+            {
+                var report = new ReportInspectorate { Inspectorate = office, Inspectorate_Id = office.Id };
+                excels.Add(new ReportInspectorateExcel { ReportInspectorate = report, ReportTemplateExcel = field, FieldValue = office.Id * 10 });
+                sums.Add(new ReportInspectorateExcel { ReportInspectorate = report, ReportTemplateExcel = field, FieldValue = office.Id * 100 });
+            }
+            var started = DateTime.Now.AddSeconds(-1);
+
+            ReportsBlankExcelManager.PrintConsolidatedInspectorateReport(excels, sums, template);
+
+            var printed = new DirectoryInfo(Path.Combine(Path.GetTempPath(), "IS.DaldeNia.Office")).GetFiles("*.xlsx")
+                .Where(x => x.LastWriteTime >= started).OrderBy(x => x.LastWriteTime).Last();
+            using (var workbook = new XLWorkbook(printed.FullName))
+            {
+                var sheet = workbook.Worksheet(1);
+                Assert.Equal(new[] { "1", "2", "Северная", "Южная", "Итого по обл.", "10", "20", "100", "200" },
+                    new[] { "C1", "D1", "C2", "D2", "E2", "C3", "D3", "C4", "D4" }.Select(x => sheet.Cell(x).GetString()));
+                Assert.Equal("SUM(C3:D3)", sheet.Cell("E3").FormulaA1);
+                Assert.Equal("SUM(C4:D4)", sheet.Cell("E4").FormulaA1);
+            }
+            File.Delete(template);
+        }
+
+        [Fact]
+        public void CertificateMenuItemsCountTheIssuedCertificatesAndTheCheckBoxHidesTheSeries()
+        {
+            var inspectorates = SeedInspectorates();
+            using (var unitOfWork = new UnitOfWork(false))
+            {
+                foreach (var day in new[] { 3, 10, 20 })
+                {
+                    unitOfWork.Add(new CommonCertificateOperation { Inspectorate_Id = inspectorates[1].Id, OperationDate = new DateTime(2026, 2, day) });
+                    unitOfWork.Add(new TimeResolutionIssueOperation { Inspectorate_Id = inspectorates[2].Id, OperationDate = new DateTime(2026, 2, day) });
+                }
+                unitOfWork.Add(new CommonCertificateOperation { Inspectorate_Id = inspectorates[1].Id, OperationDate = new DateTime(2026, 2, 4), IsTemp = true });
+                unitOfWork.Add(new CommonCertificateOperation { Inspectorate_Id = inspectorates[2].Id, OperationDate = new DateTime(2026, 2, 5) });
+                unitOfWork.Add(new CommonCertificateOperation { Inspectorate_Id = inspectorates[2].Id, OperationDate = new DateTime(2026, 4, 5) });
+                unitOfWork.SaveChanges();
+            }
+            using (var form = new DiagrammsWinForm())
+            {
+                SetPeriod(form);
+                var chart = Field<DevExpress.XtraCharts.ChartControl>(form, "chartControl1");
+
+                Field<DevExpress.XtraBars.BarButtonItem>(form, "biGaveCertificate").PerformClick();
+                Assert.Equal(new[] { "Сев.:3", "Юж.:1" }, chart.Series["Series 1"].GetPoints().Select(x => x.Key + ":" + x.Value));
+                Field<DevExpress.XtraBars.BarButtonItem>(form, "biGaveTimeResolution").PerformClick();
+                Assert.Equal(new[] { "Сев.:0", "Юж.:3" }, chart.Series["Series 1"].GetPoints().Select(x => x.Key + ":" + x.Value));
+
+                Field<DevExpress.XtraEditors.CheckEdit>(form, "ceSerie1").Checked = false;
+                Assert.False(chart.Series["Series 1"].Visible);
+            }
+            Current.Inspectorate = null;
+        }
+
+        [Fact]
+        public void CheckupSummaryShowsCarsOnRegisterPresentedPassedAndFailedPerInspectorate()
+        {
+            var inspectorates = SeedInspectorates();
+            using (var unitOfWork = new UnitOfWork(false))
+            {
+                foreach (var day in new[] { 1, 2, 3 })
+                {
+                    unitOfWork.Add(new CarOperation { Inspectorate_Id = inspectorates[1].Id, OperationDate = new DateTime(2025, 12, day) });
+                }
+                unitOfWork.Add(new CarOperation { Inspectorate_Id = inspectorates[1].Id, OperationDate = new DateTime(2026, 2, 6), IsDeregistration = true });
+                unitOfWork.Add(new CarOperation { Inspectorate_Id = inspectorates[2].Id, OperationDate = new DateTime(2026, 1, 6) });
+                unitOfWork.Add(new CarOperation { Inspectorate_Id = inspectorates[2].Id, OperationDate = new DateTime(2026, 3, 6) });
+                unitOfWork.Add(new CheckupOperation { Inspectorate_Id = inspectorates[1].Id, CheckupDate = new DateTime(2026, 2, 10), Passed = true });
+                unitOfWork.Add(new CheckupOperation { Inspectorate_Id = inspectorates[1].Id, CheckupDate = new DateTime(2026, 2, 11) });
+                unitOfWork.SaveChanges();
+            }
+            using (var form = new DiagrammsWinForm())
+            {
+                SetPeriod(form);
+                Field<DevExpress.XtraBars.BarButtonItem>(form, "biCheckupSummary").PerformClick();
+
+                var chart = Field<DevExpress.XtraCharts.ChartControl>(form, "chartControl1");
+                Assert.Equal(new[] { "Сев.:2:2:1:1", "Юж.:1:0:0:0" }, Enumerable.Range(0, 2).Select(i =>
+                    string.Join(":", new[] { chart.Series["Series 1"].GetPoints()[i].Key }.Concat(Enumerable.Range(1, 4).Select(n => chart.Series["Series " + n].GetPoints()[i].Value.ToString())))));
+            }
+            Current.Inspectorate = null;
+        }
+
+        [Fact]
+        public void MonthlyPaymentsChartStandsUprightWithTheMonthsInOrder()
+        {
+            var inspectorates = SeedInspectorates();
+            using (var unitOfWork = new UnitOfWork(false))
+            {
+                unitOfWork.Add(new Payment { Inspectorate_Id = inspectorates[1].Id, PaymentDate = new DateTime(DateTime.Now.Year, 1, 10), PaymentKind = 1, Sum = 100 });
+                unitOfWork.Add(new Payment { Inspectorate_Id = inspectorates[2].Id, PaymentDate = new DateTime(DateTime.Now.Year, 3, 10), PaymentKind = 5, Sum = 50 });
+                unitOfWork.SaveChanges();
+            }
+            using (var form = new DiagrammsWinForm())
+            {
+                var link = Field<System.Windows.Forms.LinkLabel>(form, "llPaymentPeriod");
+                typeof(System.Windows.Forms.LinkLabel).GetMethod("OnLinkClicked", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                    .Invoke(link, new object[] { new System.Windows.Forms.LinkLabelLinkClickedEventArgs(link.Links[0]) });
+
+                var chart = Field<DevExpress.XtraCharts.ChartControl>(form, "chartControl1");
+                var diagram = (DevExpress.XtraCharts.XYDiagram)chart.Diagram;
+                Assert.False(diagram.Rotated);
+                Assert.False(diagram.AxisX.Reverse);
+                Assert.Equal(new[] { 100d, 50d }, chart.Series["Series 1"].GetPoints().Select(x => x.Value));
+            }
+            Current.Inspectorate = null;
+        }
+
+        private static Inspectorate[] SeedInspectorates()
+        {
+            var inspectorates = new[]
+            {
+                new Inspectorate { Code = 0, Name = "Областная", ShortInspectorateName = "Обл." },
+                new Inspectorate { Code = 1, Name = "Северная", ShortInspectorateName = "Сев." },
+                new Inspectorate { Code = 2, Name = "Южная", ShortInspectorateName = "Юж." }
+            };
+            using (var unitOfWork = new UnitOfWork(false))
+            {
+                foreach (var inspectorate in inspectorates)
+                {
+                    unitOfWork.Add(inspectorate);
+                }
+                unitOfWork.SaveChanges();
+            }
+            Current.Inspectorate = inspectorates[0];
+            return inspectorates;
+        }
+
+        private static void SetPeriod(DiagrammsWinForm form)
+        {
+            Field<DevExpress.XtraEditors.DateEdit>(form, "dtBeginDate").EditValue = new DateTime(2026, 2, 1);
+            Field<DevExpress.XtraEditors.DateEdit>(form, "dtEndDate").EditValue = new DateTime(2026, 2, 28);
+        }
+
+        private static T Field<T>(DiagrammsWinForm form, string name)
+        {
+            return (T)typeof(DiagrammsWinForm).GetField(name, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(form);
+        }
 }
 }

@@ -26,12 +26,11 @@ namespace IS.DaldeNia.DAL.Certificate
         }
 
         /// <summary>
-        /// Выдано за период по инспекциям: isTemp - временных удостоверений, иначе постоянных
+        /// Выданные за период удостоверения, по строке на удостоверение: isTemp - временные, иначе постоянные
         /// </summary>
         public List<CertificateCountView> GetRegisterCertificate(bool isTemp, DateTime beginDate, DateTime endDate)
         {
-            return Operations(isTemp, beginDate, endDate, null).Where(x => x.Inspectorate_Id != null).GroupBy(x => x.Inspectorate_Id.Value)
-                .Select(x => new CertificateCountView { Id = x.Key, Inspectorate_Id = x.Key, CertificatesCount = x.Count() }).ToList();
+            return Operations(isTemp, beginDate, endDate, null).Select(x => new CertificateCountView { Id = x.Id, Inspectorate_Id = x.Inspectorate_Id, CertificatesCount = 1 }).ToList();
         }
 
         /// <summary>

@@ -18,12 +18,11 @@ namespace IS.DaldeNia.DAL.Certificate
         }
 
         /// <summary>
-        /// Выдано за период по инспекциям (inspectorate = null - все)
+        /// Выданные за период временные разрешения, по строке на разрешение (inspectorate = null - все инспекции)
         /// </summary>
         public List<CertificateCountView> Get(Inspectorate inspectorate, DateTime beginDate, DateTime endDate)
         {
-            return Operations(inspectorate == null ? (long?)null : inspectorate.Id, beginDate, endDate).Where(x => x.Inspectorate_Id != null).GroupBy(x => x.Inspectorate_Id.Value)
-                .Select(x => new CertificateCountView { Id = x.Key, Inspectorate_Id = x.Key, CertificatesCount = x.Count() }).ToList();
+            return Operations(inspectorate == null ? (long?)null : inspectorate.Id, beginDate, endDate).Select(x => new CertificateCountView { Id = x.Id, Inspectorate_Id = x.Inspectorate_Id, CertificatesCount = 1 }).ToList();
         }
 
         /// <summary>

@@ -91,27 +91,36 @@ namespace IS.DaldeNia.DAL.Registration
         }
 
         /// <summary>
-        /// Отчёт КЧ-1 по инспекциям: представлены на ТО (Row1), не представлены (Row2), прошли ТО (Row3)
+        /// Отчёт КЧ-1 по инспекциям: машин на учёте на конец периода (Row1), представлено на ТО (Row2), прошли ТО (Row3)
         /// </summary>
         public List<CarReportView> ReportKCH1ByInspectorate(long? inspectorateId, DateTime beginDate, DateTime endDate, int serviceCenterCode = 0, bool forIndividualUse = false)
         {
-            return ByInspectorate(Checkups(inspectorateId, beginDate, endDate, serviceCenterCode, forIndividualUse), x => x.Inspectorate_Id, Kch1);
+            var operations = Operations(null, inspectorateId, DateTime.MinValue, endDate);
+            var checkups = Checkups(inspectorateId, beginDate, endDate, serviceCenterCode, forIndividualUse);
+            return ByInspectorate(operations.Select(x => x.Inspectorate_Id).Concat(checkups.Select(x => x.Inspectorate_Id)).Distinct(), x => x,
+                x => Kch1(operations.Where(o => o.Inspectorate_Id == x.Key), checkups.Where(c => c.Inspectorate_Id == x.Key)));
         }
 
         /// <summary>
-        /// Отчёт КЧ-1 по месяцам периода
+        /// Отчёт КЧ-1 по месяцам периода: машин на учёте на конец месяца, представлено на ТО и прошли ТО за месяц
         /// </summary>
         public List<CarReportPeriodView> ReportKCH1ByMonth(DateTime? beginDate, DateTime? endDate, int serviceCenterCode, bool forIndividualUse, long? inspectorateId)
         {
-            return ByMonth(Checkups(inspectorateId, beginDate.Value, endDate.Value, serviceCenterCode, forIndividualUse), x => x.CheckupDate, Kch1);
+            var operations = Operations(null, inspectorateId, DateTime.MinValue, endDate.Value);
+            var checkups = Checkups(inspectorateId, beginDate.Value, endDate.Value, serviceCenterCode, forIndividualUse);
+            return ByMonth(Months(beginDate.Value, endDate.Value), x => x,
+                x => Kch1(operations.Where(o => o.OperationDate < x.Key.AddMonths(1)), checkups.Where(c => c.CheckupDate.Year == x.Key.Year && c.CheckupDate.Month == x.Key.Month)));
         }
 
         /// <summary>
-        /// Отчёт КЧ-1 по годам периода
+        /// Отчёт КЧ-1 по годам периода: машин на учёте на конец года, представлено на ТО и прошли ТО за год
         /// </summary>
         public List<CarReportPeriodView> ReportKCH1ByYear(DateTime? beginDate, DateTime? endDate, int serviceCenterCode, bool forIndividualUse, long? inspectorateId)
         {
-            return ByYear(Checkups(inspectorateId, beginDate.Value, endDate.Value, serviceCenterCode, forIndividualUse), x => x.CheckupDate, Kch1);
+            var operations = Operations(null, inspectorateId, DateTime.MinValue, endDate.Value);
+            var checkups = Checkups(inspectorateId, beginDate.Value, endDate.Value, serviceCenterCode, forIndividualUse);
+            return ByYear(Enumerable.Range(beginDate.Value.Year, endDate.Value.Year - beginDate.Value.Year + 1), x => new DateTime(x, 1, 1),
+                x => Kch1(operations.Where(o => o.OperationDate.Year <= x.Key), checkups.Where(c => c.CheckupDate.Year == x.Key)));
         }
 
         /// <summary>
@@ -138,9 +147,9 @@ namespace IS.DaldeNia.DAL.Registration
             return ByYear(Checkups(inspectorateId, beginDate, endDate, 0, false), x => x.CheckupDate, CheckupIssue);
         }
 
-        private static CarReportPeriodView Kch1(IEnumerable<CheckupOperation> checkups)
+        private static CarReportPeriodView Kch1(IEnumerable<CarOperation> operations, IEnumerable<CheckupOperation> checkups)
         {
-            return new CarReportPeriodView { Row1 = checkups.Count(), Row2 = checkups.Count(x => !x.Passed), Row3 = checkups.Count(x => x.Passed) };
+            return new CarReportPeriodView { Row1 = OnRegister(operations), Row2 = checkups.Count(), Row3 = checkups.Count(x => x.Passed) };
         }
 
         private static CarReportPeriodView CheckupIssue(IEnumerable<CheckupOperation> checkups)
@@ -165,7 +174,7 @@ namespace IS.DaldeNia.DAL.Registration
                 && (serviceCenterCode == 0 || x.ServiceCenterCode == serviceCenterCode) && (!forIndividualUse || x.ForIndividualUse)).ToList();
         }
 
-        internal static List<CarReportView> ByInspectorate<TRow>(IEnumerable<TRow> rows, Func<TRow, long?> inspectorate, Func<IEnumerable<TRow>, CarReportPeriodView> make)
+        internal static List<CarReportView> ByInspectorate<TRow>(IEnumerable<TRow> rows, Func<TRow, long?> inspectorate, Func<IGrouping<long?, TRow>, CarReportPeriodView> make)
         {
             return rows.Where(x => inspectorate(x) != null).GroupBy(inspectorate).Select(x =>
             {
@@ -184,7 +193,7 @@ namespace IS.DaldeNia.DAL.Registration
             }).ToList();
         }
 
-        internal static List<CarReportPeriodView> ByMonth<TRow>(IEnumerable<TRow> rows, Func<TRow, DateTime> date, Func<IEnumerable<TRow>, CarReportPeriodView> make)
+        internal static List<CarReportPeriodView> ByMonth<TRow>(IEnumerable<TRow> rows, Func<TRow, DateTime> date, Func<IGrouping<DateTime, TRow>, CarReportPeriodView> make)
         {
             return rows.GroupBy(x => new DateTime(date(x).Year, date(x).Month, 1)).OrderBy(x => x.Key).Select(x =>
             {
@@ -195,7 +204,7 @@ namespace IS.DaldeNia.DAL.Registration
             }).ToList();
         }
 
-        internal static List<CarReportPeriodView> ByYear<TRow>(IEnumerable<TRow> rows, Func<TRow, DateTime> date, Func<IEnumerable<TRow>, CarReportPeriodView> make)
+        internal static List<CarReportPeriodView> ByYear<TRow>(IEnumerable<TRow> rows, Func<TRow, DateTime> date, Func<IGrouping<int, TRow>, CarReportPeriodView> make)
         {
             return rows.GroupBy(x => date(x).Year).OrderBy(x => x.Key).Select(x =>
             {

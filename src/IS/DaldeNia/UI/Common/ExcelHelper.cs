@@ -100,12 +100,12 @@ namespace IS.DaldeNia.UI.Common
         }
 
         /// <summary>
-        /// Записывает в строку row + count столбца column сумму строк row..row + count - 1
+        /// Записывает в столбец column + count строки row сумму столбцов column..column + count - 1
         /// </summary>
-        public static void SetSummCell(object sheet, int row, int count, int column)
+        public static void SetSummCell(object sheet, int column, int count, int row)
         {
-            ((Excel.Worksheet)sheet).get_Range(CellName(row + count, column)).Value =
-                string.Format("=SUM({0}:{1})", CellName(row, column), CellName(row + count - 1, column));
+            ((Excel.Worksheet)sheet).get_Range(CellName(row, column + count)).Value =
+                string.Format("=SUM({0}:{1})", CellName(row, column), CellName(row, column + count - 1));
         }
 
         /// <summary>
