@@ -30,6 +30,10 @@ namespace IS.DaldeNia.UI.NSI.WinForms
             ceSerie2Period.Visible = true;
             ceSerie3Period.Visible = true;
             ceSerie4Period.Visible = true;
+            ceSerie1Period.Text = CommingPayment;
+            ceSerie2Period.Text = CommingGostax;
+            ceSerie3Period.Text = CommingTax;
+            ceSerie4Period.Text = CommingPenalty;
 
             _type = 9;
             var sources = new[] { carRegistartionBindingSource, secondDataSource, thirdDataSource, fourthDataSource };
