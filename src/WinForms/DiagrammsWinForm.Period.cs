@@ -17,6 +17,9 @@ namespace IS.DaldeNia.UI.NSI.WinForms
         private void llPaymentPeriod_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             ResetDiagram();
+            var diagram = (XYDiagram)chartControl1.Diagram;
+            diagram.AxisX.Reverse = false;
+            diagram.Rotated = false;
             SetSeriesVisibility(true, true, true, true);
             chartControl1.Series["Series 1"].LegendText = CommingPayment;
             chartControl1.Series["Series 2"].LegendText = CommingGostax;
@@ -27,6 +30,10 @@ namespace IS.DaldeNia.UI.NSI.WinForms
             ceSerie2Period.Visible = true;
             ceSerie3Period.Visible = true;
             ceSerie4Period.Visible = true;
+            ceSerie1Period.Text = CommingPayment;
+            ceSerie2Period.Text = CommingGostax;
+            ceSerie3Period.Text = CommingTax;
+            ceSerie4Period.Text = CommingPenalty;
 
             _type = 9;
             var sources = new[] { carRegistartionBindingSource, secondDataSource, thirdDataSource, fourthDataSource };
