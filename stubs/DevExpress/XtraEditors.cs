@@ -1,7 +1,9 @@
 // Заглушка библиотеки DevExpress (пространство DevExpress.XtraEditors): редакторы на стандартных элементах WinForms.
 using System;
+using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors.Repository;
 
@@ -101,6 +103,8 @@ namespace DevExpress.XtraEditors
         public LookUpEdit()
         {
             DropDownStyle = ComboBoxStyle.DropDownList;
+            // Выбор в списке свой у каждого редактора, даже если список у них общий.
+            BindingContext = new BindingContext();
             _properties = new RepositoryItemLookUpEdit(this);
         }
 
@@ -345,7 +349,8 @@ namespace DevExpress.XtraEditors.Repository
             }
             set
             {
-                _owner.DataSource = value;
+                // Представление коллекции (ICollectionView) - не список: ComboBox получает его записи.
+                _owner.DataSource = value == null || value is IList || value is IListSource ? value : new ArrayList(((IEnumerable)value).Cast<object>().ToArray());
                 _owner.SelectedIndex = -1;
             }
         }

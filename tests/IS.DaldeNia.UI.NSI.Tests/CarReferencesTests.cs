@@ -214,5 +214,27 @@ namespace IS.DaldeNia.UI.NSI.Tests
             var own = AddMarkRequestBLL.GetAddMarkRequestView(false, rows, 7).Single();
             Assert.Equal(new object[] { "Т-40", "Утверждена" }, new object[] { own.Name, own.StatusName });
         }
+
+        [WpfFact("AddMarkRequestStatusEditViewModel (RangeListCollectionView)")]
+        public void RequestStatusCardListsTheStatusTypes()
+        {
+            using (var unitOfWork = new UnitOfWork(false))
+            {
+                new AddMarkRequestStatusTypeDAO(unitOfWork).Add(new AddMarkRequestStatusType { Name = "Утверждена" });
+                new AddMarkRequestStatusTypeDAO(unitOfWork).Add(new AddMarkRequestStatusType { Name = "Отказано" });
+                unitOfWork.SaveChanges();
+            }
+            string[] types = null;
+            var form = new AddMarkRequestStatusEditWinForm();
+            form.Shown += (sender, e) =>
+            {
+                types = Find<ComboBox>(form, "lueStatusType").Items.Cast<AddMarkRequestStatusType>().Select(x => x.Name).ToArray();
+                Find<EditFormButtonsControl>(form, "editFormButtonsControl1").btnCancel.PerformClick();
+            };
+
+            form.Execute(ExecuteType.Create, null, null, 1L);
+
+            Assert.Equal(new[] { "Утверждена", "Отказано" }, types);
+        }
     }
 }

@@ -277,5 +277,35 @@ namespace IS.DaldeNia.UI.NSI.Tests
                 Assert.Equal("17", sheet.Cell("C2").GetString());
             }
         }
+    
+        [Fact]
+        public void PeriodChartCountsTheYearsFromTheFirstToTheLastChosen()
+        {
+            using (var unitOfWork = new UnitOfWork(false))
+            {
+                var main = new Inspectorate { Code = 0, Name = "Областная", ShortInspectorateName = "Обл." };
+                unitOfWork.Add(main);
+                foreach (var year in new[] { 2023, 2024, 2024, 2025 })
+                {
+                    unitOfWork.Add(new CarOperation { Inspectorate = main, OperationDate = new DateTime(year, 5, 1) });
+                }
+                unitOfWork.SaveChanges();
+                Current.Inspectorate = main;
+            }
+            using (var form = new DiagrammsWinForm())
+            {
+                var controls = typeof(DiagrammsWinForm);
+                Func<string, object> field = name => controls.GetField(name, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(form);
+                ((DevExpress.XtraEditors.LookUpEdit)field("cbPeriodType")).ItemIndex = 1;
+                ((DevExpress.XtraEditors.LookUpEdit)field("cbBeginYear")).EditValue = 2024;
+                ((DevExpress.XtraEditors.LookUpEdit)field("cbEndYear")).EditValue = 2025;
+                controls.GetMethod("llCarRegistrationPeriod_LinkClicked", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(form, new object[] { null, null });
+
+                var chart = (DevExpress.XtraCharts.ChartControl)field("chartControl1");
+                Assert.EndsWith("за период с 2024г. по 2025г.", chart.Titles[0].Text);
+                Assert.Equal(new[] { "2024:2", "2025:1" }, chart.Series["Series 1"].GetPoints().Select(x => x.Key + ":" + x.Value));
+            }
+            Current.Inspectorate = null;
+        }
 }
 }
