@@ -197,12 +197,13 @@ namespace Microsoft.Office.Interop.Excel
         }
 
         /// <summary>
-        /// Сохраняет книгу под именем (без расширения добавляется .xlsx)
+        /// Сохраняет книгу под именем (без расширения книги Excel добавляется .xlsx, как делает Excel)
         /// </summary>
         public void SaveAs(object Filename)
         {
             var name = (string)Filename;
-            if (string.IsNullOrEmpty(Path.GetExtension(name)))
+            var extension = Path.GetExtension(name).ToLowerInvariant();
+            if (extension != ".xlsx" && extension != ".xlsm")
             {
                 name += ".xlsx";
             }

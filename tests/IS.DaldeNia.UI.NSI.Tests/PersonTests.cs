@@ -3,10 +3,13 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using IS.DaldeNia.Core.Data;
+using IS.DaldeNia.Core.Data.Consts;
 using IS.DaldeNia.DAL.Common;
 using IS.DaldeNia.DAL.NSI;
+using IS.DaldeNia.Platform.Common.Parsers;
 using IS.DaldeNia.Platform.Core.Data;
 using IS.DaldeNia.Platform.DAL.Common;
+using IS.DaldeNia.UI.Common;
 using IS.DaldeNia.UI.Common.Helpers;
 using IS.DaldeNia.UI.NSI.PersonImport;
 using IS.DaldeNia.UI.NSI.ViewModels;
@@ -197,6 +200,20 @@ namespace IS.DaldeNia.UI.NSI.Tests
             {
                 File.Delete(provider.Path);
             }
+        }
+
+        [Fact]
+        public void OwnerFileOfTheUniversalQueryIsNamedAfterAnOwnerWithDotsInTheName()
+        {
+            var folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
+            object app = ExcelHelper.OpenWorkbook();
+            var book = ExcelHelper.GetXlc(PrintTypeConsts.PrintAllCarByPerson, ref app, true);
+            ExcelHelper.SetCell(ExcelHelper.GetSheet(book, 1), 1, 1, "СВЕДЕНИЯ о наличии самоходных машин и прицепов к ним за ИП ПЕТРОВ П.П");
+
+            ExcelHelper.ReleaseExcelWithSpecifiedNameAndPath(ref app, book, StringParser.DeleteInvalidSymbolsForTheFileName("ИП ПЕТРОВ П.П"), folder, true);
+
+            Assert.Equal(new[] { "ИП ПЕТРОВ П.П.xlsx" }, Directory.GetFiles(folder).Select(Path.GetFileName));
+            Directory.Delete(folder, true);
         }
     }
 }
