@@ -112,7 +112,16 @@ namespace IS.DaldeNia.UI.Common.WinControls
                 rows.Add(item);
             }
             _synchronizing = true;
-            DataSource = rows;
+            // Источник привязки таблицы (из конструктора формы) получает строки сам: поля, привязанные к нему, следуют за текущей строкой.
+            var bindingSource = DataSource as System.Windows.Forms.BindingSource;
+            if (bindingSource != null)
+            {
+                bindingSource.DataSource = rows;
+            }
+            else
+            {
+                DataSource = rows;
+            }
             _synchronizing = false;
             OnCurrentChanged(this, EventArgs.Empty);
         }
