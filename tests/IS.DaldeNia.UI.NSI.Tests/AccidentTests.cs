@@ -188,5 +188,29 @@ namespace IS.DaldeNia.UI.NSI.Tests
                 get { return null; }
             }
         }
+
+        [Fact]
+        public void ScanRemovedInTheCardIsDeletedWhenTheCardSavesItsImages()
+        {
+            using (var bitmap = new System.Drawing.Bitmap(8, 8))
+            using (var stream = new MemoryStream())
+            using (var unitOfWork = new UnitOfWork(false))
+            {
+                bitmap.Save(stream, System.Drawing.Imaging.ImageFormat.Jpeg);
+                new PhotocopyDAO(unitOfWork).Add(new Photocopy(stream.ToArray(), "USMTUnavailableDocument", 5, 1, 2, "JPG"));
+                unitOfWork.SaveChanges();
+            }
+            var images = new ImageControlViewModel("USMTUnavailableDocument", 5, false);
+            using (var control = new IS.DaldeNia.UI.Common.WinControls.ImageControl { ViewModel = images })
+            {
+                var buttons = control.Controls.OfType<System.Windows.Forms.FlowLayoutPanel>().Single().Controls.OfType<System.Windows.Forms.Button>().ToList();
+                Assert.Equal(new[] { "Добавить", "Удалить" }, buttons.Select(x => x.Text));
+                buttons[1].PerformClick();
+            }
+
+            images.SaveImages();
+
+            Assert.Empty(new PhotocopyDAO(new UnitOfWork()).GetByObjectTypeAndId("USMTUnavailableDocument", 5, null));
+        }
     }
 }

@@ -169,5 +169,20 @@ namespace IS.DaldeNia.UI.NSI.Tests
             Assert.Null(name("Rostov", false));
             Assert.Equal("OTV_Zp_1.xml", name(null, false));
         }
+
+        [WpfFact("CYNODORRequestDataViewModel (RangeListCollectionView)")]
+        public void RequestToolbarIsFilledAgainAfterSwitchingToUtmRequests()
+        {
+            using (var form = new IS.DaldeNia.UI.NSI.WinForms.CYNODORRequestDataWinForm())
+            {
+                form.Execute(DataFormExecuteType.Open);
+                ((IS.DaldeNia.UI.NSI.ViewModels.CYNODORRequestDataViewModel)form.ViewModel).IsRequestsByUtm = true;
+
+                var bar = (DevExpress.XtraBars.Bar)form.GetType().GetField("bmRequestBar", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(form);
+                var texts = bar.ToolStrip.Items.Cast<System.Windows.Forms.ToolStripItem>().Select(x => x.Text).ToList();
+                Assert.Contains("Отметить", texts);
+                Assert.Contains("Отметить все видимые записи", texts);
+            }
+        }
     }
 }

@@ -310,5 +310,21 @@ namespace IS.DaldeNia.UI.NSI.Tests
             Assert.Equal(new[] { "О возбуждении ИП", "Постановление о возбуждении ИП", "ОСП Северный" }, texts);
             Assert.True(readOnly);
         }
+
+        [WpfFact("QuadcopterCarDataViewModel (RangeListCollectionView)")]
+        public void QuadcopterCarListShowsThePlateOfTheCurrentCar()
+        {
+            StoreInspectors();
+            var adapter = new QuadcopterFileAdapter(WriteFolder("<QuadcopterRecognition VideoDate=\"2026-11-20T10:00:00\"><Car Number=\"1234\" Seria=\"АВ\" Region=\"50\" Time=\"2026-11-20T10:05:00\" /><Car Number=\"7777\" Seria=\"МС\" Region=\"50\" Time=\"2026-11-20T10:09:00\" /></QuadcopterRecognition>"));
+            using (var form = new IS.DaldeNia.UI.NSI.WinForms.QuadcopterCarDataWinForm())
+            {
+                form.Execute(DataFormExecuteType.Open, null, adapter.QuadcopterFile.Id, null, new DateTime(2026, 11, 20));
+                form.ViewModel.DataCollection.MoveCurrentToLast();
+
+                var current = (QuadcopterCarDTO)form.ViewModel.DataCollection.CurrentItem;
+                Assert.Equal(current.NumberGRZ, form.Controls.Find("teGRZcarNum", true)[0].Text);
+                Assert.Equal(current.SeriaGRZ, form.Controls.Find("teGRZcarS", true)[0].Text);
+            }
+        }
     }
 }
