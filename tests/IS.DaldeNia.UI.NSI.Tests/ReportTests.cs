@@ -147,7 +147,7 @@ namespace IS.DaldeNia.UI.NSI.Tests
                 ((DevExpress.XtraEditors.DateEdit)field("dtEndDate")).EditValue = new DateTime(2026, 2, 28);
                 controls.GetMethod("llCarRegistration_LinkClicked", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(form, new object[] { null, null });
 
-                var chart = (DevExpress.XtraCharts.ChartControl)field("chartControl1");
+                var chart = Field<DevExpress.XtraCharts.ChartControl>(form, "chartControl1");
                 var points = chart.Series["Series 1"].GetPoints();
                 Assert.Equal(new[] { "Сев.:3", "Юж.:1" }, points.Select(x => x.Key + ":" + x.Value).OrderBy(x => x));
                 Assert.StartsWith("Зарегистрировано за период с 01.02.2026", chart.Titles[0].Text);
@@ -429,5 +429,33 @@ namespace IS.DaldeNia.UI.NSI.Tests
         {
             return (T)typeof(DiagrammsWinForm).GetField(name, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(form);
         }
-}
+
+        [Fact]
+        public void PeriodChartCountsTheYearsFromTheFirstToTheLastChosen()
+        {
+            using (var unitOfWork = new UnitOfWork(false))
+            {
+                var main = new Inspectorate { Code = 0, Name = "Областная", ShortInspectorateName = "Обл." };
+                unitOfWork.Add(main);
+                foreach (var year in new[] { 2023, 2024, 2024, 2025 })
+                {
+                    unitOfWork.Add(new CarOperation { Inspectorate = main, OperationDate = new DateTime(year, 5, 1) });
+                }
+                unitOfWork.SaveChanges();
+                Current.Inspectorate = main;
+            }
+            using (var form = new DiagrammsWinForm())
+            {
+                Field<DevExpress.XtraEditors.LookUpEdit>(form, "cbPeriodType").ItemIndex = 1;
+                Field<DevExpress.XtraEditors.LookUpEdit>(form, "cbBeginYear").EditValue = 2024;
+                Field<DevExpress.XtraEditors.LookUpEdit>(form, "cbEndYear").EditValue = 2025;
+                typeof(DiagrammsWinForm).GetMethod("llCarRegistrationPeriod_LinkClicked", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(form, new object[] { null, null });
+
+                var chart = Field<DevExpress.XtraCharts.ChartControl>(form, "chartControl1");
+                Assert.EndsWith("за период с 2024г. по 2025г.", chart.Titles[0].Text);
+                Assert.Equal(new[] { "2024:2", "2025:1" }, chart.Series["Series 1"].GetPoints().Select(x => x.Key + ":" + x.Value));
+            }
+            Current.Inspectorate = null;
+        }
+    }
 }
