@@ -327,17 +327,17 @@ namespace IS.DaldeNia.UI.Common.ViewModels
 
         protected virtual MyCommand CreateAddCommand(Action action, bool withCaption)
         {
-            return new MyCommand(action, UserHasRights("IN")) { Caption = withCaption ? AddCaption : null };
+            return new MyCommand(action, UserHasRights("IN")) { Caption = withCaption ? AddCaption : null, LargeGlyph = BarIconHelper.GetGlyph("/Images/Icons32/add2_32.png"), SmallGlyph = BarIconHelper.GetGlyph("/Images/Icons16/add2_16.png") };
         }
 
         protected virtual MyCommand CreateEditCommand(Action action, bool withCaption = true)
         {
-            return new MyCommand(action, UserHasRights("UP")) { Caption = withCaption ? EditCaption : null };
+            return new MyCommand(action, UserHasRights("UP")) { Caption = withCaption ? EditCaption : null, LargeGlyph = BarIconHelper.GetGlyph("/Images/Icons32/replace2_32.png"), SmallGlyph = BarIconHelper.GetGlyph("/Images/Icons16/replace2_16.png") };
         }
 
         protected virtual MyCommand CreateDeleteCommand(Action action, bool withCaption = true)
         {
-            return new MyCommand(action, UserHasRights("DL")) { Caption = withCaption ? DeleteCaption : null };
+            return new MyCommand(action, UserHasRights("DL")) { Caption = withCaption ? DeleteCaption : null, LargeGlyph = BarIconHelper.GetGlyph("/Images/Icons32/delete2_32.png"), SmallGlyph = BarIconHelper.GetGlyph("/Images/Icons16/delete2_16.png") };
         }
 
         protected virtual MyCommand CreateShowCommand(Action action, bool withCaption = true)
