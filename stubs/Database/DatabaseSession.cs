@@ -211,7 +211,7 @@ namespace Stubs.Database
                     {
                         reference.Navigation.SetValue(entity, Find(reference.Navigation.PropertyType, ToId(key).Value, _identityMap));
                     }
-                    else
+                    else if (Find(reference.Navigation.PropertyType, ToId(key).Value, _identityMap) != null)
                     {
                         reference.ForeignKey.SetValue(entity, null);
                     }
