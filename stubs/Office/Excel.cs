@@ -442,7 +442,16 @@ namespace Microsoft.Office.Interop.Excel
             }
             else if (text != null)
             {
-                cell.SetValue(text);
+                // Как при вводе в Excel: текст, который читается как число, становится числом.
+                double number;
+                if (double.TryParse(text, System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.CurrentCulture, out number))
+                {
+                    cell.SetValue(number);
+                }
+                else
+                {
+                    cell.SetValue(text);
+                }
             }
             else if (value == null)
             {

@@ -307,8 +307,8 @@ namespace IS.DaldeNia.UI.NSI.Tests
                 var sheet = workbook.Worksheet(1);
                 Assert.Equal(new[] { "1", "2", "Северная", "Южная", "Итого по обл.", "10", "20", "100", "200" },
                     new[] { "C1", "D1", "C2", "D2", "E2", "C3", "D3", "C4", "D4" }.Select(x => sheet.Cell(x).GetString()));
-                Assert.Equal("SUM(C3:D3)", sheet.Cell("E3").FormulaA1);
-                Assert.Equal("SUM(C4:D4)", sheet.Cell("E4").FormulaA1);
+                Assert.Equal(new[] { "SUM(C3:D3)", "SUM(C4:D4)" }, new[] { sheet.Cell("E3").FormulaA1, sheet.Cell("E4").FormulaA1 });
+                Assert.Equal(new[] { 30.0, 300.0 }, new[] { sheet.Cell("E3").GetDouble(), sheet.Cell("E4").GetDouble() });
             }
             File.Delete(template);
         }
