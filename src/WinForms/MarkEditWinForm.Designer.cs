@@ -106,6 +106,12 @@ namespace IS.DaldeNia.UI.NSI.WinForms
             this.gvEngines.Columns.Add(this.colEnginesIsDefault);
             this.pnlEngines.Controls.Add(this.gcEngines);
             this.pnlEngines.Controls.Add(this.barDockEngines);
+            this.btnEnginesDefault = new DevExpress.XtraEditors.SimpleButton();
+            this.btnEnginesDefault.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.btnEnginesDefault.Name = "btnEnginesDefault";
+            this.btnEnginesDefault.Text = "Двигатель по умолчанию";
+            this.btnEnginesDefault.Click += new System.EventHandler(this.btnEnginesDefault_Click);
+            this.pnlEngines.Controls.Add(this.btnEnginesDefault);
             this.pnlEngines.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.pnlEngines.Name = "pnlEngines";
             this.pnlEngines.Size = new System.Drawing.Size(684, 130);
@@ -150,6 +156,12 @@ namespace IS.DaldeNia.UI.NSI.WinForms
             this.gvFactories.Columns.Add(this.colFactoriesIsDefault);
             this.pnlFactories.Controls.Add(this.gcFactories);
             this.pnlFactories.Controls.Add(this.barDockFactories);
+            this.btnFactoriesDefault = new DevExpress.XtraEditors.SimpleButton();
+            this.btnFactoriesDefault.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.btnFactoriesDefault.Name = "btnFactoriesDefault";
+            this.btnFactoriesDefault.Text = "Завод по умолчанию";
+            this.btnFactoriesDefault.Click += new System.EventHandler(this.btnFactoriesDefault_Click);
+            this.pnlFactories.Controls.Add(this.btnFactoriesDefault);
             this.pnlFactories.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.pnlFactories.Name = "pnlFactories";
             this.pnlFactories.Size = new System.Drawing.Size(684, 130);
@@ -460,6 +472,7 @@ namespace IS.DaldeNia.UI.NSI.WinForms
         private IS.DaldeNia.UI.Common.WinControls.DataGridControl gcEngines;
         private IS.DaldeNia.UI.Common.WinControls.DataGridView gvEngines;
         private System.Windows.Forms.Panel pnlEngines;
+        private DevExpress.XtraEditors.SimpleButton btnEnginesDefault;
         private DevExpress.XtraGrid.Columns.GridColumn colEnginesEngineModelName;
         private DevExpress.XtraGrid.Columns.GridColumn colEnginesEngineModelEnginePowerKW;
         private DevExpress.XtraGrid.Columns.GridColumn colEnginesEngineModelEnginePowerLS;
@@ -470,6 +483,7 @@ namespace IS.DaldeNia.UI.NSI.WinForms
         private IS.DaldeNia.UI.Common.WinControls.DataGridControl gcFactories;
         private IS.DaldeNia.UI.Common.WinControls.DataGridView gvFactories;
         private System.Windows.Forms.Panel pnlFactories;
+        private DevExpress.XtraEditors.SimpleButton btnFactoriesDefault;
         private DevExpress.XtraGrid.Columns.GridColumn colFactoriesOriginFactoryName;
         private DevExpress.XtraGrid.Columns.GridColumn colFactoriesOriginFactoryAddress;
         private DevExpress.XtraGrid.Columns.GridColumn colFactoriesIsDefault;

@@ -120,6 +120,8 @@ namespace IS.DaldeNia.UI.NSI.WinForms
             bmFactories.ViewModel = viewModel.ChildOriginFactoryMarkDataViewModel;
             gcCertificates.DataCollection = viewModel.ChildOriginFactoryMarkDataViewModel.CertificateCollection;
             bmCertificates.BarsCollection = viewModel.ChildOriginFactoryMarkDataViewModel.BarsCertificate;
+            btnEnginesDefault.Visible = !viewModel.IsReadOnly;
+            btnFactoriesDefault.Visible = !viewModel.IsReadOnly;
             SetAddedMark();
             viewModel.PropertyChanged += (sender, e) => SetAddedMark();
             return viewModel;
@@ -138,6 +140,22 @@ namespace IS.DaldeNia.UI.NSI.WinForms
         private void btnSaveMark_Click(object sender, EventArgs e)
         {
             _markViewModel.SaveMarkCommand.Execute(null);
+        }
+
+        private void btnEnginesDefault_Click(object sender, EventArgs e)
+        {
+            if (_markViewModel.ChildMarkEngineModelDataViewModel.SelectedItem != null)
+            {
+                _markViewModel.ChildMarkEngineModelDataViewModel.SetDefault();
+            }
+        }
+
+        private void btnFactoriesDefault_Click(object sender, EventArgs e)
+        {
+            if (_markViewModel.ChildOriginFactoryMarkDataViewModel.SelectedItem != null)
+            {
+                _markViewModel.ChildOriginFactoryMarkDataViewModel.SetDefault(true);
+            }
         }
     }
 }

@@ -1,6 +1,7 @@
 // Заглушка сервера SQL Server: соединение одной единицы работы с хранилищем в памяти.
 // Изменения видны другим единицам работы только после SaveChanges; без сохранения они теряются.
-// Прочитанная заново строка, которую эта единица работы не меняла, получает сохранённые другими значения.
+// Прочитанная заново строка, которую эта единица работы не меняла, получает сохранённые другими значения,
+// как и строки, на которые она ссылается. Сохранение пишет только новые, изменённые и удалённые строки.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -18,6 +19,7 @@ namespace Stubs.Database
         private readonly Dictionary<object, Dictionary<string, object>> _originals = new Dictionary<object, Dictionary<string, object>>(ReferenceComparer.Instance);
         private readonly List<object> _added = new List<object>();
         private readonly List<object> _deleted = new List<object>();
+        private HashSet<object> _refreshed;
 
         /// <param name="tracking">Отслеживать ли прочитанные сущности (одна сущность - один экземпляр)</param>
         public DatabaseSession(bool tracking)
@@ -32,6 +34,7 @@ namespace Stubs.Database
         {
             var map = _tracking ? _identityMap : new Dictionary<Tuple<Type, long>, object>();
             var result = new List<T>();
+            _refreshed = new HashSet<object>(ReferenceComparer.Instance);
             foreach (var row in ReadRows(typeof(T)))
             {
                 var entity = (T)Materialize(row.Item1, row.Item2, row.Item3, map);
@@ -40,6 +43,7 @@ namespace Stubs.Database
                     result.Add(entity);
                 }
             }
+            _refreshed = null;
             return result.AsQueryable();
         }
 
@@ -48,7 +52,10 @@ namespace Stubs.Database
         /// </summary>
         public T Find<T>(long id) where T : class
         {
-            return (T)Find(typeof(T), id, _tracking ? _identityMap : new Dictionary<Tuple<Type, long>, object>());
+            _refreshed = new HashSet<object>(ReferenceComparer.Instance);
+            var entity = (T)Find(typeof(T), id, _tracking ? _identityMap : new Dictionary<Tuple<Type, long>, object>());
+            _refreshed = null;
+            return entity;
         }
 
         /// <summary>
@@ -155,6 +162,11 @@ namespace Stubs.Database
                 foreach (var entity in entities.Except(_deleted, ReferenceComparer.Instance))
                 {
                     var row = ReadValues(entity);
+                    Dictionary<string, object> original;
+                    if (_originals.TryGetValue(entity, out original) && SameValues(row, original))
+                    {
+                        continue;
+                    }
                     InMemoryDatabase.GetTable(entity.GetType()).Rows[GetId(entity)] = row;
                     if (_tracking)
                     {
@@ -242,9 +254,19 @@ namespace Stubs.Database
             if (map.TryGetValue(key, out entity))
             {
                 Dictionary<string, object> original;
-                if (_tracking && _originals.TryGetValue(entity, out original) && !ReferenceEquals(original, row) && SameValues(ReadValues(entity), original))
+                if (_tracking && (_refreshed == null || _refreshed.Add(entity)) && _originals.TryGetValue(entity, out original) && SameValues(ReadValues(entity), original))
                 {
-                    Fill(entity, row, map);
+                    if (!ReferenceEquals(original, row))
+                    {
+                        Fill(entity, row, map);
+                    }
+                    else if (_refreshed != null)
+                    {
+                        foreach (var foreignKey in EntityMetadata.Get(type).References.Select(x => Tuple.Create(x.Navigation.PropertyType, ToId(x.ForeignKey.GetValue(entity)))).Where(x => x.Item2 != null))
+                        {
+                            Find(foreignKey.Item1, foreignKey.Item2.Value, map);
+                        }
+                    }
                 }
                 return entity;
             }

@@ -216,11 +216,12 @@ namespace IS.DaldeNia.UI.NSI.Tests
         }
 
         [Fact]
-        public void ListUnitOfWorkSavesDeactivationAndSeesWhatACardSaved()
+        public void ListUnitOfWorkSavesOnlyItsDeactivationAndSeesWhatACardSaved()
         {
             using (var unitOfWork = new UnitOfWork(false))
             {
-                new CertificateDAO(unitOfWork).Add(new Certificate { Number = "А-1", IsActive = true });
+                var factory = new OriginFactory("МТЗ", "Минск", "", "", "", "", true, 7, null);
+                new CertificateDAO(unitOfWork).Add(new Certificate { Number = "А-1", IsActive = true, OriginFactory = factory });
                 new CertificateDAO(unitOfWork).Add(new Certificate { Number = "А-2", IsActive = true });
                 unitOfWork.SaveChanges();
             }
@@ -228,16 +229,18 @@ namespace IS.DaldeNia.UI.NSI.Tests
             {
                 var dao = new CertificateDAO(list);
                 dao.GetAll();
-                dao.DiactivateAndCommit(1);
                 using (var card = new UnitOfWork(false))
                 {
                     new CertificateDAO(card).GetById(2).Number = "Б-2";
+                    new OriginFactoryDAO(card).GetById(1).Name = "Минский тракторный";
                     card.SaveChanges();
                 }
+                dao.DiactivateAndCommit(1);
 
-                Assert.Equal("Б-2", dao.GetAll().Single(x => x.Id == 2).Number);
+                Assert.Equal("Минский тракторный", dao.GetAll().Single(x => x.Id == 1).OriginFactory.Name);
             }
-            Assert.False(new CertificateDAO(new UnitOfWork()).GetById(1).IsActive);
+            var saved = new CertificateDAO(new UnitOfWork()).GetAll();
+            Assert.Equal(new object[] { false, "Б-2" }, new object[] { saved[0].IsActive, saved[1].Number });
         }
 
         [Fact]

@@ -8,10 +8,16 @@ namespace IS.DaldeNia.Core.Data
     /// </summary>
     public class AddMarkRequest : DomainObject
     {
+        private string _name;
+
         /// <summary>
         /// Наименование марки
         /// </summary>
-        public string Name { get; set; }
+        public string Name
+        {
+            get { return _name; }
+            set { SetProperty(ref _name, value); }
+        }
 
         /// <summary>
         /// Примечание
@@ -73,10 +79,16 @@ namespace IS.DaldeNia.Core.Data
         /// </summary>
         public long? Category_Id { get; set; }
 
+        private Category _category;
+
         /// <summary>
         /// Категория
         /// </summary>
-        public Category Category { get; set; }
+        public Category Category
+        {
+            get { return _category; }
+            set { SetProperty(ref _category, value); }
+        }
 
         /// <summary>
         /// Ключ типа движителя
@@ -88,10 +100,16 @@ namespace IS.DaldeNia.Core.Data
         /// </summary>
         public MoverType MoverType { get; set; }
 
+        private long? _engineType_Id;
+
         /// <summary>
         /// Ключ типа двигателя
         /// </summary>
-        public long? EngineType_Id { get; set; }
+        public long? EngineType_Id
+        {
+            get { return _engineType_Id; }
+            set { SetProperty(ref _engineType_Id, value); }
+        }
 
         /// <summary>
         /// Тип двигателя
@@ -128,15 +146,27 @@ namespace IS.DaldeNia.Core.Data
         /// </summary>
         public string EngineName { get; set; }
 
+        private decimal? _enginePowerKW;
+
         /// <summary>
         /// Мощность двигателя, кВт
         /// </summary>
-        public decimal? EnginePowerKW { get; set; }
+        public decimal? EnginePowerKW
+        {
+            get { return _enginePowerKW; }
+            set { SetProperty(ref _enginePowerKW, value); }
+        }
+
+        private decimal? _enginePowerLS;
 
         /// <summary>
         /// Мощность двигателя, л.с.
         /// </summary>
-        public decimal? EnginePowerLS { get; set; }
+        public decimal? EnginePowerLS
+        {
+            get { return _enginePowerLS; }
+            set { SetProperty(ref _enginePowerLS, value); }
+        }
 
         /// <summary>
         /// Наименование завода-изготовителя

@@ -8,10 +8,16 @@ namespace IS.DaldeNia.Core.Data
     /// </summary>
     public class Mark : DomainObject
     {
+        private string _name;
+
         /// <summary>
         /// Наименование
         /// </summary>
-        public string Name { get; set; }
+        public string Name
+        {
+            get { return _name; }
+            set { SetProperty(ref _name, value); }
+        }
 
         /// <summary>
         /// Наименование ТС
@@ -30,8 +36,6 @@ namespace IS.DaldeNia.Core.Data
         {
             get { return CarName != null ? CarName.Name : null; }
         }
-
-        private string _name;
 
         /// <summary>
         /// Действует

@@ -42,20 +42,32 @@ namespace IS.DaldeNia.Platform.Core.Data
         /// </summary>
         public string VehicleModel { get; set; }
 
+        private string _vehicleType;
+
         /// <summary>
         /// Наименование (тип) машины
         /// </summary>
-        public string VehicleType { get; set; }
+        public string VehicleType
+        {
+            get { return _vehicleType; }
+            set { SetProperty(ref _vehicleType, value); }
+        }
 
         /// <summary>
         /// Тип машины по справочнику УСМТ
         /// </summary>
         public string VehicleTypeDictionary { get; set; }
 
+        private USMTDictionaryCarName _usmtDictionaryCarName;
+
         /// <summary>
         /// Тип машины из справочника УСМТ
         /// </summary>
-        public USMTDictionaryCarName USMTDictionaryCarName { get; set; }
+        public USMTDictionaryCarName USMTDictionaryCarName
+        {
+            get { return _usmtDictionaryCarName; }
+            set { SetProperty(ref _usmtDictionaryCarName, value); }
+        }
 
         /// <summary>
         /// Ключ типа машины из справочника УСМТ
@@ -77,10 +89,16 @@ namespace IS.DaldeNia.Platform.Core.Data
         /// </summary>
         public string WorkNumber { get; set; }
 
+        private string _vehicleEngineModel;
+
         /// <summary>
         /// Модель двигателя
         /// </summary>
-        public string VehicleEngineModel { get; set; }
+        public string VehicleEngineModel
+        {
+            get { return _vehicleEngineModel; }
+            set { SetProperty(ref _vehicleEngineModel, value); }
+        }
 
         /// <summary>
         /// Номер двигателя
