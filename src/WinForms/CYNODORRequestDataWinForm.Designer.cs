@@ -357,7 +357,7 @@ namespace IS.DaldeNia.UI.NSI.WinForms
             // 
             // colDataVIN
             // 
-            this.colDataVIN.Caption = "Заводской номер";
+            this.colDataVIN.Caption = "VIN";
             this.colDataVIN.FieldName = "VIN";
             this.colDataVIN.Name = "colDataVIN";
             this.colDataVIN.Visible = true;

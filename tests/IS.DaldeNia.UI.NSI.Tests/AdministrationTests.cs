@@ -208,15 +208,15 @@ namespace IS.DaldeNia.UI.NSI.Tests
         }
 
         [Fact]
-        public void LoadingInspectoratesUpdatesTheSeededHeadInspectorate()
+        public void LoadingInspectoratesUpdatesTheSeededInspectorates()
         {
             Program.LoadReferenceData(System.IO.Path.Combine(System.IO.Path.GetDirectoryName(typeof(Program).Assembly.Location), "Data", "ReferenceData.xml"));
             using (var unitOfWork = new UnitOfWork(false))
             {
-                new InspectorateDAO(unitOfWork).LoadList(new List<Inspectorate> { new Inspectorate { RegionCode = 50, Code = 0, Name = "Управление", ShortPrintName = "У" } });
+                new InspectorateDAO(unitOfWork).LoadList(new[] { 0, 1, 2, 3 }.Select(x => new Inspectorate { RegionCode = 50, Code = x, Name = "Инспекция " + x, ShortPrintName = "И" }).ToList());
             }
 
-            Assert.Equal(new[] { "Управление" }, new InspectorateDAO(new UnitOfWork()).GetAll().Where(x => x.Code == 0).Select(x => x.Name));
+            Assert.Equal(new[] { "Инспекция 0", "Инспекция 1", "Инспекция 2", "Инспекция 3" }, new InspectorateDAO(new UnitOfWork()).GetAll().OrderBy(x => x.Code).Select(x => x.Name));
         }
     }
 }

@@ -210,13 +210,17 @@ namespace IS.DaldeNia.UI.NSI.Tests
         }
 
         [Fact]
-        public void UtmRequestLimitsTheDebtorsLicence()
+        public void UtmRequestLimitsTheDebtorsLicenceUntilItIsDeleted()
         {
             var id = Load(string.Format(Query, 1, 11, "5/24/50001-ИП", 2, "DebtorName=\"ИВАНОВ ИВАН ИВАНОВИЧ\" DebtorBirthDate=\"1980-02-01\""), new StringBuilder(), true);
 
             var limitation = new UnitOfWork().DbSet<UTMLImitationByFSSP>().Single();
             Assert.Equal(new[] { "ИВАНОВ ИВАН ИВАНОВИЧ", "5/24/50001-ИП" }, new[] { limitation.Name, limitation.NumIsp });
             Assert.Equal(new CYNODORRequestDAO(new UnitOfWork()).GetById(id).CYNODORRequestItem.Single().Id, limitation.CYNODORRequestItem_Id);
+
+            var dao = new CYNODORRequestDAO(new UnitOfWork(false));
+            dao.DeleteEntity(dao.GetById(id));
+            Assert.Empty(new UnitOfWork().DbSet<UTMLImitationByFSSP>());
         }
 
         [Fact]
@@ -245,7 +249,7 @@ namespace IS.DaldeNia.UI.NSI.Tests
             long requestId;
             using (var unitOfWork = new UnitOfWork(false))
             {
-                var car = new CarView { Person_Id = 2, Inspectorate_Id = 1, VIN = "XTZ82100002", CurrentPsm = "ВЕ 123456", IssuedSvr = "СВ 654321", RegistrationDate = new DateTime(2020, 5, 6), IsInLeasing = true, LeasingContractNumber = "Л-15" };
+                var car = new CarView { Person_Id = 2, Inspectorate_Id = 1, VIN = "XTZ82100002", CurrentPsm = "ВЕ 123456", IssuedSvr = "СВ 654321", RegistrationDate = new DateTime(2020, 5, 6), IsInLeasing = true, LeasingContractNumber = "Л-15", EnginePowerLSRounded = 80, EnginePowerKWRounded = 59 };
                 unitOfWork.Add(car);
                 var request = new CYNODORRequestDAO(unitOfWork).Create();
                 request.IsRequestByDecision = true;
@@ -267,7 +271,7 @@ namespace IS.DaldeNia.UI.NSI.Tests
 
                 var replyCar = dao.FindReplyItems(item, true, true, unitOfWork).Single().CYNODORReplyCar.Single();
 
-                Assert.Equal(new[] { "XTZ82100002", "ВЕ 123456", "СВ 654321", "Л-15" }, new[] { replyCar.VIN, replyCar.Psm, replyCar.Svr, replyCar.Leasing });
+                Assert.Equal(new[] { "XTZ82100002", "ВЕ 123456", "СВ 654321", "Л-15", "80", "59" }, new[] { replyCar.VIN, replyCar.Psm, replyCar.Svr, replyCar.Leasing, replyCar.EnginePowerHp, replyCar.EnginePowerKwh });
                 Assert.Equal(new DateTime?[] { new DateTime(2020, 5, 6), new DateTime(2024, 1, 2) }, new[] { replyCar.RegistrationDate, replyCar.StealingDate });
                 Assert.Same(item.CYNODORRequestItemCar.Single(), replyCar.CYNODORRequestItemCar);
                 var otherInspectorate = new CYNODORReplyItem { Person_Id = 2 };

@@ -454,6 +454,13 @@ namespace IS.DaldeNia.UI.NSI.Tests
                 var chart = Field<DevExpress.XtraCharts.ChartControl>(form, "chartControl1");
                 Assert.EndsWith("за период с 2024г. по 2025г.", chart.Titles[0].Text);
                 Assert.Equal(new[] { "2024:2", "2025:1" }, chart.Series["Series 1"].GetPoints().Select(x => x.Key + ":" + x.Value));
+
+                Field<DevExpress.XtraEditors.LookUpEdit>(form, "cbEndYear").EditValue = 2022;
+                foreach (var link in new[] { "llCarRegistrationCarPeriod_LinkClicked", "llCheckupPeriod_LinkClicked" })
+                {
+                    typeof(DiagrammsWinForm).GetMethod(link, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(form, new object[] { null, null });
+                    Assert.Empty(chart.Series["Series 1"].GetPoints());
+                }
             }
             Current.Inspectorate = null;
         }

@@ -47,7 +47,7 @@ namespace IS.DaldeNia.DAL.NSI
         }
 
         /// <summary>
-        /// Удаляет запрос с его строками, ответом, машинами и удостоверениями ответа и сохраняет удаление
+        /// Удаляет запрос с его строками, ограничениями УТМ, ответом, машинами и удостоверениями ответа и сохраняет удаление
         /// </summary>
         public void DeleteEntity(CYNODORRequest request)
         {
@@ -68,6 +68,10 @@ namespace IS.DaldeNia.DAL.NSI
             foreach (var itemCar in _unitOfWork.DbSet<CYNODORRequestItemCar>().Where(x => x.CYNODORRequestItem_Id.HasValue && itemIds.Contains(x.CYNODORRequestItem_Id.Value)).ToList())
             {
                 _unitOfWork.Remove(itemCar);
+            }
+            foreach (var limitation in _unitOfWork.DbSet<UTMLImitationByFSSP>().Where(x => x.CYNODORRequestItem_Id.HasValue && itemIds.Contains(x.CYNODORRequestItem_Id.Value)).ToList())
+            {
+                _unitOfWork.Remove(limitation);
             }
             foreach (var item in items)
             {

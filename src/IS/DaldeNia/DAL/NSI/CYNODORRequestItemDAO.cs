@@ -240,6 +240,8 @@ namespace IS.DaldeNia.DAL.NSI
                 StealingDate = stealing != null ? stealing.DateStealing : null,
                 HasStealed = stealing != null,
                 Leasing = car.IsInLeasing == true ? car.LeasingContractNumber : null,
+                EnginePowerHp = car.EnginePowerLSRounded?.ToString(),
+                EnginePowerKwh = car.EnginePowerKWRounded?.ToString(),
                 CYNODORReplyItem = replyItem
             };
             uow.Add(replyCar);

@@ -87,7 +87,7 @@ namespace IS.DaldeNia.DAL.Registration
         public List<CarReportPeriodView> ReportCarByYear(DateTime beginDate, DateTime endDate, long? inspectorateId)
         {
             var operations = Operations(null, inspectorateId, DateTime.MinValue, endDate);
-            return Enumerable.Range(beginDate.Year, endDate.Year - beginDate.Year + 1).Select(x => new CarReportPeriodView { Year = x, TotalCount = OnRegister(operations.Where(o => o.OperationDate.Year <= x)) }).ToList();
+            return Enumerable.Range(beginDate.Year, Math.Max(0, endDate.Year - beginDate.Year + 1)).Select(x => new CarReportPeriodView { Year = x, TotalCount = OnRegister(operations.Where(o => o.OperationDate.Year <= x)) }).ToList();
         }
 
         /// <summary>
@@ -119,7 +119,7 @@ namespace IS.DaldeNia.DAL.Registration
         {
             var operations = Operations(null, inspectorateId, DateTime.MinValue, endDate.Value);
             var checkups = Checkups(inspectorateId, beginDate.Value, endDate.Value, serviceCenterCode, forIndividualUse);
-            return ByYear(Enumerable.Range(beginDate.Value.Year, endDate.Value.Year - beginDate.Value.Year + 1), x => new DateTime(x, 1, 1),
+            return ByYear(Enumerable.Range(beginDate.Value.Year, Math.Max(0, endDate.Value.Year - beginDate.Value.Year + 1)), x => new DateTime(x, 1, 1),
                 x => Kch1(operations.Where(o => o.OperationDate.Year <= x.Key), checkups.Where(c => c.CheckupDate.Year == x.Key)));
         }
 
