@@ -107,11 +107,16 @@ namespace IS.DaldeNia.UI.NSI
                 var c = new OleDbConnection(string.Format("Provider=vfpoledb;Data Source={0};" +
                        "Collating Sequence=machine;", item.NameFile));
                 var command = new OleDbCommand(string.Format("select * from {0} ", shortFileName), c);
-                c.Open();
                 var table = new DataTable();
-                // The whole table is loaded into memory before any items are created, so the label
-                // can show the total row count up front.
-                table.Load(command.ExecuteReader());
+                using (c)
+                using (command)
+                {
+                    c.Open();
+                    // The whole table is loaded into memory before any items are created, so the label
+                    // can show the total row count up front.
+                    using (var dataReader = command.ExecuteReader())
+                        table.Load(dataReader);
+                }
                 setLabel("Запрос 1 из " + table.Rows.Count.ToString(), taskId);
                 foreach (DataRow r in table.Rows)
                 {
@@ -1686,7 +1691,7 @@ namespace IS.DaldeNia.UI.NSI
 
         /// <summary>
         /// Builds the UTM answer with the same grouping and AnswerType 1 or 2 as the car answer. It
-        /// has no AnswerType 3 path and no IPNum option, and cynodorRequest.Note must not be null.
+        /// has no AnswerType 3 path and no IPNum option. A null cynodorRequest.Note adds no note attributes.
         /// </summary>
         public static XmlDocument ReplyRequestByUtm(CYNODORRequest cynodorRequest, out string xmlfilePath)
         {
@@ -1703,7 +1708,7 @@ namespace IS.DaldeNia.UI.NSI
             att.Value = cynodorRequest.Identity.ToString();
             answer.Attributes.Append(att);
 
-            var note = cynodorRequest.Note.Split('~');
+            var note = (cynodorRequest.Note ?? string.Empty).Split('~');
             if (note.Length >= 1)
             {
                 for (var i = 0; i <= note.Length - 2; i++)
@@ -1853,7 +1858,7 @@ namespace IS.DaldeNia.UI.NSI
             att1.Value = String.Format("{0:dd.MM.yyyy}", DateTime.Today);
             answer.Attributes.Append(att1);
 
-            var note = cynodorRequest.Note.Split('~');
+            var note = (cynodorRequest.Note ?? string.Empty).Split('~');
             if (note.Length >= 1)
             {
                 for (var i = 0; i <= note.Length - 2; i++)
@@ -2202,9 +2207,9 @@ namespace IS.DaldeNia.UI.NSI
 
                                 XmlNode HAS_LOST = doc.CreateElement("HAS_LOST");
                                 answerCar.AppendChild(HAS_LOST);
-                                // Unlike the other fields in this branch, this access assumes the
-                                // car has a linked request car.
-                                HAS_LOST.InnerText = itemCar.CYNODORRequestItemCar.HasLost == true ? "1" : itemCar.CYNODORRequestItemCar.HasLost == false ? "0" : null;
+                                // Like OKP and MODEL, this access also allows a car without a
+                                // linked request car.
+                                HAS_LOST.InnerText = itemCar.CYNODORRequestItemCar?.HasLost == true ? "1" : itemCar.CYNODORRequestItemCar?.HasLost == false ? "0" : null;
 
                                 XmlNode MADE_YEAR = doc.CreateElement("MADE_YEAR");
                                 answerCar.AppendChild(MADE_YEAR);
@@ -2301,7 +2306,7 @@ namespace IS.DaldeNia.UI.NSI
                                 // For cars without a new restriction, the vehicle data comes from
                                 // the request's own SvedTS, so the answer echoes what the service
                                 // sent. Each field is empty when no request car is linked.
-                                getKeyXml.InnerText = itemCar.CYNODORRequestItemCar?.Key.ToString() ?? string.Empty;
+                                getKeyXml.InnerText = itemCar.CYNODORRequestItemCar?.Key?.ToString() ?? string.Empty;
 
                                 XmlNode Type = doc.CreateElement("TYPE");
                                 answerCar.AppendChild(Type);
