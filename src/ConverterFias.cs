@@ -384,7 +384,7 @@ namespace IS.DaldeNia.UI.NSI
             List<string> listFiles = new List<string>();
             List<FileInfo> listHouses = new List<FileInfo>();
 
-            if (files != null)
+            if (files != null && !Region.HasValue)
             {
                 foreach (FileInfo file in files)
                 {
@@ -409,8 +409,7 @@ namespace IS.DaldeNia.UI.NSI
             {
                 // With a region, the file whose name contains the region number padded to two
                 // digits is added. If no file matches, FirstOrDefault gives null and the access
-                // throws. Because listFiles already holds every file from 366, the region's file
-                // ends up in it twice.
+                // throws. listFiles then holds only the region's file.
                 if (files != null)
                 {
                     listFiles.Add(files.Where(x => x.Name.Contains(Region.ToString().PadLeft(2, '0'))).FirstOrDefault().FullName);
