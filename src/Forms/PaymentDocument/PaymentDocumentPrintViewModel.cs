@@ -146,7 +146,7 @@ namespace IS.DaldeNia.UI.NSI.Forms.PaymentDocument
                 // Each Replace pass halves a run of commas, so three passes collapse runs of up to
                 // eight commas into one. For example, ",,,," becomes ",,", then ",", then stays
                 // ",". Trim then drops any commas at the start and end.
-                PayerAddress = PayerAddress.Replace(",,", ",").Replace(",,", ",").Replace(",,", ",").Trim(',');
+                PayerAddress = (PayerAddress ?? string.Empty).Replace(",,", ",").Replace(",,", ",").Replace(",,", ",").Trim(',');
             }
             else
             {
@@ -206,7 +206,7 @@ namespace IS.DaldeNia.UI.NSI.Forms.PaymentDocument
                         // This uses the same three-pass comma collapse as the constructor, applied
                         // to the current PayerAddress. That address may already have been edited
                         // by the user.
-                        PayerAddress = PayerAddress.Replace(",,", ",").Replace(",,", ",").Replace(",,", ",").Trim(',');
+                        PayerAddress = (PayerAddress ?? string.Empty).Replace(",,", ",").Replace(",,", ",").Replace(",,", ",").Trim(',');
                     }
                     else
                     {
