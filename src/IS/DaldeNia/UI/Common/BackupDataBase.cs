@@ -242,26 +242,26 @@ namespace IS.DaldeNia.UI.Common
                 ABZserver.KillAllProcesses(databaseName);
                 backupDir = ABZserver.BackupDirectory + backupDir;
 
-                if (!File.Exists(backupDir))
+                if (File.Exists(backupDir))
                 {
-                    // An existing file with the same name in BackupDirectory is restored as it is,
-                    // in place of the file the caller chose.
-                    File.Copy(destinationPath, backupDir);
+                    // An existing file with the same name in BackupDirectory is left untouched;
+                    // the chosen file is copied in under a unique name instead.
+                    backupDir = Path.Combine(Path.GetDirectoryName(backupDir), Guid.NewGuid().ToString("N") + "_" + Path.GetFileName(backupDir));
                 }
+                File.Copy(destinationPath, backupDir);
 
                 Restore RestoreBase = new Restore {Action = RestoreActionType.Database, Database = databaseName};
                 
                 BackupDeviceItem backupDevice = new BackupDeviceItem(backupDir, DeviceType.File);
                 RestoreBase.Devices.Add(backupDevice);
-                // With ReplaceDatabase false the restore can fail over an existing database that
-                // was backed up from a different source.
-                RestoreBase.ReplaceDatabase = false;
+                // With ReplaceDatabase true the restore overwrites an existing database, even one
+                // that was backed up from a different source.
+                RestoreBase.ReplaceDatabase = true;
                 RestoreBase.PercentCompleteNotification = 10;
                 RestoreBase.PercentComplete += new PercentCompleteEventHandler(setProgress);
                 RestoreBase.SqlRestore(ABZserver);
                 
-                // The file in BackupDirectory is deleted even when it was there before this call
-                // and was not copied in by it.
+                // The file in BackupDirectory is the copy made by this call, so it is deleted.
                 File.Delete(backupDir);
             }
             catch (Exception ex)
