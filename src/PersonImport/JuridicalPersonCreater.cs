@@ -33,8 +33,8 @@ namespace IS.DaldeNia.UI.NSI.PersonImport
             // Group never returns anything but "ЮР" or "ФИЗ", so every proxy lands in exactly one
             // of the two creators.
             var jurPersons = _persProxyList.Where(e => e.Group.ToUpper() == "ЮР");
-            // The number is read once before the loop, so every record built in one call gets the
-            // same Number.
+            // The number is read once before the loop and advanced per record, so records built in
+            // one call get consecutive Numbers.
             var maxNum = GetMaxNumber();
             // Every imported legal entity gets activity type 3 and legal-entity type 1; these ids
             // are not read from the row.
@@ -62,7 +62,7 @@ namespace IS.DaldeNia.UI.NSI.PersonImport
                     Kpp = item.Kpp,
                     Note = !String.IsNullOrEmpty(item.Note) ? item.Note.ToUpperInvariant() : "",
                     Version = 1,
-                    Number = maxNum,
+                    Number = maxNum++,
 
                     Region_Id = !region_Id.HasValue ? Platform.DAL.Common.Current.Region.Id : region_Id,
                     CreatedInspectorate_Id = !inspectorate_Id.HasValue ? Platform.DAL.Common.Current.Inspectorate.Id : inspectorate_Id,
