@@ -39,7 +39,8 @@ namespace IS.DaldeNia.UI.NSI.PersonImport
             // and farm heads.
             var persPersons = _persProxyList.Where(e => e.Group.ToUpper() == "ФИЗ");
             List<PhysicalPerson> list = new List<PhysicalPerson>();
-            // The number is read once, so every record in this batch shares the same Number.
+            // The number is read once before the loop and advanced per record, so records built in
+            // one call get consecutive Numbers.
             var maxNum = GetMaxNumber();
             foreach (var item in persPersons)
             {
@@ -67,7 +68,7 @@ namespace IS.DaldeNia.UI.NSI.PersonImport
                     IdentityDocumentType_Id = identityDocumentType_Id,
                     Note = !String.IsNullOrEmpty(item.Note) ? item.Note.ToUpperInvariant() : "",
                     Version = 1,
-                    Number = maxNum,
+                    Number = maxNum++,
 
                     Region_Id = !region_Id.HasValue ? Platform.DAL.Common.Current.Region.Id : region_Id,
                     CreatedInspectorate_Id = !inspectorate_Id.HasValue ? Platform.DAL.Common.Current.Inspectorate.Id : inspectorate_Id,

@@ -126,7 +126,7 @@ namespace IS.DaldeNia.UI.NSI.Tests
 
             Assert.Equal(2, physical.Count);
             Assert.Equal("ИП ИВАНОВ ИВАН ИВАНОВИЧ", physical[0].Name);
-            Assert.Equal(42L, physical[0].Number);
+            Assert.Equal(new long?[] { 42, 43 }, physical.Select(x => x.Number));
             Assert.Equal(2L, physical[0].PhysicalPersonType_Id);
             Assert.Equal(3L, physical[1].PhysicalPersonType_Id);
             Assert.Equal("ООО РОМАШКА", juridical[0].Name);
