@@ -667,15 +667,15 @@ namespace IS.DaldeNia.UI.NSI.Print
             WordHelper.SetTemplateExcel2003Compatibility(oDoc, oWord, "GRZ_NUM", carView?.GrzNumber.ToString().PadLeft(4, '0'));
 
             // The certificate value is split at the first space into a series and a number. "АА
-            // 123456" gives "АА" and "123456". A non-blank value must contain a space, because the
-            // second element is read directly. A blank value prints single spaces in both
+            // 123456" gives "АА" and "123456". A non-blank value without a space prints a single
+            // space as the number. A blank value prints single spaces in both
             // bookmarks.
             var sertificateSerieNumberArr = string.IsNullOrWhiteSpace(carView?.CheckupSerieNumber)
                 ? new string[2] { " ", " " }
                 : carView.CheckupSerieNumber.Split(new[] { ' ' }, 2, StringSplitOptions.RemoveEmptyEntries);
 
             WordHelper.SetTemplateExcel2003Compatibility(oDoc, oWord, "SERTIFICATE_SERIA", sertificateSerieNumberArr[0]);
-            WordHelper.SetTemplateExcel2003Compatibility(oDoc, oWord, "SERTIFICATE_NUM", sertificateSerieNumberArr[1]);
+            WordHelper.SetTemplateExcel2003Compatibility(oDoc, oWord, "SERTIFICATE_NUM", sertificateSerieNumberArr.Length > 1 ? sertificateSerieNumberArr[1] : " ");
 
             // The act number follows the same rule: "series number" with one space between them,
             // or blank.
@@ -683,7 +683,7 @@ namespace IS.DaldeNia.UI.NSI.Print
                 ? new string[2] { " ", " " }
                 : actSerieNumber.Split(new[] { ' ' }, 2, StringSplitOptions.RemoveEmptyEntries);
             WordHelper.SetTemplateExcel2003Compatibility(oDoc, oWord, "ACT_SERIA", actSerieNumberArr[0]);
-            WordHelper.SetTemplateExcel2003Compatibility(oDoc, oWord, "ACT_NUM", actSerieNumberArr[1]);
+            WordHelper.SetTemplateExcel2003Compatibility(oDoc, oWord, "ACT_NUM", actSerieNumberArr.Length > 1 ? actSerieNumberArr[1] : " ");
 
             var certCount = 0;
             var actCount = 0;
