@@ -268,7 +268,10 @@ namespace IS.DaldeNia.UI.NSI
                 catch (System.ApplicationException ex)
                 {
                     // Takes the period row back out of the field list, where IsValidate put it.
-                    ReportTemplateExcels.Remove(PeriodExcel);
+                    if (ReportTemplateExcels.Remove(PeriodExcel))
+                    {
+                        periodExist = false;
+                    }
                     _view.ShowMessage("Невозможно сохранить запись: " + ExceptionHelper.GetFullMessage(ex),
                         System.Windows.MessageBoxButton.OK, System.Windows.MessageBoxImage.Warning);
                     return false;
