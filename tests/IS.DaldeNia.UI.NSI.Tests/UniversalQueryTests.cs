@@ -58,7 +58,7 @@ namespace IS.DaldeNia.UI.NSI.Tests
             using (var unitOfWork = new UnitOfWork(false))
             {
                 unitOfWork.Add(inspectorate);
-                unitOfWork.Add(new JuridicalPerson { Number = 7, Version = 1, Name = "ООО РОМАШКА", Inn = "7701000001", Ogrn = "1027700000001" });
+                unitOfWork.Add(new JuridicalPerson { Number = 7, Version = 1, Name = "ООО РОМАШКА", Inn = "7701000001", Kpp = "770101001", Ogrn = "1027700000001" });
                 unitOfWork.Add(new PhysicalPerson { Number = 8, Version = 1, Name = "ИВАНОВ ИВАН", IdentityDocumentType = new IdentityDocumentType { Code = 21 }, IdentityDocumentNumber = "45 01 123456" });
                 unitOfWork.SaveChanges();
             }
@@ -81,6 +81,9 @@ namespace IS.DaldeNia.UI.NSI.Tests
             Assert.Equal(new[] { 2, 3, 4 }, rows);
             Assert.Equal(new[] { "1:ООО РОМАШКА", "2:ИВАНОВ ИВАН" }, finder.GetFindlyPersons().Select(x => x.QeryNumber + ":" + x.Name).OrderBy(x => x));
             Assert.Equal(new[] { "3" }, finder.GetNotFindlyPersons().Select(x => x.QeryNumber));
+
+            var innOfNobody = new List<PersonFromExcel> { new PersonFromExcel { QeryNumber = "4", Name = "Ромашка", Inn = "7701999999", Kpp = "770101001" } };
+            Assert.Equal(new[] { "4:ООО РОМАШКА" }, new PersonFinder(persons, innOfNobody, true, false, null, false, inspectorate).GetFindlyPersons().Select(x => x.QeryNumber + ":" + x.Name));
         }
 
         [Fact]

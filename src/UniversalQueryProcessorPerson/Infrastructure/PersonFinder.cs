@@ -79,10 +79,10 @@ namespace IS.DaldeNia.UI.NSI.UniversalQueryProcessorPerson.Infrastructure
             foreach (var pers in _allPersonFromExcel)
             {
                 // FindByInn returns null only when the row has no INN. With any INN filled in it
-                // returns a list, possibly empty, and the continue below then skips KPP, OGRN,
-                // passport and name for that row.
+                // returns a list, possibly empty. Only a non-empty list reaches the continue below,
+                // which then skips KPP, OGRN, passport and name for that row.
                 List<PersonView> finded = FindByInn(pers, _inspectorate);//посик по ИНН
-                if (finded != null)
+                if (finded != null && finded.Count > 0)
                 {
                     foreach (var findedPerson in finded)
                     {
@@ -150,7 +150,7 @@ namespace IS.DaldeNia.UI.NSI.UniversalQueryProcessorPerson.Infrastructure
                     // case-insensitive name plus an equal birth date. The group-by keeps each
                     // registry Number once, since a person can have several versions.
                     personsNumbers = (from e in _allPerson
-                                     where e.BirthDate == persExcel.BirthDate && e.Name.ToUpper() == persExcel.Name.ToUpper()
+                                     where e.BirthDate == persExcel.BirthDate && e.Name != null && e.Name.ToUpper() == persExcel.Name.ToUpper()
                                      group e by e.Number into x
                                      select x.First()
                                      ).Select(x => x.Number).ToList();
@@ -161,7 +161,7 @@ namespace IS.DaldeNia.UI.NSI.UniversalQueryProcessorPerson.Infrastructure
                     // name. A physical person with no birth date in the spreadsheet never matches
                     // here.
                     personsNumbers = (from e in _allPerson
-                                      where !e.IsPhysical && e.Name.ToUpper() == persExcel.Name.ToUpper()
+                                      where !e.IsPhysical && e.Name != null && e.Name.ToUpper() == persExcel.Name.ToUpper()
                                       group e by e.Number into x
                                       select x.First()
                                      ).Select(x => x.Number).ToList();
