@@ -30,7 +30,7 @@ namespace IS.DaldeNia.UI.NSI.ViewModels
                 }
 
             _dataFormExecuteType = executeType;
-            base.CreateToolBar();
+            CreateToolBar();
             RefreshCollection();
         }
         #region Реализация базового интерфейса
