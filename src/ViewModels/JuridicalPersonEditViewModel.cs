@@ -36,6 +36,7 @@ namespace IS.DaldeNia.UI.NSI.ViewModels
         protected delegate void InnKppPropertyChangedDelegate(PropertyChangedEventArgs e);
         protected InnKppPropertyChangedDelegate _innKppPropertyChangedDelegate;
         private bool flagExecuteInnKppChangedAsyncDelegate = false;
+        private IAsyncResult _innKppAsyncResult;
         
 
         public JuridicalPersonEditViewModel(ExecuteType executeType, JuridicalPerson item, IPersonEditView view, Object[] properties) : base(executeType, item, view)
@@ -152,11 +153,16 @@ namespace IS.DaldeNia.UI.NSI.ViewModels
                 Model.HasNoGostax = false;
 
                 // This assignment goes through the property setter, not straight to Model. The
-                // setter also resets ActivityType_Id to the "other organization" activity. That
-                // overrides any activity type copied from the statement above, and it depends on
-                // LoadData having already filled ActivityTypeNameCollection.
+                // setter also resets ActivityType_Id to the "other organization" activity, so an
+                // activity type copied from the statement above is applied again afterwards. It
+                // depends on LoadData having already filled ActivityTypeNameCollection.
                 JuridicalPersonType_Id = JuridicalPersonTypeCollection.SourceCollection.OfType<JuridicalPersonType>()
                     .SingleOrDefault(x => x.Id == JuridicalPersonTypeConsts.JuridicalPerson).Id;
+                if (executeType == ExecuteType.CreateByExternal && properties != null && properties.Length == 2
+                    && ((IEPGUStatement)properties[0]).JuridicalActivityType != null)
+                {
+                    Model.ActivityType_Id = ((IEPGUStatement)properties[0]).JuridicalActivityType;
+                }
             }
             if (executeType == ExecuteType.EditVersion)
             {
@@ -690,7 +696,7 @@ namespace IS.DaldeNia.UI.NSI.ViewModels
             // Framework supports. The "loading" tooltip is shown right away, and the result comes
             // back later through the view.
             _innKppPropertyChangedDelegate = new InnKppPropertyChangedDelegate(ChekPersonOnInnKpp);
-            _innKppPropertyChangedDelegate.BeginInvoke(e, new AsyncCallback(CallbackAsyncInnValueChanged), null);
+            _innKppAsyncResult = _innKppPropertyChangedDelegate.BeginInvoke(e, new AsyncCallback(CallbackAsyncInnValueChanged), null);
             const string titleString = "Загрузка...";
             _view.ShowInnToolTip(titleString, e.PropertyName);
         }
@@ -807,7 +813,7 @@ namespace IS.DaldeNia.UI.NSI.ViewModels
                 OnPropertyChanged(() => IsCountryCode);
             }
             // The duplicate INN/KPP check runs only when the ban option is on and both values are
-            // filled in.
+            // filled in; otherwise an earlier duplicate finding no longer applies.
             if ((e.PropertyName == GetPropertyName((JuridicalPerson x) => x.Inn))
                 || (e.PropertyName == GetPropertyName((JuridicalPerson x) => x.Kpp)))
             {
@@ -815,6 +821,10 @@ namespace IS.DaldeNia.UI.NSI.ViewModels
                     && (!String.IsNullOrWhiteSpace(Model.Inn)) && (!String.IsNullOrWhiteSpace(Model.Kpp)))
                 {
                     InnKppValueChanged(e);
+                }
+                else
+                {
+                    IsInnAndKppDuplicated = false;
                 }
             }
         }
@@ -878,6 +888,15 @@ namespace IS.DaldeNia.UI.NSI.ViewModels
                         this._view.ShowMessage("Владелец с таким номером дела и версией уже существует в базе!",
                                                MessageBoxButton.OK, MessageBoxImage.Exclamation);
                        
+                        return false;
+                    }
+
+                    if (_innKppAsyncResult != null && !_innKppAsyncResult.IsCompleted)
+                    {
+                        this._view.ShowMessage(
+                            "Проверка ИНН и КПП ещё выполняется. Повторите сохранение позже.",
+                            MessageBoxButton.OK, MessageBoxImage.Exclamation);
+
                         return false;
                     }
 
