@@ -104,7 +104,7 @@ namespace IS.DaldeNia.UI.NSI.ViewModels
 
 		private void RefreshCarName()
 		{
-			CollectionHelper.Refresh(MarkGroupCollection, GetDAO<MarkGroupDAO>().GetMarkGroupTree(Current.Inspectorate_Id));
+			CollectionHelper.Refresh(MarkGroupCollection, GetDAO<MarkGroupDAO>().GetMarkGroupTree(AllowRegionEdit ? Current.Inspectorate_Id : _regionInsp.Id));
 		}
 
 		private void AddCarName()
