@@ -447,6 +447,8 @@ namespace IS.DaldeNia.UI.NSI.ViewModels
 
         private bool flagExecuteInnChangedAsyncDelegate = false;
 
+        private IAsyncResult _innAsyncResult;
+
         public bool IsInnDuplicated { get; set; }
 
         public bool ShowSmsPhone { get; set; }
@@ -681,10 +683,9 @@ namespace IS.DaldeNia.UI.NSI.ViewModels
 
                                         if (statement.PhysicalCitizenship.HasValue)
                                         {
-                                            // Unlike the statement branch, there is no fallback
-                                            // here: an unknown citizenship code makes GetByCode
-                                            // return null and .Id throws.
-                                            this.Model.Citizenship_Id = new CountryDAO(unitOfwork).GetByCode(statement.PhysicalCitizenship.Value).Id;
+                                            // An unknown citizenship code leaves the Id empty, so
+                                            // the Russian Federation default below applies.
+                                            this.Model.Citizenship_Id = new CountryDAO(unitOfwork).GetByCode(statement.PhysicalCitizenship.Value)?.Id;
                                         }
                                     }
 
@@ -743,11 +744,14 @@ namespace IS.DaldeNia.UI.NSI.ViewModels
                 }
 
                 // Assigned through the property, not the model, so the activity-type reset runs.
-                // This overrides any type set earlier from the statement.
-                this.PhysicalPersonType_Id =
-                    this.PhysicalPersonTypeCollection.SourceCollection.OfType<PhysicalPersonType>()
-                        .SingleOrDefault(x => x.Id == PhysicalPersonTypeConsts.PrivatePerson)
-                        .Id;
+                // A type set earlier from the statement is kept.
+                if (this.Model.PhysicalPersonType_Id == null)
+                {
+                    this.PhysicalPersonType_Id =
+                        this.PhysicalPersonTypeCollection.SourceCollection.OfType<PhysicalPersonType>()
+                            .SingleOrDefault(x => x.Id == PhysicalPersonTypeConsts.PrivatePerson)
+                            .Id;
+                }
             }
 
             //если открытие формы для переноса или создания новой версии, то запоминаем действующее состояние
@@ -1104,7 +1108,7 @@ namespace IS.DaldeNia.UI.NSI.ViewModels
             _innPropertyChangedDelegate = ChekPersonOnInn;
             // The lookup runs asynchronously so typing in the INN field is not blocked; the
             // "loading" tooltip below is shown at once, before the lookup finishes.
-            _innPropertyChangedDelegate.BeginInvoke(e, CallbackAsyncInnValueChanged, null);
+            _innAsyncResult = _innPropertyChangedDelegate.BeginInvoke(e, CallbackAsyncInnValueChanged, null);
             var msg = "Загрузка...";
             this._view.ShowInnToolTip(msg, e.PropertyName);
         }
@@ -1210,6 +1214,10 @@ namespace IS.DaldeNia.UI.NSI.ViewModels
             if (e.PropertyName == this.GetPropertyName(x => x.Inn) && this.IsProhibitionDuplicateInnKpp && !string.IsNullOrWhiteSpace(this.Model.Inn))
             {
                 this.InnValueChanged(e);
+            }
+            else if (e.PropertyName == this.GetPropertyName(x => x.Inn))
+            {
+                this.IsInnDuplicated = false;
             }
 
             if (e.PropertyName == this.GetPropertyName(x => x.EmpoweredIdentityDocumentType)
@@ -1347,6 +1355,13 @@ namespace IS.DaldeNia.UI.NSI.ViewModels
                     {
                         _view.ShowMessage(
                             "Владелец с таким номером дела и версией уже существует в базе!", MessageBoxButton.OK, MessageBoxImage.Warning);
+                        return false;
+                    }
+
+                    if (_innAsyncResult != null && !_innAsyncResult.IsCompleted)
+                    {
+                        _view.ShowMessage(
+                            "Проверка ИНН ещё выполняется. Повторите сохранение позже.", MessageBoxButton.OK, MessageBoxImage.Warning);
                         return false;
                     }
 
