@@ -11,6 +11,7 @@ using IS.DaldeNia.Core.Data.Consts;
 using IS.DaldeNia.DAL.Common;
 using IS.DaldeNia.DAL.NSI;
 using IS.DaldeNia.DAL.Registration;
+using IS.DaldeNia.Platform.Common;
 using IS.DaldeNia.Platform.DAL.Common;
 using IS.DaldeNia.UI.NSI.Controls;
 using IS.DaldeNia.UI.Common;
@@ -31,6 +32,8 @@ namespace IS.DaldeNia.UI.NSI.WinForms
             // keeps moving. The progress items are made visible before the thread starts.
             var thr = new System.Threading.Thread(() =>
             {
+                try
+                {
                 using (var sqlConnection = new SqlConnection(UnitOfWorkBase.BuildAdminConnectionString()))
                 {
                     sqlConnection.Open();
@@ -43,6 +46,17 @@ namespace IS.DaldeNia.UI.NSI.WinForms
                 // Called from the worker thread only after the connection has been disposed, so
                 // the message appears only once the procedure has returned.
                 HideProgressBarWithMessageFirstTab("Пересчет статистики успешно завершен");
+                }
+                catch (Exception exc)
+                {
+                    this.Invoke(new MethodInvoker(() =>
+                    {
+                        marqueeProgressBarControl1.Properties.Stopped = true;
+                        layoutControlItem21.Visibility = LayoutVisibility.Never;
+                        layoutControlItem22.Visibility = LayoutVisibility.Never;
+                        MdiManager.ShowMessage("Ошибка при пересчете статистики.", exc);
+                    }));
+                }
             });
             thr.Start();
         }
@@ -79,6 +93,8 @@ namespace IS.DaldeNia.UI.NSI.WinForms
             this.Refresh();
             var thr = new System.Threading.Thread(() =>
             {
+                try
+                {
                 using (var sqlConnection = new SqlConnection(UnitOfWorkBase.BuildAdminConnectionString()))
                 {
                     sqlConnection.Open();
@@ -91,6 +107,11 @@ namespace IS.DaldeNia.UI.NSI.WinForms
                     sqlConnection.Close();
                 }
                 HideProgressBarWithMessageSecondTab("Исправление перерегистрации марок успешно завершено");
+                }
+                catch (Exception exc)
+                {
+                    HideProgressBarWithMessageSecondTab(ExceptionHelper.GetFullMessage(exc));
+                }
             });
             thr.Start();
         }
@@ -107,6 +128,8 @@ namespace IS.DaldeNia.UI.NSI.WinForms
             this.Refresh();
             var thr = new System.Threading.Thread(() =>
             {
+                try
+                {
                 using (var sqlConnection = new SqlConnection(UnitOfWorkBase.BuildAdminConnectionString()))
                 {
                     sqlConnection.Open();
@@ -116,6 +139,11 @@ namespace IS.DaldeNia.UI.NSI.WinForms
                     sqlConnection.Close();
                 }
                 HideProgressBarWithMessageSecondTab("Исправление групп наименований ТО успешно завершено");
+                }
+                catch (Exception exc)
+                {
+                    HideProgressBarWithMessageSecondTab(ExceptionHelper.GetFullMessage(exc));
+                }
             });
             thr.Start();
         }
@@ -133,6 +161,8 @@ namespace IS.DaldeNia.UI.NSI.WinForms
             this.Refresh();
             var thr = new System.Threading.Thread(() =>
             {
+                try
+                {
                 using (var sqlConnection = new SqlConnection(UnitOfWorkBase.BuildAdminConnectionString()))
                 {
                     sqlConnection.Open();
@@ -143,6 +173,11 @@ namespace IS.DaldeNia.UI.NSI.WinForms
                     sqlConnection.Close();
                 }
                 HideProgressBarWithMessageSecondTab("Актуализация машин успешно завершена");
+                }
+                catch (Exception exc)
+                {
+                    HideProgressBarWithMessageSecondTab(ExceptionHelper.GetFullMessage(exc));
+                }
             });
             thr.Start();
         }
@@ -160,6 +195,8 @@ namespace IS.DaldeNia.UI.NSI.WinForms
             this.Refresh();
             var thr = new System.Threading.Thread(() =>
             {
+                try
+                {
                 using (var sqlConnection = new SqlConnection(UnitOfWorkBase.BuildAdminConnectionString()))
                 {
                     sqlConnection.Open();
@@ -168,6 +205,11 @@ namespace IS.DaldeNia.UI.NSI.WinForms
                     sqlConnection.Close();
                 }
                 HideProgressBarWithMessageSecondTab("Заполнение двигателей успешно завершено");
+                }
+                catch (Exception exc)
+                {
+                    HideProgressBarWithMessageSecondTab(ExceptionHelper.GetFullMessage(exc));
+                }
             });
             thr.Start();
         }
@@ -185,6 +227,8 @@ namespace IS.DaldeNia.UI.NSI.WinForms
             this.Refresh();
             var thr = new System.Threading.Thread(() =>
             {
+                try
+                {
                 using (var sqlConnection = new SqlConnection(UnitOfWorkBase.BuildAdminConnectionString()))
                 {
                     sqlConnection.Open();
@@ -193,6 +237,11 @@ namespace IS.DaldeNia.UI.NSI.WinForms
                     sqlConnection.Close();
                 }
                 HideProgressBarWithMessageSecondTab("Исправление платежей успешно завершено");
+                }
+                catch (Exception exc)
+                {
+                    HideProgressBarWithMessageSecondTab(ExceptionHelper.GetFullMessage(exc));
+                }
             });
             thr.Start();
         }
@@ -275,6 +324,7 @@ namespace IS.DaldeNia.UI.NSI.WinForms
                 pbcDataAdjustment.Properties.Stopped = false;
                 this.Refresh();
                 var thr = new System.Threading.Thread(() => {
+                    try {
                     using (var sqlConnection = new SqlConnection(UnitOfWorkBase.BuildAdminConnectionString())) {
                         sqlConnection.Open();
                         // Counts persons whose Id starts with the current inspectorate's id but
@@ -304,9 +354,17 @@ namespace IS.DaldeNia.UI.NSI.WinForms
                     else {
                         HideProgressBarWithMessageSecondTab(string.Format("Исправление универсальной инспекции выполнено успешно." + Environment.NewLine + "Найдено ошибок: {0}" + Environment.NewLine + "Ошибок исправлено: {1}", beforeCount, beforeCount - afterCount));
                     }
+                    }
+                    catch (Exception exc) {
+                        this.Invoke(new MethodInvoker(() => {
+                            layoutControlItem56.Visibility = LayoutVisibility.Never;
+                            liDataAdjustment.Visibility = LayoutVisibility.Never;
+                            pbcDataAdjustment.Properties.Stopped = true;
+                            MdiManager.ShowMessage("Ошибка при исправлении универсальной инспекции.", exc);
+                        }));
+                    }
                 });
                 thr.Start();
-
             }
             catch (Exception exc) {
                 layoutControlItem56.Visibility = LayoutVisibility.Never;
@@ -324,6 +382,7 @@ namespace IS.DaldeNia.UI.NSI.WinForms
             pbcDataAdjustment.Properties.Stopped = false;
             this.Refresh();
             var thr = new System.Threading.Thread(() => {
+                try {
                 using (var uow = new UnitOfWork(false)) {
                     // Trailers are excluded, and so are operations that already have a category.
                     // The Include calls eager-load the navigation chains in the same query, so the
@@ -349,6 +408,10 @@ namespace IS.DaldeNia.UI.NSI.WinForms
                     uow.SaveChanges();
                 }
                 HideProgressBarWithMessageSecondTab("Заполнение категорий успешно завершено");
+                }
+                catch (Exception exc) {
+                    HideProgressBarWithMessageSecondTab(ExceptionHelper.GetFullMessage(exc));
+                }
             });
             thr.Start();
         }
@@ -359,6 +422,7 @@ namespace IS.DaldeNia.UI.NSI.WinForms
             pbcDataAdjustment.Properties.Stopped = false;
             this.Refresh();
             var thr = new System.Threading.Thread(() => {
+                try {
                 using (var sqlConnection = new SqlConnection(UnitOfWorkBase.BuildAdminConnectionString())) {
                     sqlConnection.Open();
                     var sqlCommand = new SqlCommand("EXEC [dbo].[spFillPersonNameForCynodor] @Inspectorate_Id=@InspectorateId", sqlConnection) { CommandTimeout = 0 };
@@ -367,6 +431,10 @@ namespace IS.DaldeNia.UI.NSI.WinForms
                     sqlConnection.Close();
                 }
                 HideProgressBarWithMessageSecondTab("Заполнение наименований лиц для ФССП успешно завершено");
+                }
+                catch (Exception exc) {
+                    HideProgressBarWithMessageSecondTab(ExceptionHelper.GetFullMessage(exc));
+                }
             });
             thr.Start();
             pbcDataAdjustment.Properties.Stopped = true;
@@ -381,6 +449,7 @@ namespace IS.DaldeNia.UI.NSI.WinForms
             pbcDataAdjustment.Properties.Stopped = false;
             this.Refresh();
             var thr = new System.Threading.Thread(() => {
+                try {
                 using (var sqlConnection = new SqlConnection(UnitOfWorkBase.BuildAdminConnectionString())) {
                     sqlConnection.Open();
                     // Same pattern as the other repair buttons. On the main database NULL is sent
@@ -391,6 +460,10 @@ namespace IS.DaldeNia.UI.NSI.WinForms
                     sqlConnection.Close();
                 }
                 HideProgressBarWithMessageSecondTab("Удаление лишних пробелов из наименований лиц успешно завершено");
+                }
+                catch (Exception exc) {
+                    HideProgressBarWithMessageSecondTab(ExceptionHelper.GetFullMessage(exc));
+                }
             });
             thr.Start();
         }
@@ -412,6 +485,7 @@ namespace IS.DaldeNia.UI.NSI.WinForms
                 pbcDataAdjustment.Properties.Stopped = false;
                 this.Refresh();
                 var thr = new System.Threading.Thread(() => {
+                    try {
                     using (var sqlConnection = new SqlConnection(UnitOfWorkBase.BuildAdminConnectionString())) {
                         sqlConnection.Open();
                         // IsNull(IsClosed, 0) treats a NULL flag as open, so rows with no value
@@ -423,6 +497,10 @@ namespace IS.DaldeNia.UI.NSI.WinForms
                         sqlConnection.Close();
                     }
                     HideProgressBarWithMessageSecondTab("Закрытие платежей успешно завершено");
+                    }
+                    catch (Exception exc) {
+                        HideProgressBarWithMessageSecondTab(ExceptionHelper.GetFullMessage(exc));
+                    }
                 });
                 thr.Start();
             }
@@ -449,6 +527,7 @@ namespace IS.DaldeNia.UI.NSI.WinForms
             pbcDataAdjustment.Properties.Stopped = false;
             this.Refresh();
             var thr = new System.Threading.Thread(() => {
+                try {
                 using (var sqlConnection = new SqlConnection(UnitOfWorkBase.BuildAdminConnectionString())) {
                     sqlConnection.Open();
                     // This procedure and the one in the next handler take no parameters and run
@@ -458,6 +537,10 @@ namespace IS.DaldeNia.UI.NSI.WinForms
                     sqlConnection.Close();
                 }
                 HideProgressBarWithMessageSecondTab("Актуализация лиц успешно завершена");
+                }
+                catch (Exception exc) {
+                    HideProgressBarWithMessageSecondTab(ExceptionHelper.GetFullMessage(exc));
+                }
             });
             thr.Start();
         }
@@ -468,6 +551,7 @@ namespace IS.DaldeNia.UI.NSI.WinForms
             pbcDataAdjustment.Properties.Stopped = false;
             this.Refresh();
             var thr = new System.Threading.Thread(() => {
+                try {
                 using (var sqlConnection = new SqlConnection(UnitOfWorkBase.BuildAdminConnectionString())) {
                     sqlConnection.Open();
                     var sqlCommand = new SqlCommand(string.Format("EXEC [dbo].[spFillOperationSetAll]"), sqlConnection) { CommandTimeout = 0 };
@@ -475,6 +559,10 @@ namespace IS.DaldeNia.UI.NSI.WinForms
                     sqlConnection.Close();
                 }
                 HideProgressBarWithMessageSecondTab("Актуализация операций успешно завершена");
+                }
+                catch (Exception exc) {
+                    HideProgressBarWithMessageSecondTab(ExceptionHelper.GetFullMessage(exc));
+                }
             });
             thr.Start();
         }
