@@ -385,27 +385,34 @@ namespace IS.DaldeNia.UI.NSI.WinForms
 
             // The job runs on its own foreground thread with its own admin connection. The UI
             // stays responsive, and the process does not exit until the command returns. If Open
-            // or the command throws, no result message is shown and the progress items stay
-            // visible.
+            // or the command throws, the error is shown in place of the result and the progress
+            // items are hidden.
             var thread = new System.Threading.Thread(() =>
             {
-                using (SqlConnection con = new SqlConnection(Platform.DAL.Common.UnitOfWorkBase.BuildAdminConnectionString()))
+                try
                 {
-                    con.Open();
+                    using (SqlConnection con = new SqlConnection(Platform.DAL.Common.UnitOfWorkBase.BuildAdminConnectionString()))
+                    {
+                        con.Open();
 
-                    SqlCommand cmd = new SqlCommand("exec dbo.spRebuildIndexes", con);
-                    // A timeout of zero lets the command wait for as long as the procedure runs.
-                    cmd.CommandTimeout = 0;
+                        SqlCommand cmd = new SqlCommand("exec dbo.spRebuildIndexes", con);
+                        // A timeout of zero lets the command wait for as long as the procedure runs.
+                        cmd.CommandTimeout = 0;
 
-                    // The handler is attached after Open and before the command runs, so it
-                    // receives what the procedure prints. The index job reports its result only
-                    // from this handler, which runs on the worker thread. Each message batch
-                    // raises it once and shows one result.
-                    con.InfoMessage += Connection_InfoMessage;
+                        // The handler is attached after Open and before the command runs, so it
+                        // receives what the procedure prints. The index job reports its result only
+                        // from this handler, which runs on the worker thread. Each message batch
+                        // raises it once and shows one result.
+                        con.InfoMessage += Connection_InfoMessage;
 
-                    cmd.ExecuteNonQuery();
+                        cmd.ExecuteNonQuery();
 
-                    con.Close();
+                        con.Close();
+                    }
+                }
+                catch (Exception exc)
+                {
+                    HideProgressBarWithMessageFirstTab(ExceptionHelper.GetFullMessage(exc));
                 }
             });
             thread.Start();
@@ -437,6 +444,8 @@ namespace IS.DaldeNia.UI.NSI.WinForms
 
             new System.Threading.Thread(() =>
             {
+                try
+                {
                 using (SqlConnection con = new SqlConnection(Platform.DAL.Common.UnitOfWorkBase.BuildAdminConnectionString()))
                 {
                     con.Open();
@@ -455,7 +464,11 @@ namespace IS.DaldeNia.UI.NSI.WinForms
                 // Reported after the using block, so the connection is disposed before the message
                 // is shown.
                 HideProgressBarWithMessageFirstTab("Сжатие базы успешно завершено");
-
+                }
+                catch (Exception exc)
+                {
+                    HideProgressBarWithMessageFirstTab(ExceptionHelper.GetFullMessage(exc));
+                }
             }).Start();
         }
         //Пересчет генераторов
@@ -468,6 +481,8 @@ namespace IS.DaldeNia.UI.NSI.WinForms
 
             new System.Threading.Thread(() =>
             {
+                try
+                {
                 using (SqlConnection con = new SqlConnection(Platform.DAL.Common.UnitOfWorkBase.BuildAdminConnectionString()))
                 {
                     con.Open();
@@ -481,7 +496,11 @@ namespace IS.DaldeNia.UI.NSI.WinForms
                 }
 
                 HideProgressBarWithMessageFirstTab("Пересчет генераторов успешно завершен");
-
+                }
+                catch (Exception exc)
+                {
+                    HideProgressBarWithMessageFirstTab(ExceptionHelper.GetFullMessage(exc));
+                }
             }).Start();
         }
 
@@ -536,6 +555,8 @@ namespace IS.DaldeNia.UI.NSI.WinForms
 
             new System.Threading.Thread(() =>
             {
+                try
+                {
                 using (SqlConnection con = new SqlConnection(Platform.DAL.Common.UnitOfWorkBase.BuildAdminConnectionString()))
                 {
                     con.Open();
@@ -557,7 +578,11 @@ namespace IS.DaldeNia.UI.NSI.WinForms
                     // not yet disposed while the worker waits on the message.
                     HideProgressBarWithMessageSecondTab("Пересчет бланков по машинам успешно завершен");
                 }
-
+                }
+                catch (Exception exc)
+                {
+                    HideProgressBarWithMessageSecondTab(ExceptionHelper.GetFullMessage(exc));
+                }
             }).Start();
         }
 
@@ -569,6 +594,8 @@ namespace IS.DaldeNia.UI.NSI.WinForms
 
             new System.Threading.Thread(() =>
             {
+                try
+                {
                 using (SqlConnection con = new SqlConnection(Platform.DAL.Common.UnitOfWorkBase.BuildAdminConnectionString()))
                 {
                     con.Open();
@@ -582,7 +609,11 @@ namespace IS.DaldeNia.UI.NSI.WinForms
                 }
 
                 HideProgressBarWithMessageFirstTab("Пересчет функций успешно завершен");
-
+                }
+                catch (Exception exc)
+                {
+                    HideProgressBarWithMessageFirstTab(ExceptionHelper.GetFullMessage(exc));
+                }
             }).Start();
         }
     }
