@@ -202,11 +202,12 @@ namespace IS.DaldeNia.UI.NSI.WinForms
         private void ConvertKladrWinForm_FormClosing(object sender, FormClosingEventArgs e)
         {
             // Only threads stored in kladrThread are aborted here. Imports started as tasks are
-            // not tracked by this field.
+            // signalled through the cancellation token instead.
             if (this.kladrThread != null)
             {
                 this.kladrThread.Abort();
             }
+            this._cancellationTokenSource?.Cancel();
         }
 
         private void btnFiasHomes_Click(object sender, EventArgs e)
@@ -596,10 +597,14 @@ namespace IS.DaldeNia.UI.NSI.WinForms
 
             // This continuation runs once the house task ends, whether it finished or threw. Rooms
             // are deleted and imported only after houses, and are skipped entirely if cancellation
-            // was requested during the house stage.
+            // was requested during the house stage or the house stage threw.
             taskHouses.ContinueWith(t => {
-                if (token.IsCancellationRequested)
+                if (token.IsCancellationRequested || t.IsFaulted)
                 {
+                    if (t.IsFaulted)
+                    {
+                        MdiManager.ShowMessage(t.Exception.GetBaseException().Message ?? "", "Ошибка");
+                    }
                     this.importFias.ImportFiasReaded -= this.Change_ProgressStatus;
                     this.SetEnadledButton(true);
                     return;
@@ -656,9 +661,9 @@ namespace IS.DaldeNia.UI.NSI.WinForms
             // import has disabled the other controls. Cancelling only signals the token, so the
             // import stops where it checks the token.
             _cancellationTokenSource.Cancel();
-            // The controls are re-enabled at once, without waiting for the worker to finish its
-            // current step.
-            this.SetEnadledButton(true);
+            // The controls stay disabled until the worker finishes its current step and re-enables
+            // them; only the cancel button is hidden at once.
+            this.btnCancel.Visible = false;
             this.SetStatusBar("Загрузка отменена.", false);
         }
 
