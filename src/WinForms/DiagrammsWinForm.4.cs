@@ -290,7 +290,7 @@ namespace IS.DaldeNia.UI.NSI.WinForms
 
 					// This series sums payments for the KBK5 type over the period. Inspectorates
 					// without payments sum to 0.
-					var transition = new PaymentReportDAO(new UnitOfWork()).ReportPaymentSDByInspectorate(null,
+					var transition = new PaymentReportDAO(unitOfWork).ReportPaymentSDByInspectorate(null,
 																										  (DateTime)dtBeginDate.EditValue,
 																										  (DateTime)dtEndDate.EditValue,
 																										  (int) KbkType.KBK5);
