@@ -71,6 +71,7 @@ namespace IS.DaldeNia.UI.NSI.WinForms
                 MdiManager.SetWaitCursor();
 
                 using (var unitOfWork = new UnitOfWork())
+                using (var paymentUnitOfWork = new UnitOfWork())
                 {
                     List<DiagrammView> result = new List<DiagrammView>();
 
@@ -81,9 +82,9 @@ namespace IS.DaldeNia.UI.NSI.WinForms
 
                     // The last argument selects the payment kind. 9 feeds series 1, labelled as
                     // the total, and 1, 3 and 5 feed series 2, 3 and 4 in the order of the legend
-                    // texts above. Each call opens its own UnitOfWork, not the one from the using
-                    // block.
-                    var collection = new PaymentReportDAO(new UnitOfWork()).ReportPaymentSDByInspectorate(null, (DateTime)dtBeginDate.EditValue, (DateTime)dtEndDate.EditValue, 9);
+                    // texts above. Each call uses paymentUnitOfWork, not the unit of work that
+                    // reads the offices.
+                    var collection = new PaymentReportDAO(paymentUnitOfWork).ReportPaymentSDByInspectorate(null, (DateTime)dtBeginDate.EditValue, (DateTime)dtEndDate.EditValue, 9);
 
                     foreach (var inspect in inspectorates)
                     {
@@ -103,7 +104,7 @@ namespace IS.DaldeNia.UI.NSI.WinForms
 
                     result = new List<DiagrammView>();
 
-                    collection = new PaymentReportDAO(new UnitOfWork()).ReportPaymentSDByInspectorate(null, (DateTime)dtBeginDate.EditValue, (DateTime)dtEndDate.EditValue, 1);
+                    collection = new PaymentReportDAO(paymentUnitOfWork).ReportPaymentSDByInspectorate(null, (DateTime)dtBeginDate.EditValue, (DateTime)dtEndDate.EditValue, 1);
 
                     foreach (var inspect in inspectorates)
                     {
@@ -114,7 +115,7 @@ namespace IS.DaldeNia.UI.NSI.WinForms
 
                     result = new List<DiagrammView>();
 
-                    collection = new PaymentReportDAO(new UnitOfWork()).ReportPaymentSDByInspectorate(null, (DateTime)dtBeginDate.EditValue, (DateTime)dtEndDate.EditValue, 3);
+                    collection = new PaymentReportDAO(paymentUnitOfWork).ReportPaymentSDByInspectorate(null, (DateTime)dtBeginDate.EditValue, (DateTime)dtEndDate.EditValue, 3);
 
                     foreach (var inspect in inspectorates)
                     {
@@ -125,7 +126,7 @@ namespace IS.DaldeNia.UI.NSI.WinForms
 
                     result = new List<DiagrammView>();
 
-                    collection = new PaymentReportDAO(new UnitOfWork()).ReportPaymentSDByInspectorate(null, (DateTime)dtBeginDate.EditValue, (DateTime)dtEndDate.EditValue, 5);
+                    collection = new PaymentReportDAO(paymentUnitOfWork).ReportPaymentSDByInspectorate(null, (DateTime)dtBeginDate.EditValue, (DateTime)dtEndDate.EditValue, 5);
 
                     foreach (var inspect in inspectorates)
                     {
