@@ -108,9 +108,9 @@ namespace IS.DaldeNia.UI.NSI.WinForms
                 using (UnitOfWork unitOfWork = new UnitOfWork(false))
                 {
                     var inspections = new InspectorateDAO(unitOfWork).GetAllWithoutZeroInspectorate().OrderBy(x => x.Code);
-                    // Each accident figure's .Value is read only after FirstOrDefault picks a
+                    // Each accident figure is read only after FirstOrDefault picks a
                     // matching row, so an office with no row gets 0 without touching the nullable;
-                    // an office whose row holds a null figure throws instead.
+                    // an office whose row holds a null figure also gets 0.
                     var accidentsPercent = new AccidentDAO(unitOfWork).GetAccidentsDataByInspectorate(null, (DateTime?)dtBeginDate.EditValue, (DateTime?)dtEndDate.EditValue).ToList();
                     ((Title)chartControl1.Titles[0]).Text = string.Format("{0} за период с {1:dd.MM.yyyy}г. по {2:dd.MM.yyyy}г.", Accidents, dtBeginDate.EditValue, dtEndDate.EditValue);
 
@@ -120,7 +120,7 @@ namespace IS.DaldeNia.UI.NSI.WinForms
                     // without touching the others.
                     foreach (IS.DaldeNia.Platform.Core.Data.Inspectorate item in inspections)
                     {
-                        dataList.Add(new DiagrammView() { Inspection = item.ShortInspectorateName, Value = accidentsPercent.Where(x => x.Inspectorate_Id == item.Id).Select(x => (decimal)x.DtpPercent.Value).FirstOrDefault() });
+                        dataList.Add(new DiagrammView() { Inspection = item.ShortInspectorateName, Value = accidentsPercent.Where(x => x.Inspectorate_Id == item.Id).Select(x => (decimal)x.DtpPercent.GetValueOrDefault()).FirstOrDefault() });
                     }
                     carRegistartionBindingSource.DataSource = dataList;
 
@@ -129,35 +129,35 @@ namespace IS.DaldeNia.UI.NSI.WinForms
                     dataList = new List<DiagrammView>();
                     foreach (IS.DaldeNia.Platform.Core.Data.Inspectorate item in inspections)
                     {
-                        dataList.Add(new DiagrammView() { Inspection = item.ShortInspectorateName, Value = accidentsPercent.Where(x => x.Inspectorate_Id == item.Id).Select(x => (decimal)x.AccidentsPercent.Value).FirstOrDefault() });
+                        dataList.Add(new DiagrammView() { Inspection = item.ShortInspectorateName, Value = accidentsPercent.Where(x => x.Inspectorate_Id == item.Id).Select(x => (decimal)x.AccidentsPercent.GetValueOrDefault()).FirstOrDefault() });
                     }
                     secondDataSource.DataSource = dataList;
 
                     dataList = new List<DiagrammView>();
                     foreach (IS.DaldeNia.Platform.Core.Data.Inspectorate item in inspections)
                     {
-                        dataList.Add(new DiagrammView() { Inspection = item.ShortInspectorateName, Value = accidentsPercent.Where(x => x.Inspectorate_Id == item.Id).Select(x => (decimal)x.UnregisteredPercent.Value).FirstOrDefault() });
+                        dataList.Add(new DiagrammView() { Inspection = item.ShortInspectorateName, Value = accidentsPercent.Where(x => x.Inspectorate_Id == item.Id).Select(x => (decimal)x.UnregisteredPercent.GetValueOrDefault()).FirstOrDefault() });
                     }
                     thirdDataSource.DataSource = dataList;
 
                     dataList = new List<DiagrammView>();
                     foreach (IS.DaldeNia.Platform.Core.Data.Inspectorate item in inspections)
                     {
-                        dataList.Add(new DiagrammView() { Inspection = item.ShortInspectorateName, Value = accidentsPercent.Where(x => x.Inspectorate_Id == item.Id).Select(x => (decimal)x.WithoutCheckupPercent.Value).FirstOrDefault() });
+                        dataList.Add(new DiagrammView() { Inspection = item.ShortInspectorateName, Value = accidentsPercent.Where(x => x.Inspectorate_Id == item.Id).Select(x => (decimal)x.WithoutCheckupPercent.GetValueOrDefault()).FirstOrDefault() });
                     }
                     fourthDataSource.DataSource = dataList;
 
                     dataList = new List<DiagrammView>();
                     foreach (IS.DaldeNia.Platform.Core.Data.Inspectorate item in inspections)
                     {
-                        dataList.Add(new DiagrammView() { Inspection = item.ShortInspectorateName, Value = accidentsPercent.Where(x => x.Inspectorate_Id == item.Id).Select(x => (decimal)x.DrunkPercent.Value).FirstOrDefault() });
+                        dataList.Add(new DiagrammView() { Inspection = item.ShortInspectorateName, Value = accidentsPercent.Where(x => x.Inspectorate_Id == item.Id).Select(x => (decimal)x.DrunkPercent.GetValueOrDefault()).FirstOrDefault() });
                     }
                     fifthDataSource.DataSource = dataList;
 
                     dataList = new List<DiagrammView>();
                     foreach (IS.DaldeNia.Platform.Core.Data.Inspectorate item in inspections)
                     {
-                        dataList.Add(new DiagrammView() { Inspection = item.ShortInspectorateName, Value = accidentsPercent.Where(x => x.Inspectorate_Id == item.Id).Select(x => (decimal)x.MechanicFaultPercent.Value).FirstOrDefault() });
+                        dataList.Add(new DiagrammView() { Inspection = item.ShortInspectorateName, Value = accidentsPercent.Where(x => x.Inspectorate_Id == item.Id).Select(x => (decimal)x.MechanicFaultPercent.GetValueOrDefault()).FirstOrDefault() });
                     }
                     sixthDataSource.DataSource = dataList;
 
