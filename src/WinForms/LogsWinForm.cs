@@ -115,7 +115,7 @@ namespace IS.DaldeNia.UI.NSI.WinForms
             { "[dbo].[AttractionMarkOriginFactorySet]", "Завод-изготовитель марки аттракциона"},
             { "[dbo].[EstablishedTemplateSet]", "Шаблон установил"},
             { "[dbo].[EducationDocumentSet]", "Документ об образовании"},
-            { "[dbo].[AttractionMarkOriginFactoryCertificateSet]", "Завод-изготовитель и сертификат марки"},
+            { "[dbo].[AttractionMarkOriginFactoryCertificateSet]", "Завод-изготовитель и сертификат марки аттракциона"},
             { "[dbo].[AttractionEducationSet]", "Обучение персонала аттракциона"},
             { "[dbo].[OperationSet_TimeResolutionIssueOperation]", "Операция выдачи временного разрешения" },
             { "[dbo].[OperationSet_MortgageOperation]", "Операция регистрации залога" },
@@ -406,9 +406,9 @@ namespace IS.DaldeNia.UI.NSI.WinForms
                 {
                     // FindKeyByValue maps the Russian caption back to the bracketed table key. If
                     // it throws, the selected text itself is used, which is correct for tables the
-                    // combo listed under their raw name because they have no caption. Two keys
-                    // share the caption "Завод-изготовитель и сертификат марки", so one of those
-                    // two tables can resolve to the other.
+                    // combo listed under their raw name because they have no caption. The two
+                    // factory-and-certificate tables carry distinct captions, so neither of them
+                    // resolves to the other.
                     table = TableNames.FindKeyByValue(cbTables.SelectedItem.ToString());
                 }
                 catch
