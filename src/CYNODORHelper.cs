@@ -1343,7 +1343,7 @@ namespace IS.DaldeNia.UI.NSI
             // representative item, and the whole group supplies the matches.
             foreach (var i in cynodorRequest.CYNODORRequestItem.GroupBy(x => x.PersonKey).Select(x => x.OrderByDescending(y => y.Id).FirstOrDefault()))
             {
-                var restult = i.CYNODORRequest.CYNODORRequestItem.Where(x => x.PersonKey == i.PersonKey && x.CYNODORReplyItem != null);
+                var result = i.CYNODORRequest.CYNODORRequestItem.Where(x => x.PersonKey == i.PersonKey && x.CYNODORReplyItem != null);
                 // AnswerType 3 is sent when the debtor cannot be searched: unknown type, an
                 // organisation without a valid INN, or a natural person without a name (or, in
                 // full-match mode, without a birth date). AnswerType 2 is sent when nothing was
@@ -1380,7 +1380,7 @@ namespace IS.DaldeNia.UI.NSI
                     }
                     answer.AppendChild(answer1);
                 }
-                else if (restult.Count() == 0)
+                else if (result.Count() == 0)
                 {
                     XmlNode answer1 = doc.CreateElement("ExtAnswer");
                     XmlAttribute attans = doc.CreateAttribute("Key");
@@ -1466,7 +1466,7 @@ namespace IS.DaldeNia.UI.NSI
                     answerData.Attributes.Append(attans8);
                     answer1.AppendChild(answerData);
 
-                    foreach(var item in restult)
+                    foreach(var item in result)
                     {
                         if(item.CYNODORReplyItem.CYNODORReplyCar.Count > 0)
                         {
@@ -1724,8 +1724,8 @@ namespace IS.DaldeNia.UI.NSI
 
             foreach (var i in cynodorRequest.CYNODORRequestItem.GroupBy(x => x.PersonKey).Select(x => x.OrderByDescending(y => y.Id).FirstOrDefault()))
             {
-                var restult = i.CYNODORRequest.CYNODORRequestItem.Where(x => x.PersonKey == i.PersonKey && x.CYNODORReplyItem != null);
-                if (restult.Count() == 0)
+                var result = i.CYNODORRequest.CYNODORRequestItem.Where(x => x.PersonKey == i.PersonKey && x.CYNODORReplyItem != null);
+                if (result.Count() == 0)
                 {
                     XmlNode answer1 = doc.CreateElement("ExtAnswer");
                     XmlAttribute attans = doc.CreateAttribute("Key");
@@ -1790,7 +1790,7 @@ namespace IS.DaldeNia.UI.NSI
                     answerData.Attributes.Append(attans8);
                     answer1.AppendChild(answerData);
 
-                    foreach (var item in restult)
+                    foreach (var item in result)
                     {
                         if (item.CYNODORReplyItem.CYNODORReplyUtm != null)
                         {
@@ -1875,9 +1875,9 @@ namespace IS.DaldeNia.UI.NSI
 
             foreach (var i in cynodorRequest.CYNODORRequestItem.GroupBy(x => x.PersonKey).Select(x => x.OrderByDescending(y => y.Id).FirstOrDefault()))
             {
-                var restult = i.CYNODORRequest.CYNODORRequestItem.Where(x => x.PersonKey == i.PersonKey && x.CYNODORReplyItem != null);
+                var result = i.CYNODORRequest.CYNODORRequestItem.Where(x => x.PersonKey == i.PersonKey && x.CYNODORReplyItem != null);
 
-                if (restult.Count() == 0)
+                if (result.Count() == 0)
                 {
                     XmlNode answer1 = doc.CreateElement("ExtAnswer");
                     XmlAttribute attans = doc.CreateAttribute("Key");
@@ -1936,7 +1936,7 @@ namespace IS.DaldeNia.UI.NSI
                         attans5.Value = String.Format("{0}, {1}", i.Name, i.INN);
                     answer1.Attributes.Append(attans5);
 
-                    foreach (var x in restult)
+                    foreach (var x in result)
                     {
                         if (x.CYNODORReplyItem.CYNODORReplyCar.Count > 0)
                         {
@@ -2046,7 +2046,7 @@ namespace IS.DaldeNia.UI.NSI
                         }
                     }
 
-                    foreach (var x in restult)
+                    foreach (var x in result)
                     {
                         if (x.CYNODORReplyItem?.CYNODORReplyUtm != null)
                         {
@@ -2094,7 +2094,7 @@ namespace IS.DaldeNia.UI.NSI
             doc.AppendChild(answer);
             foreach (var i in cynodorRequest.CYNODORRequestItem.GroupBy(x => x.PersonKey).Select(x => x.OrderByDescending(y => y.Id).FirstOrDefault()))
             {
-                var restult = i.CYNODORRequest.CYNODORRequestItem.Where(x => x.PersonKey == i.PersonKey && x.CYNODORReplyItem != null);
+                var result = i.CYNODORRequest.CYNODORRequestItem.Where(x => x.PersonKey == i.PersonKey && x.CYNODORReplyItem != null);
 
                 XmlNode answer1 = doc.CreateElement("RestrictionAns");
                 answer.AppendChild(answer1);
@@ -2153,7 +2153,7 @@ namespace IS.DaldeNia.UI.NSI
                 XmlNode answerData = doc.CreateElement("Data");
                 answer1.AppendChild(answerData);
 
-                foreach (var item in restult)
+                foreach (var item in result)
                 {
                     if (item.CYNODORReplyItem.CYNODORReplyCar.Count > 0)
                     {

@@ -526,7 +526,7 @@ namespace IS.DaldeNia.UI.NSI.WinForms
             this.btnRemovePersonNameDoubleSpaces.StyleController = this.layoutControl1;
             this.btnRemovePersonNameDoubleSpaces.TabIndex = 41;
             this.btnRemovePersonNameDoubleSpaces.Text = "Удалить лишние пробелы в наименовании лиц";
-            this.btnRemovePersonNameDoubleSpaces.Click += new global::System.EventHandler(this.simpleButton1_Click);
+            this.btnRemovePersonNameDoubleSpaces.Click += new global::System.EventHandler(this.btnRemovePersonNameDoubleSpaces_Click);
             // 
             // labelControl14
             // 

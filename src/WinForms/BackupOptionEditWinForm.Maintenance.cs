@@ -395,13 +395,13 @@ namespace IS.DaldeNia.UI.NSI.WinForms
                         .ToList();
                     // Both DAOs share the unit of work, so the categories they load are tracked by
                     // the same context as the operations.
-                    CarOperationDAO cod = new CarOperationDAO(uow);
-                    CategoryDAO cod2 = new CategoryDAO(uow);
+                    CarOperationDAO carOperationDAO = new CarOperationDAO(uow);
+                    CategoryDAO categoryDAO = new CategoryDAO(uow);
                     foreach (var carOperation in carOperations) {
-                        var categoryId = cod.GetCategory(carOperation);
+                        var categoryId = carOperationDAO.GetCategory(carOperation);
                         // A null result from GetCategory clears the category. Otherwise the
                         // Category entity is loaded by id and attached to the operation.
-                        carOperation.Category = categoryId != null ? cod2.GetById((long)categoryId) : null;
+                        carOperation.Category = categoryId != null ? categoryDAO.GetById((long)categoryId) : null;
                     }
                     // All changed operations are written in one SaveChanges call. Entity Framework
                     // wraps this in a transaction, so a failure saves none of them.
@@ -443,7 +443,7 @@ namespace IS.DaldeNia.UI.NSI.WinForms
             this.Refresh();
         }
 
-        void simpleButton1_Click(object sender, EventArgs e) {
+        void btnRemovePersonNameDoubleSpaces_Click(object sender, EventArgs e) {
             layoutControlItem56.Visibility = LayoutVisibility.Always;
             liDataAdjustment.Visibility = LayoutVisibility.Always;
             pbcDataAdjustment.Properties.Stopped = false;

@@ -264,7 +264,7 @@ namespace IS.DaldeNia.UI.NSI.WinForms
             this.panelControl1.Controls.Add(this.dtEndDate);
             this.btnRefresh.Text = "Обновить";
             this.btnRefresh.Location = new System.Drawing.Point(200, 4);
-            this.btnRefresh.Click += new System.EventHandler(this.simpleButton1_Click);
+            this.btnRefresh.Click += new System.EventHandler(this.btnRefresh_Click);
             this.panelControl1.Controls.Add(this.btnRefresh);
             this.btnSave.Text = "Сохранить";
             this.btnSave.Location = new System.Drawing.Point(200, 32);

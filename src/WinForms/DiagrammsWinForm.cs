@@ -224,7 +224,7 @@ namespace IS.DaldeNia.UI.NSI.WinForms
         /// null sender and args, so those handlers must not read them. A _type with no case here,
         /// including 0 before any chart is drawn, leaves the chart unchanged.
         /// </summary>
-        private void simpleButton1_Click(object sender, EventArgs e)
+        private void btnRefresh_Click(object sender, EventArgs e)
         {
             switch (_type)
             {
