@@ -257,6 +257,8 @@ namespace IS.DaldeNia.UI.NSI.Tests
                 item.CYNODORRequest = request;
                 item.Name = "ИВАНОВ ИВАН ИВАНОВИЧ";
                 item.INN = "500100732259";
+                item.PersonKey = "1";
+                item.Num = "11";
                 item.RequestByDecisionType_Id = RequestByDecisionTypeConsts.Restriction;
                 unitOfWork.Add(new CYNODORRequestItemCar { CYNODORRequestItem = item, VIN = "XTZ82100002" });
                 unitOfWork.SaveChanges();
@@ -269,11 +271,15 @@ namespace IS.DaldeNia.UI.NSI.Tests
                 var dao = new CYNODORRequestItemDAO(unitOfWork);
                 var item = dao.GetWithItems(requestId, true).Single();
 
-                var replyCar = dao.FindReplyItems(item, true, true, unitOfWork).Single().CYNODORReplyCar.Single();
+                item.CYNODORReplyItem = dao.FindReplyItems(item, true, true, unitOfWork).Single();
+                var replyCar = item.CYNODORReplyItem.CYNODORReplyCar.Single();
 
                 Assert.Equal(new[] { "XTZ82100002", "ВЕ 123456", "СВ 654321", "Л-15", "80", "59" }, new[] { replyCar.VIN, replyCar.Psm, replyCar.Svr, replyCar.Leasing, replyCar.EnginePowerHp, replyCar.EnginePowerKwh });
                 Assert.Equal(new DateTime?[] { new DateTime(2020, 5, 6), new DateTime(2024, 1, 2) }, new[] { replyCar.RegistrationDate, replyCar.StealingDate });
                 Assert.Same(item.CYNODORRequestItemCar.Single(), replyCar.CYNODORRequestItemCar);
+                string answerPath;
+                var answer = CYNODORHelper.ReplyRequestWithCheck_ByDecision(item.CYNODORRequest, out answerPath);
+                Assert.Equal(new[] { "0", "" }, new[] { answer.SelectSingleNode("//SvedTS/@RestrictionResult").Value, answer.SelectSingleNode("//SvedTS/Key").InnerText });
                 var otherInspectorate = new CYNODORReplyItem { Person_Id = 2 };
                 dao.AddCarOnCYNODORReplyItem(otherInspectorate, unitOfWork, 901);
                 Assert.Empty(otherInspectorate.CYNODORReplyCar);
