@@ -257,7 +257,7 @@ namespace IS.DaldeNia.UI.NSI
             foreach (var item in excels)
             {
                 // FieldValue is written through ToString, so a null value gives an empty string
-                // here, while the year sum below needs a non-null value.
+                // here, while the year sum below counts it as zero.
                 ExcelHelper.SetCellByName(currentList, item.ReportTemplateExcel.CellName, item.FieldValue.ToString());
                 if (item.ReportTemplateExcel.CellNameYear != null)
                 {
@@ -266,7 +266,7 @@ namespace IS.DaldeNia.UI.NSI
                     // 3, the cell gets 17.
                     var sum = sumExcels.Where(x => x.ReportTemplateExcel.CellNameYear == item.ReportTemplateExcel.CellNameYear)
                         .Sum(x => x.FieldValue).Value +
-                             item.FieldValue.Value;
+                             (item.FieldValue ?? 0);
 
                     ExcelHelper.SetCellByName(currentList, item.ReportTemplateExcel.CellNameYear, sum.ToString());
                 }

@@ -257,11 +257,13 @@ namespace IS.DaldeNia.UI.NSI.Tests
             var report = new ReportInspectorate { ReportRegister = new ReportRegister { PeriodType = 2, BeginDate = new DateTime(2026, 1, 1) } };
             var period = new ReportInspectorateExcel { ReportInspectorate = report, ReportTemplateExcel = new ReportTemplateExcel { FieldName = "Отчет за", CellName = "A1" } };
             var field = new ReportTemplateExcel { FieldName = "Зарегистрировано", CellName = "B2", CellNameYear = "C2" };
-            var excels = new System.Collections.Generic.List<ReportInspectorateExcel> { period, new ReportInspectorateExcel { ReportInspectorate = report, ReportTemplateExcel = field, FieldValue = 3 } };
+            var emptyField = new ReportTemplateExcel { FieldName = "Снято", CellName = "B3", CellNameYear = "C3" };
+            var excels = new System.Collections.Generic.List<ReportInspectorateExcel> { period, new ReportInspectorateExcel { ReportInspectorate = report, ReportTemplateExcel = field, FieldValue = 3 }, new ReportInspectorateExcel { ReportInspectorate = report, ReportTemplateExcel = emptyField } };
             var sums = new System.Collections.Generic.List<ReportInspectorateExcel>
             {
                 new ReportInspectorateExcel { ReportTemplateExcel = field, FieldValue = 10 },
-                new ReportInspectorateExcel { ReportTemplateExcel = field, FieldValue = 4 }
+                new ReportInspectorateExcel { ReportTemplateExcel = field, FieldValue = 4 },
+                new ReportInspectorateExcel { ReportTemplateExcel = emptyField, FieldValue = 5 }
             };
             var started = DateTime.Now.AddSeconds(-1);
 
@@ -275,6 +277,7 @@ namespace IS.DaldeNia.UI.NSI.Tests
                 Assert.Equal("2026 г.", sheet.Cell("A1").GetString());
                 Assert.Equal("3", sheet.Cell("B2").GetString());
                 Assert.Equal("17", sheet.Cell("C2").GetString());
+                Assert.Equal("5", sheet.Cell("C3").GetString());
             }
         }
 
