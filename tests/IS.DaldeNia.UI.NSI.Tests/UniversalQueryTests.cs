@@ -60,6 +60,7 @@ namespace IS.DaldeNia.UI.NSI.Tests
                 unitOfWork.Add(inspectorate);
                 unitOfWork.Add(new JuridicalPerson { Number = 7, Version = 1, Name = "ООО РОМАШКА", Inn = "7701000001", Kpp = "770101001", Ogrn = "1027700000001" });
                 unitOfWork.Add(new PhysicalPerson { Number = 8, Version = 1, Name = "ИВАНОВ ИВАН", IdentityDocumentType = new IdentityDocumentType { Code = 21 }, IdentityDocumentNumber = "45 01 123456" });
+                unitOfWork.Add(new PhysicalPerson { Number = 8, Version = 2, Name = "ИВАНОВ ИВАН ИВАНОВИЧ", IdentityDocumentType = new IdentityDocumentType { Code = 21 }, IdentityDocumentNumber = "45 01 123456" });
                 unitOfWork.SaveChanges();
             }
             var file = MakeQuery(
@@ -79,7 +80,7 @@ namespace IS.DaldeNia.UI.NSI.Tests
             var finder = new PersonFinder(persons, fromExcel, true, false, null, false, inspectorate);
 
             Assert.Equal(new[] { 2, 3, 4 }, rows);
-            Assert.Equal(new[] { "1:ООО РОМАШКА", "2:ИВАНОВ ИВАН" }, finder.GetFindlyPersons().Select(x => x.QeryNumber + ":" + x.Name).OrderBy(x => x));
+            Assert.Equal(new[] { "1:ООО РОМАШКА", "2:ИВАНОВ ИВАН ИВАНОВИЧ" }, finder.GetFindlyPersons().Select(x => x.QeryNumber + ":" + x.Name).OrderBy(x => x));
             Assert.Equal(new[] { "3" }, finder.GetNotFindlyPersons().Select(x => x.QeryNumber));
 
             var innOfNobody = new List<PersonFromExcel> { new PersonFromExcel { QeryNumber = "4", Name = "Ромашка", Inn = "7701999999", Kpp = "770101001" } };

@@ -239,14 +239,13 @@ namespace IS.DaldeNia.UI.NSI.UniversalQueryProcessorPerson.Infrastructure
             int? passportSSSR = 1;
             int? passportRF = 21;
 
-            // Spaces are removed on both sides, so "45 01 123456" matches "4501123456". Ordering
-            // ascending and taking FirstOrDefault picks the lowest Version, unlike the INN and
-            // name searches, which take the highest.
+            // Spaces are removed on both sides, so "45 01 123456" matches "4501123456". Like the
+            // INN and name searches, the highest Version is taken.
             var personVer = (from e in _allPerson
                              where
                              (e.IdentityDocumentTypeCode == passportRF || e.IdentityDocumentTypeCode == passportSSSR)
                              && e.IdentityDocumentNumber != null && e.IdentityDocumentNumber.Replace(" ", "") == persExcel.PasportSerNum.Replace(" ", "")
-                             orderby e.Version
+                             orderby e.Version descending
                              select e).FirstOrDefault();
             if (personVer != null)
             {
@@ -291,11 +290,11 @@ namespace IS.DaldeNia.UI.NSI.UniversalQueryProcessorPerson.Infrastructure
             {
                 return null;
             }
-            // The OGRN comparison is exact and case-sensitive. The lowest Version wins.
+            // The OGRN comparison is exact and case-sensitive. The highest Version wins.
             var personVer = (from e in _allPerson
                           where
                           e.Ogrn == persExcel.Ogrn
-                          orderby e.Version
+                          orderby e.Version descending
                           select e).FirstOrDefault();
             if (personVer != null)
             {
@@ -338,12 +337,12 @@ namespace IS.DaldeNia.UI.NSI.UniversalQueryProcessorPerson.Infrastructure
             {
                 return null;
             }
-            // The KPP comparison is exact. The lowest Version of the first matching entry is
+            // The KPP comparison is exact. The highest Version of the matching entries is
             // returned.
             var personVer = (from e in _allPerson
                              where
                              e.Kpp == persExcel.Kpp
-                             orderby e.Version
+                             orderby e.Version descending
                              select e).FirstOrDefault();
             if (personVer != null)
             {
