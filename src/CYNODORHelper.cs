@@ -560,8 +560,8 @@ namespace IS.DaldeNia.UI.NSI
                                 // marks its active registration and deregistration types as
                                 // removed. Cancelling an unrelated constraint that has no removal
                                 // record yet adds a removal record and marks all of its types as
-                                // removed. Either way the car result is false, and resultCount is
-                                // not raised.
+                                // removed. Either way the car result is true, and resultCount is
+                                // raised.
                                 if (item.CYNODORRequestItem.RequestByDecisionType_Id == RequestByDecisionTypeConsts.CancelRestriction)
                                 {
                                     if (constraint != null)
@@ -578,7 +578,8 @@ namespace IS.DaldeNia.UI.NSI
                                                 itemCarConstraintType.RemovalReason = "На основании постановления из запроса ФССП с номером ИП " + item.CYNODORRequestItem.NumIsp;
                                                 itemCarConstraintType.Inspector_Id = inspectorId ?? Current.Inspector_Id;
                                             }
-                                            itemCar.DecisionRestrictionResult = false;
+                                            itemCar.DecisionRestrictionResult = true;
+                                            resultCount++;
                                         }
                                         else if (constraint.CarConstraintRemoval.Count == 0)
                                         {
@@ -600,7 +601,8 @@ namespace IS.DaldeNia.UI.NSI
                                                     itemCarConstraintType.Inspector_Id = inspectorId ?? Current.Inspector_Id;
                                                 }
                                             }
-                                            itemCar.DecisionRestrictionResult = false;
+                                            itemCar.DecisionRestrictionResult = true;
+                                            resultCount++;
                                         }
                                     }
                                     else
@@ -642,8 +644,8 @@ namespace IS.DaldeNia.UI.NSI
                             }
                         }
 
-                        // Only newly added restrictions count. With 3 matched cars of which 2 got
-                        // a new constraint, the note is PartCompleted. With 0 it is NotCompleted,
+                        // Only newly added or cancelled restrictions count. With 3 matched cars of
+                        // which 2 got a new constraint, the note is PartCompleted. With 0 it is NotCompleted,
                         // and with 3 it is Completed.
                         if (resultCount == 0)
                             item.DecisionNoteType_Id = DecisionNoteTypeConsts.NotCompleted;
