@@ -119,7 +119,7 @@ namespace IS.DaldeNia.UI.NSI.ViewModels
             RefreshRequestDataCollection();
 
             // Loads items for whichever request the first refresh selected. After this, the item
-            // list only reloads when IsRequestsByUtm changes.
+            // list reloads when another request is selected.
             if (SelectedRequest != null)
             {
                 CollectionHelper.Refresh(RequestItemDataCollection,
@@ -144,7 +144,7 @@ namespace IS.DaldeNia.UI.NSI.ViewModels
                 _view.ReFillRequestToolbar();
             };
 
-            // Same logic as RequestDataCollection_CurrentChanged, but it goes through
+            // Reloads the items, then the same logic as RequestDataCollection_CurrentChanged, but it goes through
             // CurrentItemChanged so the view's toolbar is refilled as well.
             RequestDataCollection.CurrentChanged += (object sender, EventArgs e) =>
             {
@@ -152,6 +152,9 @@ namespace IS.DaldeNia.UI.NSI.ViewModels
                 {
                     _view.SetFileErrorText(SelectedRequest.FileErrorText);
                 }
+                CollectionHelper.Refresh(RequestItemDataCollection,
+                                         SelectedRequest != null ? GetDAO<CYNODORRequestItemDAO>().Get(SelectedRequest) : new List<CYNODORRequestItemView>(),
+                                         null);
 
                 // Skips the work when there was no selection before and there is none now.
                 // Clearing the selection is handled as a change and resets the remembered type to
@@ -1008,6 +1011,11 @@ namespace IS.DaldeNia.UI.NSI.ViewModels
                                                     k.CYNODORRequest = request;
                                                     k.PersonKey = Guid.NewGuid().ToString();
 
+                                                    bool nameExist = false;
+                                                    bool innExist = false;
+                                                    bool debtorTypeExist = false;
+                                                    string note = "";
+
                                                     // Attribute names are compared in upper case, so
                                                     // QueryKey, QUERYKEY and querykey are all accepted.
                                                     if (reader1.AttributeCount > 0)
@@ -1026,6 +1034,60 @@ namespace IS.DaldeNia.UI.NSI.ViewModels
                                                             if (reader1.Name.ToUpper() == "DOCDATE" &&
                                                                 DateTime.TryParse(reader1.Value.Trim(), out date))
                                                                 k.RequestDate = date;
+                                                            if (reader1.Name.ToUpper() == "IPNUM")
+                                                                k.NumIsp = reader1.Value;
+
+                                                            if (reader1.Name.ToUpper() == "DEBTORTYPE")
+                                                            {
+                                                                int debtorType;
+                                                                if (int.TryParse(reader1.Value.Trim(), out debtorType))
+                                                                {
+                                                                    // These DebtorType codes mark the debtor as a
+                                                                    // private person. Any other integer marks a legal
+                                                                    // entity, and a non-integer value aborts the file.
+                                                                    if (debtorType == 2 || debtorType == 3 || debtorType == 71 || debtorType == 95  || debtorType == 96  || debtorType == 97  )
+                                                                    {
+                                                                        k.IsFiz = true;
+                                                                        debtorTypeExist = true;
+                                                                    }
+                                                                    else
+                                                                    {
+                                                                        k.IsFiz = false;
+                                                                        debtorTypeExist = true;
+                                                                    }
+                                                                }
+                                                                else
+                                                                {
+                                                                    int numberStr2 = ((IXmlLineInfo)reader1).LineNumber;
+                                                                    throw new ApplicationException("Ошибка в запросе.Неверные данные в поле DebtorType: " + reader1.Value + " Строка: " + numberStr2);
+                                                                }
+                                                            }
+                                                            DateTime birthDate;
+                                                            if (reader1.Name.ToUpper() == "DEBTORBIRTHDATE" && DateTime.TryParse(reader1.Value.Trim(), out birthDate))
+                                                                k.BirthDate = birthDate;
+                                                            if (reader1.Name.ToUpper() == "DEBTORINN")
+                                                            {
+                                                                k.INN = reader1.Value;
+                                                                innExist = true;
+                                                            }
+                                                            if (reader1.Name.ToUpper() == "DEBTORNAME")
+                                                            {
+                                                                k.Name = reader1.Value;
+                                                                nameExist = true;
+                                                            }
+                                                            if (reader1.Name.ToUpper() == "DEBTORADR")
+                                                                k.Address = reader1.Value;
+                                                            // The collected attributes are stored as
+                                                            // "Name=Value~" pairs. The reply writer splits this
+                                                            // on '~' and '=' to copy them back as attributes of
+                                                            // the reply root. For example
+                                                            // "CynodorOsp=12~OrgAMD=3~".
+                                                            if (reader1.Name.ToUpper() == "FSSPOSP")
+                                                                note = note + "CynodorOsp=" + reader1.Value + "~";
+                                                            if (reader1.Name.ToUpper() == "ORGAMD")
+                                                                note = note + "OrgAMD=" + reader1.Value + "~";
+                                                            if (reader1.Name.ToUpper() == "DIVAMD")
+                                                                note = note + "DivAMD=" + reader1.Value + "~";
                                                         }
                                                     }
                                                     // QueryKey is required. Without it the reply cannot
@@ -1036,54 +1098,6 @@ namespace IS.DaldeNia.UI.NSI.ViewModels
                                                         int numberStr1 = ((IXmlLineInfo)reader1).LineNumber;
                                                         throw new ApplicationException("Ошибка в запросе. Отсутствует поле QueryKey в Ext_Request. Строка: " + numberStr1);
                                                     }
-
-                                                    if (reader1.Name.ToUpper() == "IPNUM")
-                                                        k.NumIsp = reader1.Value;
-
-                                                    bool nameExist = false;
-                                                    bool innExist = false;
-                                                    bool debtorTypeExist = false;
-
-                                                    if (reader1.Name.ToUpper() == "DEBTORTYPE")
-                                                    {
-                                                        int debtorType;
-                                                        if (int.TryParse(reader1.Value.Trim(), out debtorType))
-                                                        {
-                                                            // These DebtorType codes mark the debtor as a
-                                                            // private person. Any other integer marks a legal
-                                                            // entity, and a non-integer value aborts the file.
-                                                            if (debtorType == 2 || debtorType == 3 || debtorType == 71 || debtorType == 95  || debtorType == 96  || debtorType == 97  )
-                                                            {
-                                                                k.IsFiz = true;
-                                                                debtorTypeExist = true;
-                                                            }
-                                                            else
-                                                            {
-                                                                k.IsFiz = false;
-                                                                debtorTypeExist = true;
-                                                            }
-                                                        }
-                                                        else
-                                                        {
-                                                            int numberStr2 = ((IXmlLineInfo)reader1).LineNumber;
-                                                            throw new ApplicationException("Ошибка в запросе.Неверные данные в поле DebtorType: " + reader1.Value + " Строка: " + numberStr2);
-                                                        }
-                                                    }
-                                                    DateTime birthDate;
-                                                    if (reader1.Name.ToUpper() == "DEBTORBIRTHDATE" && DateTime.TryParse(reader1.Value.Trim(), out birthDate))
-                                                        k.BirthDate = birthDate;
-                                                    if (reader1.Name.ToUpper() == "DEBTORINN")
-                                                    {
-                                                        k.INN = reader1.Value;
-                                                        innExist = true;
-                                                    }
-                                                    if (reader1.Name.ToUpper() == "DEBTORNAME")
-                                                    {
-                                                        k.Name = reader1.Value;
-                                                        nameExist = true;
-                                                    }
-                                                    if (reader1.Name.ToUpper() == "DEBTORADR")
-                                                        k.Address = reader1.Value;
 
                                                     int numberStr = ((IXmlLineInfo)reader1).LineNumber;
                                                     // Validation order: the type must be present, then
@@ -1119,18 +1133,6 @@ namespace IS.DaldeNia.UI.NSI.ViewModels
                                                         }
                                                     }
                                                     items.Add(k);
-                                                    // The collected attributes are stored as
-                                                    // "Name=Value~" pairs. The reply writer splits this
-                                                    // on '~' and '=' to copy them back as attributes of
-                                                    // the reply root. For example
-                                                    // "CynodorOsp=12~OrgAMD=3~".
-                                                    string note = "";
-                                                    if (reader1.Name.ToUpper() == "FSSPOSP")
-                                                        note = note + "CynodorOsp=" + reader1.Value + "~";
-                                                    if (reader1.Name.ToUpper() == "ORGAMD")
-                                                        note = note + "OrgAMD=" + reader1.Value + "~";
-                                                    if (reader1.Name.ToUpper() == "DIVAMD")
-                                                        note = note + "DivAMD=" + reader1.Value + "~";
                                                     // Note is on the request, not the item, so the last
                                                     // EXT_REQUEST in the file decides it.
                                                     request.Note = note;
@@ -1588,8 +1590,9 @@ namespace IS.DaldeNia.UI.NSI.ViewModels
 
                             if (request.FileName.EndsWith(".csv"))
                             {
-                                int numberCsv = request.FileName.LastIndexOf(".csv");
-                                fileName = fileName.Substring(0, numberCsv - 1);
+                                int numberCsv = fileName.LastIndexOf(".csv");
+                                if (numberCsv >= 0)
+                                    fileName = fileName.Substring(0, numberCsv);
                                 fileName += ".xml";
                             }
                             string pathSave = ReplyFolder;
@@ -1683,11 +1686,10 @@ namespace IS.DaldeNia.UI.NSI.ViewModels
                                             foreach (var replyCar in replyCars)
                                             {
                                                 // The attachment is named after the person's Unicode
-                                                // value. Every reply item of the same person
-                                                // rewrites the same file, so the last one written
-                                                // remains.
+                                                // value. The first reply item of the person creates
+                                                // the file and the others are appended to it.
                                                 filenameTxt = k.Unicode + ".txt";
-                                                var niFile = File.CreateText(folder_name + @"\" + filenameTxt);
+                                                var niFile = replyCar == replyCars.First() ? File.CreateText(folder_name + @"\" + filenameTxt) : File.AppendText(folder_name + @"\" + filenameTxt);
 
                                                 niFile.WriteLine("Наименование: " + k.CYNODORReplyItem.Name);
 
@@ -1763,8 +1765,9 @@ namespace IS.DaldeNia.UI.NSI.ViewModels
                                     throw new Exception("Заполните код подразделения ФССП в опциях!");
                                 if (request.FileName.EndsWith(".csv"))
                                 {
-                                    int numberCsv = request.FileName.LastIndexOf(".csv");
-                                    fileName = fileName.Substring(0, numberCsv - 1);
+                                    int numberCsv = fileName.LastIndexOf(".csv");
+                                    if (numberCsv >= 0)
+                                        fileName = fileName.Substring(0, numberCsv);
                                     fileName += ".xml";
                                 }
                                 string pathSave = ReplyFolder;
@@ -2140,7 +2143,7 @@ namespace IS.DaldeNia.UI.NSI.ViewModels
                                         foreach (var replyCar in replyCars)
                                         {
                                             filenameTxt = k.Unicode + ".txt";
-                                            var niFile = File.CreateText(folder_name + @"\" + filenameTxt);
+                                            var niFile = replyCar == replyCars.First() ? File.CreateText(folder_name + @"\" + filenameTxt) : File.AppendText(folder_name + @"\" + filenameTxt);
 
                                             niFile.WriteLine("Наименование: " + k.CYNODORReplyItem.Name);
 
@@ -2213,8 +2216,9 @@ namespace IS.DaldeNia.UI.NSI.ViewModels
 
                             if (request.FileName.EndsWith(".csv"))
                             {
-                                int numberCsv = request.FileName.LastIndexOf(".csv");
-                                fileName = fileName.Substring(0, numberCsv - 1);
+                                int numberCsv = fileName.LastIndexOf(".csv");
+                                if (numberCsv >= 0)
+                                    fileName = fileName.Substring(0, numberCsv);
                                 fileName += ".xml";
                             }
 
@@ -2273,11 +2277,11 @@ namespace IS.DaldeNia.UI.NSI.ViewModels
                 foreach (CYNODORRequestView requestview in requests)
                 {
                     List<CYNODORRequest> requestList = new List<CYNODORRequest>();
-                    // For every request in the export list, the grid selection is loaded again.
-                    // With several checked rows and a grid selection, the same requests are
-                    // handled more than once.
-                    foreach (long id in _view.SelectedRowsIds())
-                        requestList.Add(new CYNODORRequestDAO(unitOfWork).GetById(id));
+                    // The grid selection is taken only when no row is checked; checked rows are
+                    // exported one by one.
+                    if (CheckedElement == null)
+                        foreach (long id in _view.SelectedRowsIds())
+                            requestList.Add(new CYNODORRequestDAO(unitOfWork).GetById(id));
                     if (requestList.Count == 0)
                         requestList.Add(new CYNODORRequestDAO(unitOfWork).GetById(requestview.Id));
 
@@ -2370,8 +2374,9 @@ namespace IS.DaldeNia.UI.NSI.ViewModels
                 foreach (CYNODORRequestView requestview in requests)
                 {
                     List<CYNODORRequest> requestList = new List<CYNODORRequest>();
-                    foreach (long id in _view.SelectedRowsIds())
-                        requestList.Add(new CYNODORRequestDAO(unitOfWork).GetById(id));
+                    if (CheckedElement == null)
+                        foreach (long id in _view.SelectedRowsIds())
+                            requestList.Add(new CYNODORRequestDAO(unitOfWork).GetById(id));
                     if (requestList.Count == 0)
                         requestList.Add(new CYNODORRequestDAO(unitOfWork).GetById(requestview.Id));
 
@@ -2405,7 +2410,7 @@ namespace IS.DaldeNia.UI.NSI.ViewModels
                                                 foreach (var replyCar in replyCars)
                                                 {
                                                     filenameTxt = k.Unicode + ".txt";
-                                                    var niFile = File.CreateText(folder_name + @"\" + filenameTxt);
+                                                    var niFile = replyCar == replyCars.First() ? File.CreateText(folder_name + @"\" + filenameTxt) : File.AppendText(folder_name + @"\" + filenameTxt);
 
                                                     niFile.WriteLine("Наименование: " + k.CYNODORReplyItem.Name);
 
