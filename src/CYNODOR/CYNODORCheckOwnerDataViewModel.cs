@@ -424,7 +424,9 @@ namespace IS.DaldeNia.UI.NSI.CYNODOR {
                             } else {
                                 replyClient.Delete(selectedItem.CYNODORReplyItem);
                             }
+                            selectedItem.CYNODORReplyItem = null;
                         }
+                        selectedItem.IsEditingByUser = false;
                     }
                 }), new object[] { null, personList, _changePerson }, true);
 
