@@ -248,7 +248,7 @@ namespace IS.DaldeNia.UI.NSI.ViewModels
                         var oldParentId = Model.CarName != null ? Model.CarName.Id : 0;
 
                         Client.DeleteFromLocal(Model);
-                        SaveChanges();
+                        base.SaveChanges();
 
                         // The restored make is handed back to the caller only when it belongs to
                         // the same group the user was adding into. Otherwise the form finishes
@@ -397,7 +397,7 @@ namespace IS.DaldeNia.UI.NSI.ViewModels
                 {
                     case ExecuteType.Add:
                         Model.AddMarkRequest = request;
-                        base.SaveChanges();
+                        SaveChanges();
 
                         //обработка двигателей
                         Bll.FillFromMarkRequest(Model.Id, MarkEngineModelFromRequest, MarkOriginFactoryFromRequest, MarkOriginFactoryCertificateFromRequest);
