@@ -70,15 +70,15 @@ namespace IS.DaldeNia.UI.NSI.ViewModels.Administration
         }
 
         /// <summary>
-        /// Removes the link row found by exam client id, not the exam client itself; only that one
-        /// link is deleted, even if the client has more. Assumes a selected row.
+        /// Removes the link row found by exam client id and the selected user, not the exam client
+        /// itself. Assumes a selected row.
         /// </summary>
         protected override void Delete()
         {
             UnitOfWork unitOfWork = new UnitOfWork(false);
             Exam_ExamClient exam_examClient = this.SelectedItem;
 
-            ExamClientInspector examClientInspector = DaoFactory.GetDAO<ExamClientInspectorDAO>(unitOfWork).GetByExamClientId(exam_examClient.Id);
+            ExamClientInspector examClientInspector = DaoFactory.GetDAO<ExamClientInspectorDAO>(unitOfWork).GetByExamClientId(exam_examClient.Id, _selectedInspector);
 
             // If no link exists, nothing is deleted and the list is not refreshed.
             if (examClientInspector != null)

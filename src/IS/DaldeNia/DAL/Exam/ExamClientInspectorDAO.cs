@@ -15,11 +15,11 @@ namespace IS.DaldeNia.DAL.Exam
         }
 
         /// <summary>
-        /// Первая привязка учебного заведения
+        /// Привязка учебного заведения к пользователю
         /// </summary>
-        public ExamClientInspector GetByExamClientId(long examClientId)
+        public ExamClientInspector GetByExamClientId(long examClientId, long inspectorId)
         {
-            return _unitOfWork.DbSet<ExamClientInspector>().FirstOrDefault(x => x.ExamClient_Id == examClientId);
+            return _unitOfWork.DbSet<ExamClientInspector>().FirstOrDefault(x => x.ExamClient_Id == examClientId && x.Inspector_Id == inspectorId);
         }
 
         /// <summary>
