@@ -1,4 +1,4 @@
-#region
+﻿#region
 
 using System;
 using System.Collections.Generic;
@@ -69,8 +69,11 @@ namespace IS.DaldeNia.UI.NSI.Forms
                         ((InspectorateDAO) GetDAO<InspectorateDAO>()).GetAll().FirstOrDefault(x => x.Code == 0);
                     Model.Inspectorate_Id = Model.Inspectorate.Id;
                     foreach (CheckedListBoxItem i in RoleList)
+                    {
+                        i.Inspectorate = Model.Inspectorate;
                         if (i.Role.Name == "ГТН_ОБЛАСТЬ_Инспектор")
                             i.IsChecked = true;
+                    }
                 }
             }
             else
