@@ -144,8 +144,8 @@ namespace IS.DaldeNia.UI.NSI.ViewModels
                 _view.ReFillRequestToolbar();
             };
 
-            // Reloads the items, then the same logic as RequestDataCollection_CurrentChanged, but it goes through
-            // CurrentItemChanged so the view's toolbar is refilled as well.
+            // Reloads the items, then the same logic as RequestDataCollection_CurrentChanged, but
+            // it goes through CurrentItemChanged so the view's toolbar is refilled as well.
             RequestDataCollection.CurrentChanged += (object sender, EventArgs e) =>
             {
                 if (SelectedRequest != null)
