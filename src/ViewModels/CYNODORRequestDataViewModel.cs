@@ -1924,7 +1924,7 @@ namespace IS.DaldeNia.UI.NSI.ViewModels
                                         XmlAttribute attr6 = doc.CreateAttribute("DebtorName");
                                         if (k.CYNODORReplyItem.IsFiz.Value)
                                         {
-                                            attr6.Value = string.Format("{0}, {1:dd.MM.yyyy}", k.Name, k.BirthDate.ToString() + (k.INN!=null?", "+k.INN.ToString():""));
+                                            attr6.Value = string.Format("{0}, {1:dd.MM.yyyy}{2}", k.Name, k.BirthDate, (k.INN!=null?", "+k.INN.ToString():""));
                                         }
                                         else
                                         {
